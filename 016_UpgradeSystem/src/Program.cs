@@ -23,9 +23,9 @@ namespace UpgradeSystem
 		{
 			// Relative paths, so they resolve against the current working directory rather than
 			// the executable's folder.
-			string strDataSource = "System\\System.SDB";
-			string strCerFilePath = "System\\DataCert.cer";
-			string SystemOLD = "System\\System.OLD";
+			string strDataSource = Path.Combine("System", "System.SDB");
+			string strCerFilePath = Path.Combine("System", "DataCert.cer");
+			string SystemOLD = Path.Combine("System", "System.OLD");
 			// All three files must exist, otherwise nothing is copied and the method returns
 			// quietly.
 			if (!File.Exists(strDataSource) || !File.Exists(strCerFilePath) || !File.Exists(SystemOLD))
