@@ -1,0 +1,169 @@
+using System;
+using System.Data;
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Common
+{
+    /// <summary>
+    /// 数据访问。系统库 System/System.SDB（激活、系统配置、账套路径 path_info）和当前账套库（账套路径取 path_info
+    /// 的第一行），都是 SQLite 文件，位置相对于程序的工作目录。文件不存在时按 Schema 目录下的脚本创建。
+    /// 新写的 SQL 用参数 @p0, @p1 … 传值。
+    /// </summary>
+    public static class DBAccess
+    {
+        #region 文件位置
+
+        /// <summary>系统库文件</summary>
+        public static string SystemDatabaseFile
+        {
+            get { return Path.Combine("System", "System.SDB"); }
+        }
+
+        /// <summary>首次启动时新建的账套库</summary>
+        public const string DefaultBookFile = "Book/Book.SDB";
+
+        /// <summary>当前账套库文件（path_info 的第一行），系统库或账套库不存在时先创建</summary>
+        public static string BookDatabaseFile
+        {
+            get
+            {
+                EnsureSystemDatabase();
+                object objPath = Scalar(SystemDatabaseFile, "select accountpath from path_info order by operatedate desc limit 1");
+                string strBook = (objPath == null || objPath == DBNull.Value) ? "" : Convert.ToString(objPath);
+                if (strBook == "")
+                {
+                    strBook = DefaultBookFile;
+                    ExecuteSystemNonQuery("insert into path_info(accountpath,pathtypeid,operatedate) values(@p0,@p1,@p2)",
+                        strBook, "1", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                }
+                strBook = strBook.Replace('\\', Path.DirectorySeparatorChar).Replace('/', Path.DirectorySeparatorChar);
+                if (!File.Exists(strBook))
+                {
+                    CreateDatabase(strBook, "Book");
+                }
+                return strBook;
+            }
+        }
+
+        private static void EnsureSystemDatabase()
+        {
+            if (!File.Exists(SystemDatabaseFile))
+            {
+                CreateDatabase(SystemDatabaseFile, "System");
+            }
+        }
+
+        private static void CreateDatabase(string strFile, string strSchema)
+        {
+            string strFolder = Path.GetDirectoryName(strFile);
+            if (strFolder != "" && !Directory.Exists(strFolder))
+            {
+                Directory.CreateDirectory(strFolder);
+            }
+            string strScript;
+            using (Stream objStream = typeof(DBAccess).Assembly.GetManifestResourceStream("Schema." + strSchema + ".sql"))
+            using (StreamReader objReader = new StreamReader(objStream))
+            {
+                strScript = objReader.ReadToEnd();
+            }
+            NonQuery(strFile, strScript, new object[0]);
+        }
+
+        #endregion
+
+        #region 账套库
+
+        /// <summary>执行查询，返回结果的视图</summary>
+        public static DataView ExecuteDataSource(string strSql)
+        {
+            return GetDataTable(strSql).DefaultView;
+        }
+
+        /// <summary>执行查询（参数 @p0 …），返回结果表</summary>
+        public static DataTable GetDataTable(string strSql, params object[] values)
+        {
+            return Table(BookDatabaseFile, strSql, values);
+        }
+
+        /// <summary>执行增删改（参数 @p0 …），返回影响的行数</summary>
+        public static int ExecuteNonQuery(string strSql, params object[] values)
+        {
+            return NonQuery(BookDatabaseFile, strSql, values);
+        }
+
+        /// <summary>执行查询（参数 @p0 …），返回第一行第一列</summary>
+        public static object ExecuteScalar(string strSql, params object[] values)
+        {
+            return Scalar(BookDatabaseFile, strSql, values);
+        }
+
+        #endregion
+
+        #region 系统库
+
+        /// <summary>在系统库上执行查询（参数 @p0 …）</summary>
+        public static DataTable GetSystemDataTable(string strSql, params object[] values)
+        {
+            EnsureSystemDatabase();
+            return Table(SystemDatabaseFile, strSql, values);
+        }
+
+        /// <summary>在系统库上执行增删改（参数 @p0 …）</summary>
+        public static int ExecuteSystemNonQuery(string strSql, params object[] values)
+        {
+            EnsureSystemDatabase();
+            return NonQuery(SystemDatabaseFile, strSql, values);
+        }
+
+        #endregion
+
+        #region 执行
+
+        private static SqliteCommand CreateCommand(SqliteConnection conn, string strSql, object[] values)
+        {
+            SqliteCommand cmd = new SqliteCommand(strSql, conn);
+            for (int i = 0; i < values.Length; i++)
+            {
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            }
+            return cmd;
+        }
+
+        private static SqliteConnection Open(string strFile)
+        {
+            SqliteConnection conn = new SqliteConnection("Data Source=" + strFile + ";Version=3");
+            conn.Open();
+            return conn;
+        }
+
+        private static DataTable Table(string strFile, string strSql, object[] values)
+        {
+            using (SqliteConnection conn = Open(strFile))
+            using (SqliteDataAdapter da = new SqliteDataAdapter(CreateCommand(conn, strSql, values)))
+            {
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
+        private static int NonQuery(string strFile, string strSql, object[] values)
+        {
+            using (SqliteConnection conn = Open(strFile))
+            {
+                return CreateCommand(conn, strSql, values).ExecuteNonQuery();
+            }
+        }
+
+        private static object Scalar(string strFile, string strSql, params object[] values)
+        {
+            using (SqliteConnection conn = Open(strFile))
+            {
+                return CreateCommand(conn, strSql, values).ExecuteScalar();
+            }
+        }
+
+        #endregion
+    }
+}
