@@ -7,7 +7,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
 {
     /// <summary>
     /// 数据访问。系统库 System/System.SDB（激活、系统配置、账套路径 path_info）和当前账套库（账套路径取 path_info
-    /// 的第一行），都是 SQLite 文件，位置相对于程序的工作目录。文件不存在时按 Schema 目录下的脚本创建。
+    /// 的第一行），都是 SQLite 文件，位置相对于程序的工作目录。文件不存在时按 Schema 目录下的脚本创建
+    /// （System*.sql、Book*.sql）。
     /// 新写的 SQL 用参数 @p0, @p1 … 传值。
     /// </summary>
     public static class DBAccess
@@ -61,13 +62,21 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
             {
                 Directory.CreateDirectory(strFolder);
             }
-            string strScript;
-            using (Stream objStream = typeof(DBAccess).Assembly.GetManifestResourceStream("Schema." + strSchema + ".sql"))
-            using (StreamReader objReader = new StreamReader(objStream))
+            // 账套库的脚本可有多个（Book.sql、BookPlan.sql …），按名称顺序执行
+            string[] arrNames = typeof(DBAccess).Assembly.GetManifestResourceNames();
+            Array.Sort(arrNames, StringComparer.Ordinal);
+            foreach (string strName in arrNames)
             {
-                strScript = objReader.ReadToEnd();
+                if (!strName.StartsWith("Schema." + strSchema) || !strName.EndsWith(".sql"))
+                {
+                    continue;
+                }
+                using (Stream objStream = typeof(DBAccess).Assembly.GetManifestResourceStream(strName))
+                using (StreamReader objReader = new StreamReader(objStream))
+                {
+                    NonQuery(strFile, objReader.ReadToEnd(), new object[0]);
+                }
             }
-            NonQuery(strFile, strScript, new object[0]);
         }
 
         #endregion
