@@ -8,38 +8,25 @@ using Xunit;
 namespace BRALEMEX.QUARINIA.Tests
 {
     /// <summary>016: UpgradeSystem.exe copies activation, configuration and path rows from System.OLD into System.SDB.</summary>
-    public class UpgradeSystemTests : IDisposable
+    public class UpgradeSystemTests : TempFolder
     {
         private const string Schema =
             "create table t_p_pro_active_info(p_sn text, p_regist_code text, p_type_id text, use_days text, license_limit text, first_use_date text, last_use_date text, is_past_due text, is_active text, p_type_name text);" +
             "create table SystemConfig(KeyID text primary key, StringValue text, IntValue integer, DoubleValue double, BoolValue boolean, DateTimeValue datetime);" +
             "create table path_info(accountpath text, pathtypeid text, operatedate text);";
 
-        private readonly string strFolder;
-        private readonly string strOriginal;
-
         public UpgradeSystemTests()
         {
-            strFolder = Path.Combine(Path.GetTempPath(), "upgrade" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(strFolder, "System"));
-            strOriginal = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = strFolder;
-            File.WriteAllText(Path.Combine("System", "DataCert.cer"), "cert");
+            System.IO.File.WriteAllText(System.IO.Path.Combine("System", "DataCert.cer"), "cert");
             Execute("System.SDB", Schema +
                 "insert into SystemConfig(KeyID,StringValue) values('SystemVersion','2.0');" +
                 "insert into SystemConfig(KeyID,StringValue) values('NewSystemVersion','2.1');" +
                 "insert into SystemConfig(KeyID,StringValue) values('Stale','x');");
         }
 
-        public void Dispose()
-        {
-            Environment.CurrentDirectory = strOriginal;
-            Directory.Delete(strFolder, true);
-        }
-
         private static void Execute(string strFile, string strSql)
         {
-            using (SqliteConnection conn = new SqliteConnection("Data Source=" + Path.Combine("System", strFile) + ";Version=3"))
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + System.IO.Path.Combine("System", strFile) + ";Version=3"))
             {
                 conn.Open();
                 new SqliteCommand(strSql, conn).ExecuteNonQuery();
@@ -48,7 +35,7 @@ namespace BRALEMEX.QUARINIA.Tests
 
         private static DataTable Query(string strSql)
         {
-            using (SqliteConnection conn = new SqliteConnection("Data Source=" + Path.Combine("System", "System.SDB") + ";Version=3"))
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + System.IO.Path.Combine("System", "System.SDB") + ";Version=3"))
             {
                 DataTable dt = new DataTable();
                 new SqliteDataAdapter(strSql, conn).Fill(dt);
@@ -111,7 +98,7 @@ namespace BRALEMEX.QUARINIA.Tests
         public void MissingFileLeavesSystemDatabaseAsItWas()
         {
             MakeOld("2020-01-01");
-            File.Delete(Path.Combine("System", "DataCert.cer"));
+            System.IO.File.Delete(System.IO.Path.Combine("System", "DataCert.cer"));
             RunUpgrade();
 
             Assert.Equal(3, Query("select * from SystemConfig").Rows.Count);
