@@ -196,7 +196,7 @@ namespace DevExpress.XtraEditors
 
     #region PanelControl, GroupControl
     /// <summary>A container panel with a plain border.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         private readonly AppearanceObject objAppearance = new AppearanceObject();
         private readonly UserLookAndFeel objLookAndFeel = new UserLookAndFeel();
@@ -217,6 +217,9 @@ namespace DevExpress.XtraEditors
             get { return enmBorderStyle; }
             set { enmBorderStyle = value; PerformLayout(); Invalidate(); }
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         /// <summary>Width of the border the panel draws.</summary>
         protected virtual int BorderWidth { get { return enmBorderStyle == BorderStyles.NoBorder ? 0 : enmBorderStyle == BorderStyles.Style3D ? 2 : 1; } }

@@ -135,6 +135,15 @@ namespace DevExpress.XtraEditors
             if (!e.Cancel && dgvOwner == null) objProperties.RaiseValidating(this, e);
         }
 
+        /// <summary>Runs the editor's validation from code; false when a handler cancels it.</summary>
+        public virtual bool DoValidate()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            OnValidating(e);
+            if (!e.Cancel) OnValidated(EventArgs.Empty);
+            return !e.Cancel;
+        }
+
         /// <summary>Validation of the value in a grid cell: the settings' handlers run, and an exception they
         /// throw rejects the value with its message.</summary>
         public virtual bool ValidateInGrid()

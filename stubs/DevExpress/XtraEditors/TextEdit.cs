@@ -197,7 +197,8 @@ namespace DevExpress.XtraEditors
                     if (!objButton.Visible) continue;
                     Button btnButton = new Button();
                     btnButton.FlatStyle = FlatStyle.Flat;
-                    btnButton.FlatAppearance.BorderSize = 0;
+                    btnButton.FlatAppearance.BorderColor = SystemColors.ControlDark;
+                    btnButton.BackColor = SystemColors.Control;
                     btnButton.Font = new Font(Font.FontFamily, 7f);
                     btnButton.Text = objButton.Image == null ? objButton.DisplayText : "";
                     btnButton.Image = objButton.Image;

@@ -221,6 +221,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { if (Grid != null && value >= 0 && value < RowCount) Grid.FirstDisplayedScrollingRowIndex = value; }
         }
 
+        /// <summary>The rows the view shows: the grid's data source (a table as its default view).</summary>
+        public object DataSource
+        {
+            get
+            {
+                object objSource = GridControl == null ? null : GridControl.DataSource;
+                return objSource is DataTable ? ((DataTable)objSource).DefaultView : objSource;
+            }
+        }
+
         /// <summary>The bound item of a row (a DataRowView for table data), or null.</summary>
         public object GetRow(int rowHandle)
         {
