@@ -10,6 +10,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
     /// 的第一行），都是 SQLite 文件，位置相对于程序的工作目录。文件不存在时按 Schema 目录下的脚本创建
     /// （System*.sql、Book*.sql）。
     /// 新写的 SQL 用参数 @p0, @p1 … 传值。
+    /// 注意：另有命名空间 BRALEMEX.QUARINIA.DBAccess 与 BRALEMEX.QUARINIA.BusinessLogic.DBAccess，在这些命名空间之下
+    /// 的代码里简单名 DBAccess 先解析为命名空间；请写 Common.DBAccess（BusinessLogic.* 内）或 BusinessLogic.Common.DBAccess。
     /// </summary>
     public static class DBAccess
     {

@@ -1,0 +1,13 @@
+namespace BRALEMEX.QUARINIA.BusinessLogic.Information
+{
+    /// <summary>
+    /// 信息下拉框列出的信息种类
+    /// </summary>
+    public enum InformationType
+    {
+        /// <summary>按家庭角色（01 本人、02 配偶…）选成员</summary>
+        Family,
+        /// <summary>按成员编号选成员</summary>
+        FamilyMemberView
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using BRALEMEX.QUARINIA.BusinessLogic.Common;
+
+namespace BRALEMEX.QUARINIA.Common
+{
+    /// <summary>
+    /// 程序级的公共方法：使用许可检查与提示信息
+    /// </summary>
+    public class CommFunction
+    {
+        #region 提示信息
+
+        /// <summary>显示提示信息的方法</summary>
+        public delegate void MessageHandler(string strMessage, string strCaption);
+
+        /// <summary>
+        /// 提示信息经由此处显示，平时是消息框；测试可换成不弹窗的方法。它只显示信息，与许可检查的结果无关。
+        /// </summary>
+        public static MessageHandler MessageShower = new MessageHandler(ShowMessageBox);
+
+        private static void ShowMessageBox(string strMessage, string strCaption)
+        {
+            MessageBox.Show(strMessage, strCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>显示提示信息</summary>
+        public static void ShowMessage(string strMessage, string strCaption)
+        {
+            MessageShower(strMessage, strCaption);
+        }
+
+        #endregion
+
+        #region 使用许可
+
+        /// <summary>
+        /// 是否许可使用（true = 可以使用）。读系统库 t_p_pro_active_info：须有一行已激活（is_active = 1）、
+        /// 未过期（is_past_due 不为 1）、试用天数（use_days）未用完、且今天不早于上次使用日；
+        /// 没有这样的行时提示并返回 false。
+        /// </summary>
+        public static bool IsActiveDue()
+        {
+            DataTable dtActive = BusinessLogic.Common.DBAccess.GetSystemDataTable("select * from t_p_pro_active_info");
+            foreach (DataRow dr in dtActive.Rows)
+            {
+                if (IsRowActive(dr))
+                {
+                    return true;
+                }
+            }
+            ShowMessage("软件尚未激活或已超过使用期限，不能使用此功能。", "理财时空");
+            return false;
+        }
+
+        private static bool IsRowActive(DataRow dr)
+        {
+            if (Convert.ToString(dr["is_active"]) != "1" || Convert.ToString(dr["is_past_due"]) == "1")
+            {
+                return false;
+            }
+            DateTime dtToday = DateTime.Today;
+            DateTime dtLastUse;
+            if (TryDate(dr["last_use_date"], out dtLastUse) && dtToday < dtLastUse.Date)
+            {
+                return false;
+            }
+            int intUseDays;
+            if (!int.TryParse(Convert.ToString(dr["use_days"]), out intUseDays) || intUseDays <= 0)
+            {
+                return true;
+            }
+            // 试用：从首次使用日起算天数
+            DateTime dtFirstUse;
+            return TryDate(dr["first_use_date"], out dtFirstUse) && dtToday < dtFirstUse.Date.AddDays(intUseDays);
+        }
+
+        private static bool TryDate(object objValue, out DateTime dtValue)
+        {
+            return DateTime.TryParse(Convert.ToString(objValue), CultureInfo.InvariantCulture, DateTimeStyles.None, out dtValue);
+        }
+
+        #endregion
+    }
+}
