@@ -96,7 +96,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public bool completeinputA { get { return bCompleteInputA; } set { bCompleteInputA = value; } }
 
         /// <summary>储蓄间隔（执行周期代码）：93 每月</summary>
-        public string SaveInterval { get { return "93"; } }
+        public string SaveInterval { get { return Constants.PlanConst.SaveInterval; } }
 
         /// <summary>规划开始到结束的月数</summary>
         public int TotalMonths { get { return GetMonthsFromStart(dtPlanEnd); } }

@@ -83,3 +83,13 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         }
     }
 }
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Plan.Constants
+{
+    /// <summary>规划的常量</summary>
+    public sealed class PlanConst
+    {
+        /// <summary>默认的储蓄间隔（执行周期代码 93：每月）</summary>
+        public const string SaveInterval = "93";
+    }
+}
