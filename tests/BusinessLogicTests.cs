@@ -47,7 +47,7 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("Book/Book.SDB", DBAccess.GetSystemDataTable("select accountpath from path_info").Rows[0][0]);
             Assert.Single(DBAccess.GetSystemDataTable("select * from SystemConfig where KeyID = 'SystemVersion'").Rows);
             Assert.Equal(12, DBAccess.GetDataTable("select * from fortune_account_type").Rows.Count);
-            Assert.Equal("教育金规划", CommFunction.GetAccountTypeName("06"));
+            Assert.Equal("教育金", CommFunction.GetAccountTypeName("06"));
             Assert.Equal("规划中心", DBAccess.ExecuteScalar("select center_name from center where center_id = @p0", "06"));
         }
 

@@ -16,18 +16,18 @@ insert into center values('06', '规划中心');
 -- 参考数据：财富账户（规划）类型，priority 为建议建立的先后
 create table fortune_account_type(fortune_account_type_id text primary key, fortune_account_type_name text,
     priority integer, center_id text);
-insert into fortune_account_type values('01', '应急金规划', 1, '06');
-insert into fortune_account_type values('0201', '人寿保险规划', 2, '06');
-insert into fortune_account_type values('03', '医疗保险规划', 3, '06');
-insert into fortune_account_type values('0202', '财产保险规划', 4, '06');
-insert into fortune_account_type values('09', '负债削减规划', 5, '06');
-insert into fortune_account_type values('04', '退休生活规划', 6, '06');
-insert into fortune_account_type values('06', '教育金规划', 7, '06');
-insert into fortune_account_type values('05', '购房规划', 8, '06');
-insert into fortune_account_type values('12', '储蓄规划', 9, '06');
-insert into fortune_account_type values('07', '投资规划', 10, '06');
-insert into fortune_account_type values('11', '大宗采购和消费规划', 11, '06');
-insert into fortune_account_type values('08', '梦想规划', 12, '06');
+insert into fortune_account_type values('01', '应急金', 1, '06');
+insert into fortune_account_type values('0201', '人寿保险', 2, '06');
+insert into fortune_account_type values('03', '医疗保险', 3, '06');
+insert into fortune_account_type values('0202', '财产保险', 4, '06');
+insert into fortune_account_type values('09', '负债削减', 5, '06');
+insert into fortune_account_type values('04', '退休生活', 6, '06');
+insert into fortune_account_type values('06', '教育金', 7, '06');
+insert into fortune_account_type values('05', '购房', 8, '06');
+insert into fortune_account_type values('12', '储蓄', 9, '06');
+insert into fortune_account_type values('07', '投资', 10, '06');
+insert into fortune_account_type values('11', '大宗采购和消费', 11, '06');
+insert into fortune_account_type values('08', '梦想', 12, '06');
 
 -- 参考数据：收支项目（3 开头为收入，4 开头为支出）
 create table flow_item(flow_item_id text primary key, flow_item_name text, parent_id text);
