@@ -68,7 +68,7 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
 
         #region 初始化
         /// <summary>
-        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员(选中编号_ID的成员)
+        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员(选中编号_ID的成员);后两个参数调用处都为false,不影响列表
         /// </summary>
         public void Init(InformationType _Type, string _ID, bool _IsShowAll, bool _IsAddNull)
         {

@@ -11,8 +11,9 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
     {
         #region 枚举
         /// <summary>
-        /// 页面控件的类别
+        /// 页面控件的类别(背景图的平铺、拉伸、填充可组合)
         /// </summary>
+        [Flags]
         public enum enumUserControlType
         {
             None = 0,
@@ -31,7 +32,10 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
             DetailInfo = 8,
             页面_规划摘要 = DetailInfo,
             普通显示_3 = 9,
-            通用界面 = 10
+            通用界面 = 10,
+            平铺 = 0x100,
+            拉伸 = 0x200,
+            填充 = 0x400
         }
         #endregion
 
