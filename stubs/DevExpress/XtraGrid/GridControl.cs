@@ -81,6 +81,9 @@ namespace DevExpress.XtraGrid
         public ControlNavigator EmbeddedNavigator { get { return objEmbeddedNavigator; } }
         public UserLookAndFeel LookAndFeel { get { return objLookAndFeel; } }
 
+        public void BeginInit() { ((ISupportInitialize)this).BeginInit(); }
+        public void EndInit() { ((ISupportInitialize)this).EndInit(); }
+
         /// <summary>Shows the data source's rows again.</summary>
         public void RefreshDataSource()
         {
