@@ -129,5 +129,13 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
     public class ContextMenuStrip : System.Windows.Forms.ContextMenuStrip { }
 
     public class ContextMenu : System.Windows.Forms.ContextMenu { }
+
+    /// <summary>菜单区的底板：BKIcon 选底图（底图为空白占位）</summary>
+    public class MenuBK : Panel
+    {
+        private BKIcons enmBKIcon = BKIcons.Default;
+
+        public BKIcons BKIcon { get { return enmBKIcon; } set { enmBKIcon = value; Invalidate(); } }
+    }
     #endregion
 }
