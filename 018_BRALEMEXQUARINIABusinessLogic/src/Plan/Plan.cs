@@ -192,6 +192,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             {
                 FortuneAccountInfo.SetFinanceAccountConfig(dtFinanceAccountList);
             }
+            SaveDetail();
         }
 
         /// <summary>

@@ -12,3 +12,7 @@ create table plan_other_income(OtherIncomeID integer primary key autoincrement, 
     Value double, IncreaseRate double, StartDate datetime, Period integer, IsCalcInPlan boolean);
 -- 规划的财富账户
 create table fortune_account(fortune_account_ID text primary key, plan_ID text, account_name text);
+-- 各类规划自有的数据（面积、学费、倍数 …），每项一行
+create table plan_detail(plan_ID text, KeyID text, Value text, primary key(plan_ID, KeyID));
+-- 养老规划的人员：ismaster = 1 为规划人，age 为退休年龄，expect_life 为预期寿命
+create table plan_pension_member(plan_ID text, member_ID text, ismaster integer, age integer, expect_life integer);

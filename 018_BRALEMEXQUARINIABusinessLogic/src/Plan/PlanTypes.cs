@@ -1,0 +1,223 @@
+using System;
+using System.Data;
+using BRALEMEX.QUARINIA.BusinessLogic.Information;
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
+{
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+    using BookConfig = BRALEMEX.QUARINIA.BusinessLogic.Common.BookConfig;
+    using PayeeIncome = BRALEMEX.QUARINIA.BusinessLogic.Common.PayeeIncome;
+
+    // 各类规划。这里是规划摘要（Plan_Common.PlanCommonControl）读取的成员；各规划向导的其它成员由各自的部分补充（partial）。
+
+    #region 只用基类成员的规划
+
+    [PlanAccountType("12")]
+    public partial class SavingsPlan : Plan
+    {
+        public SavingsPlan() { AccountTypeID = "12"; }
+        public SavingsPlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("07")]
+    public partial class InvestmentPlan : Plan
+    {
+        public InvestmentPlan() { AccountTypeID = "07"; }
+        public InvestmentPlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("11")]
+    public partial class SpecialPurchasePlan : Plan
+    {
+        public SpecialPurchasePlan() { AccountTypeID = "11"; }
+        public SpecialPurchasePlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("08")]
+    public partial class DreamPlan : Plan
+    {
+        public DreamPlan() { AccountTypeID = "08"; }
+        public DreamPlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("0202")]
+    public partial class PropertyRiskPlan : Plan
+    {
+        public PropertyRiskPlan() { AccountTypeID = "0202"; }
+        public PropertyRiskPlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("03")]
+    public partial class MedicalRiskPlan : Plan
+    {
+        public MedicalRiskPlan() { AccountTypeID = "03"; }
+        public MedicalRiskPlan(string planID) : base(planID) { }
+    }
+
+    [PlanAccountType("09")]
+    public partial class DebtReducePlan : Plan
+    {
+        public DebtReducePlan() { AccountTypeID = "09"; }
+        public DebtReducePlan(string planID) : base(planID) { }
+    }
+
+    #endregion
+
+    #region 应急金规划
+
+    [PlanAccountType("01")]
+    public partial class EmergencyPlan : Plan
+    {
+        public EmergencyPlan() { AccountTypeID = "01"; }
+        public EmergencyPlan(string planID) : base(planID) { }
+
+        /// <summary>规划人（成员编号，"" 为全家）</summary>
+        public string OwnerID { get { return GetDetail("OwnerID", ""); } set { SetDetail("OwnerID", value); } }
+        /// <summary>规划人；全家时为 null</summary>
+        public Payee OwnerInfo { get { return OwnerID == "" ? null : new Payee(OwnerID); } }
+        /// <summary>每月支出</summary>
+        public double Income { get { return GetDetail("Income", 0.0); } set { SetDetail("Income", value); } }
+        /// <summary>应急金为每月支出的倍数</summary>
+        public int Rate { get { return GetDetail("Rate", 0); } set { SetDetail("Rate", value); } }
+    }
+
+    #endregion
+
+    #region 教育金规划
+
+    [PlanAccountType("06")]
+    public partial class EducationPlan : Plan
+    {
+        public EducationPlan() { AccountTypeID = "06"; }
+        public EducationPlan(string planID) : base(planID) { }
+
+        /// <summary>子女目前年龄</summary>
+        public int Age { get { return GetDetail("Age", 0); } set { SetDetail("Age", value); } }
+        /// <summary>上大学的年龄</summary>
+        public int EnrollmentAge { get { return GetDetail("EnrollmentAge", 18); } set { SetDetail("EnrollmentAge", value); } }
+        /// <summary>大学年数</summary>
+        public int EducationLength { get { return GetDetail("EducationLength", 4); } set { SetDetail("EducationLength", value); } }
+        /// <summary>每年学费、住宿费、书本费、生活费、其它费用（现值）</summary>
+        public double EducationFee { get { return GetDetail("EducationFee", 0.0); } set { SetDetail("EducationFee", value); } }
+        public double RoomFee { get { return GetDetail("RoomFee", 0.0); } set { SetDetail("RoomFee", value); } }
+        public double BookFee { get { return GetDetail("BookFee", 0.0); } set { SetDetail("BookFee", value); } }
+        public double LivingFee { get { return GetDetail("LivingFee", 0.0); } set { SetDetail("LivingFee", value); } }
+        public double OtherFee { get { return GetDetail("OtherFee", 0.0); } set { SetDetail("OtherFee", value); } }
+        /// <summary>每年大学费用合计（现值）</summary>
+        public double CurrentYearlySumFee { get { return EducationFee + RoomFee + BookFee + LivingFee + OtherFee; } }
+        /// <summary>学费增长率（小数），默认为账套的通货膨胀率</summary>
+        public double InflationRate
+        {
+            get { return GetDetail("InflationRate", BookConfig.Instance.InflationRate); }
+            set { SetDetail("InflationRate", value); }
+        }
+    }
+
+    #endregion
+
+    #region 购房规划
+
+    [PlanAccountType("05")]
+    public partial class HousePlan : Plan
+    {
+        public HousePlan() { AccountTypeID = "05"; }
+        public HousePlan(string planID) : base(planID) { }
+
+        /// <summary>建筑面积、每平米单价、房屋总价</summary>
+        public double Area { get { return GetDetail("Area", 0.0); } set { SetDetail("Area", value); } }
+        public double Price { get { return GetDetail("Price", 0.0); } set { SetDetail("Price", value); } }
+        public double Value { get { return GetDetail("Value", Area * Price); } set { SetDetail("Value", value); } }
+        /// <summary>按揭贷款金额：总价减首付款（ExpectValue）</summary>
+        public double BankLoanValue { get { return Math.Max(0, Value - ExpectValue); } }
+        public int LoanYears { get { return GetDetail("LoanYears", 0); } set { SetDetail("LoanYears", value); } }
+        /// <summary>贷款年利率（小数）</summary>
+        public double LoanRate { get { return GetDetail("LoanRate", 0.0); } set { SetDetail("LoanRate", value); } }
+        /// <summary>还款方式：01 等额本息，02 等额本金</summary>
+        public string PayType { get { return GetDetail("PayType", "01"); } set { SetDetail("PayType", value); } }
+
+        /// <summary>每月还款额（等额本金为首月）</summary>
+        public static double GetMonthReturn(double dblLoan, double dblYearRate, int intYears, string strPayType)
+        {
+            int intMonths = intYears * 12;
+            double dblRate = dblYearRate / 12;
+            if (intMonths <= 0)
+            {
+                return 0;
+            }
+            if (strPayType == "02")
+            {
+                return dblLoan / intMonths + dblLoan * dblRate;
+            }
+            if (dblRate == 0)
+            {
+                return dblLoan / intMonths;
+            }
+            double dblGrowth = Math.Pow(1 + dblRate, intMonths);
+            return dblLoan * dblRate * dblGrowth / (dblGrowth - 1);
+        }
+
+        /// <summary>贷款利息合计</summary>
+        public static double GetTotalRate(double dblLoan, double dblMonthReturn, int intYears, double dblYearRate, string strPayType)
+        {
+            int intMonths = intYears * 12;
+            if (strPayType == "02")
+            {
+                // 等额本金：每月利息按剩余本金计，合计为 本金 × 月利率 × (月数 + 1) / 2
+                return dblLoan * dblYearRate / 12 * (intMonths + 1) / 2;
+            }
+            return dblMonthReturn * intMonths - dblLoan;
+        }
+    }
+
+    #endregion
+
+    #region 人寿保险规划
+
+    [PlanAccountType("0201")]
+    public partial class LifeRiskPlan : Plan
+    {
+        public LifeRiskPlan() { AccountTypeID = "0201"; }
+        public LifeRiskPlan(string planID) : base(planID) { }
+
+        /// <summary>被规划人（成员编号）</summary>
+        public string OwnerID { get { return GetDetail("OwnerID", ""); } set { SetDetail("OwnerID", value); } }
+        public Payee OwnerInfo { get { return new Payee(OwnerID); } }
+        /// <summary>被规划人的年收入</summary>
+        public double OwnerYearIncome { get { return PayeeIncome.GetPayeeIncomeByPayeeID(OwnerID); } }
+        /// <summary>被规划人已有的人寿保额（以他为被保险人的保单）</summary>
+        public double TotalInsuranceAmount
+        {
+            get { return ToDouble(DBAccess.ExecuteScalar("select sum(amount) from insurance where insured_member_ID = @p0", OwnerID)); }
+        }
+        /// <summary>选定的仍需购买的保额</summary>
+        public double InsuranceValue { get { return GetDetail("InsuranceValue", 0.0); } set { SetDetail("InsuranceValue", value); } }
+        /// <summary>收入法：年收入乘以的年数</summary>
+        public int IncomeYears { get { return GetDetail("IncomeYears", 0); } set { SetDetail("IncomeYears", value); } }
+        /// <summary>收入替代和现金需求法：替代收入的年数、一次性现金需求</summary>
+        public int ReplaceYears { get { return GetDetail("ReplaceYears", 0); } set { SetDetail("ReplaceYears", value); } }
+        public double CashNeed { get { return GetDetail("CashNeed", 0.0); } set { SetDetail("CashNeed", value); } }
+        /// <summary>支出法：家庭每年支出、需要维持的年数</summary>
+        public double YearlyExpend { get { return GetDetail("YearlyExpend", 0.0); } set { SetDetail("YearlyExpend", value); } }
+        public int SupportYears { get { return GetDetail("SupportYears", 0); } set { SetDetail("SupportYears", value); } }
+
+        /// <summary>收入法需要的保额</summary>
+        public double GetValueByMethodByIncome()
+        {
+            return OwnerYearIncome * IncomeYears;
+        }
+
+        /// <summary>收入替代和现金需求法需要的保额（扣除已有保额）</summary>
+        public double GetMethodBTotalAmount()
+        {
+            return OwnerYearIncome * ReplaceYears + CashNeed - TotalInsuranceAmount;
+        }
+
+        /// <summary>支出法需要的保额（扣除已有保额）</summary>
+        public double GetMethodCTotalAmount()
+        {
+            return YearlyExpend * SupportYears - TotalInsuranceAmount;
+        }
+    }
+
+    #endregion
+}
