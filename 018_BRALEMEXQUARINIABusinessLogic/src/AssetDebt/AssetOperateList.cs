@@ -14,10 +14,23 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
         /// </summary>
         public static double GetSumValueByAsset(string strAssetID, string strFlowItemID, StructureDateQueryCondition objCondition)
         {
+            return GetSumValue(strAssetID, null, strFlowItemID, objCondition);
+        }
+
+        /// <summary>
+        /// 期间内某成员某收支项目（含其下级项目）的金额合计
+        /// </summary>
+        public static double GetSumValueByMember(string strMemberID, string strFlowItemID, StructureDateQueryCondition objCondition)
+        {
+            return GetSumValue(null, strMemberID, strFlowItemID, objCondition);
+        }
+
+        private static double GetSumValue(string strAssetID, string strMemberID, string strFlowItemID, StructureDateQueryCondition objCondition)
+        {
             object objSum = Common.DBAccess.ExecuteScalar(
                 "select sum(amount) from asset_operate where flow_item_id like @p0 and (@p1 is null or account_ID = @p1) " +
-                "and date(operatedate) between @p2 and @p3",
-                strFlowItemID + "%", strAssetID, objCondition.StartDate.ToString("yyyy-MM-dd"), objCondition.EndDate.ToString("yyyy-MM-dd"));
+                "and (@p4 is null or member_ID = @p4) and date(operatedate) between @p2 and @p3",
+                strFlowItemID + "%", strAssetID, objCondition.StartDate.ToString("yyyy-MM-dd"), objCondition.EndDate.ToString("yyyy-MM-dd"), strMemberID);
             return objSum == null || objSum == DBNull.Value ? 0 : Convert.ToDouble(objSum);
         }
 

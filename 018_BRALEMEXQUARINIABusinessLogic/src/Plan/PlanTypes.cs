@@ -40,11 +40,26 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public DreamPlan(string planID) : base(planID) { }
     }
 
+    /// <summary>财产清单的条件：已投保、未投保</summary>
+    public enum Condition { Insurance, NoInsurance }
+
     [PlanAccountType("0202")]
     public partial class PropertyRiskPlan : Plan
     {
         public PropertyRiskPlan() { AccountTypeID = "0202"; }
         public PropertyRiskPlan(string planID) : base(planID) { }
+
+        /// <summary>
+        /// 家庭的实物资产（资产类型 1010…）中已投保或未投保财产险的：AssetID、AssetName、AssetTypeName、Value、Amount（保额）
+        /// </summary>
+        public static DataTable GetPropertyList(Condition objCondition)
+        {
+            return DBAccess.GetDataTable("select a.asset_ID as AssetID, a.asset_name as AssetName, ifnull(t.asset_type_name,'') as AssetTypeName, " +
+                "ifnull(a.value,0) as Value, ifnull((select sum(i.amount) from insurance i where i.insured_asset_ID = a.asset_ID),0) as Amount " +
+                "from asset a left join asset_type t on t.asset_type_id = a.asset_type_id where a.asset_type_id like '1010%' " +
+                "and exists(select 1 from insurance i where i.insured_asset_ID = a.asset_ID) = @p0 order by a.asset_ID",
+                objCondition == Condition.Insurance);
+        }
     }
 
     [PlanAccountType("03")]
