@@ -8,6 +8,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic;
 
 namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     public partial class frmIncome : BRALEMEX.QUARINIA.ControlLibrary.Form
     {
         public bool IsOk;

@@ -11,6 +11,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Information;
 
 namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     public partial class usrIncomeExpend : BRALEMEX.QUARINIA.ControlLibrary.UserControl
     {
         #region 构造函数和变量

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
-using BRALEMEX.QUARINIA.ControlLibrary.Common;
+using static BRALEMEX.QUARINIA.ControlLibrary.Common;
 
 namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
 {
