@@ -7,6 +7,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.Plan_Common
 {
+    using CommFunction = BRALEMEX.QUARINIA.Common.CommFunction;
     /// <summary>
     /// Static helpers over a plan's basic-info table, where the main person is the row with
     /// ismaster = 1.

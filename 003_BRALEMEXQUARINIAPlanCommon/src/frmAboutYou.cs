@@ -13,6 +13,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.Plan_Common
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// 关于您
     /// </summary>
