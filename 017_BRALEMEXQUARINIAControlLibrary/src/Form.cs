@@ -7,6 +7,11 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
     /// </summary>
     public class Form : DevExpress.XtraEditors.XtraForm
     {
+        public Form()
+        {
+            // 窗体的 Dispose 会逐个释放子控件；不能在终结器线程里做（Mono 下会使进程崩溃），关闭后未释放的窗体不再终结
+            GC.SuppressFinalize(this);
+        }
     }
 
     /// <summary>

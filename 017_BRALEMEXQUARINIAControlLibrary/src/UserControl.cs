@@ -9,6 +9,12 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
     /// </summary>
     public class UserControl : DevExpress.XtraEditors.XtraUserControl
     {
+        public UserControl()
+        {
+            // 同 Form：Dispose 释放子控件，不在终结器线程里做
+            GC.SuppressFinalize(this);
+        }
+
         #region 枚举
         /// <summary>
         /// 页面控件的类别

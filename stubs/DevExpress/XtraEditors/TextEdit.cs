@@ -132,7 +132,12 @@ namespace DevExpress.XtraEditors
             txtInner.SetBounds(rect.X + 2, rect.Y + Math.Max(0, (rect.Height - intH) / 2), Math.Max(0, rect.Width - 4), intH);
         }
 
-        protected override void OnBackColorChanged(EventArgs e) { txtInner.BackColor = BackColor; base.OnBackColorChanged(e); }
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            // 内部文本框不能透明：透明时（如超链接）用窗口底色
+            txtInner.BackColor = BackColor.A < 255 ? SystemColors.Window : BackColor;
+            base.OnBackColorChanged(e);
+        }
         protected override void OnForeColorChanged(EventArgs e) { txtInner.ForeColor = ForeColor; base.OnForeColorChanged(e); }
         protected override void OnFontChanged(EventArgs e) { txtInner.Font = Font; base.OnFontChanged(e); PerformLayout(); }
 

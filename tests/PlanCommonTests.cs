@@ -1,0 +1,310 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using BRALEMEX.QUARINIA.BusinessLogic.Common;
+using BRALEMEX.QUARINIA.BusinessLogic.Plan;
+using BRALEMEX.QUARINIA.ControlLibrary;
+using BRALEMEX.QUARINIA.Plan_Common;
+using BRALEMEX.QUARINIA.Plan_Common.Assumptions;
+using BRALEMEX.QUARINIA.Plan_Common.IncomeExpend;
+using BRALEMEX.QUARINIA.Plan_Common.OtherIncome;
+using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
+using Xunit;
+
+namespace BRALEMEX.QUARINIA.Tests
+{
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+    using Form = System.Windows.Forms.Form;
+
+    /// <summary>
+    /// 003: the six assumption panels and their dialogs, driven as the program joins them (the panel's 编辑 opens the
+    /// modal dialog; a timer inside the dialog's loop fills its controls and presses its button), then what is stored.
+    /// </summary>
+    public class PlanCommonTests : TempFolder
+    {
+        #region helpers
+
+        private static T F<T>(object obj, string strName)
+        {
+            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
+        }
+
+        private static void Click(object objForm, string strButton)
+        {
+            F<DevExpress.XtraEditors.SimpleButton>(objForm, strButton).PerformClick();
+        }
+
+        /// <summary>The error the control library shows at a control ("" when none).</summary>
+        private static string Error(Control objControl)
+        {
+            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
+                .GetField("objErrorProvider", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return objProvider == null ? "" : objProvider.GetError(objControl);
+        }
+
+        /// <summary>The panel on a shown window, as in the assumptions dialog.</summary>
+        private static T Host<T>(T objPanel) where T : Control
+        {
+            if (objPanel is Form)
+            {
+                ((Form)(Control)objPanel).Show();
+                return objPanel;
+            }
+            Form frmHost = new Form();
+            objPanel.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objPanel);
+            frmHost.Show();
+            return objPanel;
+        }
+
+        /// <summary>The user clicks 编辑 of a FunctionControl.</summary>
+        private static void Option(object objPanel, string strFunction)
+        {
+            FunctionControl objFunction = F<FunctionControl>(objPanel, strFunction);
+            Delegate objClick = (Delegate)typeof(FunctionControl).GetField("OptionClick", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objFunction);
+            objClick.DynamicInvoke();
+        }
+
+        /// <summary>When a window of type T opens (modal), act on it once.</summary>
+        private static void OnDialog<T>(Action<T> actDialog) where T : Form
+        {
+            Timer objTimer = new Timer();
+            objTimer.Interval = 50;
+            objTimer.Tick += delegate
+            {
+                foreach (Form frm in Application.OpenForms)
+                {
+                    if (frm is T && frm.Visible)
+                    {
+                        objTimer.Stop();
+                        actDialog((T)frm);
+                        return;
+                    }
+                }
+            };
+            objTimer.Start();
+        }
+
+        private static object Scalar(string strSql, params object[] values)
+        {
+            return DBAccess.ExecuteScalar(strSql, values);
+        }
+
+        #endregion
+
+        [Fact]
+        public void IncomeFromMonthDetailIsStoredForTheMember()
+        {
+            DBAccess.ExecuteNonQuery("insert into family_member(member_ID,member_name,family_role_id) values('m1','张三','01')");
+            // 过去 12 个整月每月 1,000 元收入，本月的 5,000 不算
+            for (int i = 1; i <= 12; i++)
+            {
+                DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,flow_item_id,member_ID,amount) values(@p0,'3001','m1',1000)",
+                    DateTime.Today.AddMonths(-i));
+            }
+            DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,flow_item_id,member_ID,amount) values(@p0,'3001','m1',5000)", DateTime.Today);
+            usrIncome objPanel = Host(new usrIncome());
+            objPanel.RefreshDataInfo();
+            OnDialog<frmDetail>(frm => Click(frm, "btnOk"));
+            OnDialog<frmIncome>(frm =>
+            {
+                usrIncomeExpend objIncome = F<usrIncomeExpend>(frm, "usrIncome");
+                F<BRALEMEX.QUARINIA.ControlLibrary.RadioButton>(objIncome, "rdoDetail").Checked = true;
+                Click(objIncome, "btnDetail");
+                F<CalcEdit>(frm, "calGrowRate").SetValue(5);
+                Click(frm, "btnOk");
+            });
+            Option(objPanel, "funcIncome");
+            DataTable dt = DBAccess.GetDataTable("select * from payee_income");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("m1", dt.Rows[0]["member_ID"]);
+            Assert.Equal(12000.0, Convert.ToDouble(dt.Rows[0]["income"]));
+            Assert.Equal(5.0, Convert.ToDouble(dt.Rows[0]["increase_rate"]));
+            Assert.False(Convert.ToBoolean(dt.Rows[0]["is_estimate"]));
+        }
+
+        [Fact]
+        public void ExpendAndLoanAreStoredAndANegativeLoanIsRefused()
+        {
+            usrExpend objPanel = Host(new usrExpend());
+            objPanel.RefreshDataInfo(BookConfig.Instance);
+            OnDialog<frmExpendAndLoan>(frm =>
+            {
+                F<CalcEdit>(F<usrIncomeExpend>(frm, "usrExpend"), "calValue").SetValue(60000);
+                F<CalcEdit>(frm, "calValue").SetValue(24000);
+                Click(frm, "btnOk");
+            });
+            Option(objPanel, "funcExpend");
+            Assert.Equal(60000, BookConfig.Instance.Expend);
+            Assert.Equal(24000, BookConfig.Instance.LoanPay);
+            Assert.True(BookConfig.Instance.IsEstimateExpend);
+
+            frmExpendAndLoan frmRefused = Host(new frmExpendAndLoan());
+            CalcEdit calLoan = F<CalcEdit>(frmRefused, "calValue");
+            calLoan.SetValue(-1);
+            Click(frmRefused, "btnOk");
+            Assert.False(frmRefused.IsOk);
+            Assert.NotEqual("", Error(calLoan));
+        }
+
+        [Fact]
+        public void InflationRateIsStoredAsAFractionAnd150PercentIsRefused()
+        {
+            usrInflationRate objPanel = Host(new usrInflationRate());
+            objPanel.RefreshDataInfo(BookConfig.Instance);
+            OnDialog<frmInflationRate>(frm =>
+            {
+                F<CalcEdit>(frm, "calValue").SetValue(4);
+                Click(frm, "btnOk");
+            });
+            Option(objPanel, "funcInflationRate");
+            Assert.Equal(0.04, BookConfig.Instance.InflationRate, 10);
+
+            frmInflationRate frmRefused = Host(new frmInflationRate());
+            CalcEdit calRate = F<CalcEdit>(frmRefused, "calValue");
+            calRate.SetValue(150);
+            Click(frmRefused, "btnOk");
+            Assert.False(frmRefused.IsOk);
+            Assert.NotEqual("", Error(calRate));
+            Assert.Equal(0.04, BookConfig.Instance.InflationRate, 10);
+        }
+
+        [Fact]
+        public void InvestRatesBeforeAndAfterRetirementAreStored()
+        {
+            usrInvestRate objPanel = Host(new usrInvestRate());
+            objPanel.RefreshDataInfo(BookConfig.Instance);
+            OnDialog<BRALEMEX.QUARINIA.Plan_Common.InvestRate.frmInvestRate>(frm =>
+            {
+                F<CalcEdit>(frm, "calBeforeRate").SetValue(6);
+                F<CalcEdit>(frm, "calAfterRate").SetValue(3);
+                Click(frm, "btnOk");
+            });
+            Option(objPanel, "funcInvestRate");
+            Assert.Equal(0.06, BookConfig.Instance.YearYield, 10);
+            Assert.Equal(0.03, BookConfig.Instance.AfterRetirementYearYield, 10);
+        }
+
+        [Fact]
+        public void AccountIsExcludedAndAnotherIsLinkedToAPlan()
+        {
+            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('a1','工资卡','02')");
+            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('a2','定期','03')");
+            SavingsPlan objPlan = new SavingsPlan();
+            objPlan.PlanName = "买车储蓄";
+            objPlan.Update();
+            usrSavingInvestment objPanel = Host(new usrSavingInvestment());
+            int intMenuRefreshed = 0;
+            objPanel.RefreshLeftMenu += delegate { intMenuRefreshed++; };
+            objPanel.RefreshDataInfo();
+            OnDialog<BRALEMEX.QUARINIA.Plan_Common.frmAccountDetails>(frm =>
+            {
+                F<ComboBoxEditEx>(frm, "cmbPlanAccount").ID = objPlan.PlanID;
+                Click(frm, "btnOk");
+            });
+            OnDialog<frmAssumptionsAccountConfigure>(frm =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView gv = F<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvAccountList");
+                gv.FocusedRowHandle = 0;
+                F<BRALEMEX.QUARINIA.ControlLibrary.CheckEdit>(frm, "chkExclude").Checked = true;
+                gv.FocusedRowHandle = 1;
+                Click(frm, "btnConfig");
+                Click(frm, "btnOk");
+            });
+            Option(objPanel, "fctSavingInvestment");
+            Assert.Equal("a1", Scalar("select finance_account_id from plan_finance_account_exclude"));
+            Assert.Equal(objPlan.PlanID, Scalar("select plan_ID from plan_finance_account_config where finance_account_id = 'a2'"));
+            Assert.Equal(1, intMenuRefreshed);
+        }
+
+        [Fact]
+        public void OtherIncomeIsAddedExcludedAndLinkedToAPensionPlan()
+        {
+            BusinessLogic.Plan.PensionPlan objPlan = new BusinessLogic.Plan.PensionPlan();
+            objPlan.PlanName = "退休";
+            objPlan.Update();
+            usrOtherIncome objPanel = Host(new usrOtherIncome());
+            objPanel.RefreshDataInfo();
+            OnDialog<frmOtherIncomeMain>(frmMain =>
+            {
+                AddOtherIncome(frmMain, "房租", 12000);
+                AddOtherIncome(frmMain, "稿费", 5000);
+                // 新增后选中的是最后一行（稿费）
+                F<BRALEMEX.QUARINIA.ControlLibrary.CheckEdit>(frmMain, "chkExclude").Checked = true;
+                OnDialog<BRALEMEX.QUARINIA.Plan_Common.OtherIncome.frmAccountDetails>(frm =>
+                {
+                    F<ComboBoxEditEx>(frm, "cmbPlanAccount").ID = objPlan.PlanID;
+                    Click(frm, "btnOk");
+                });
+                Click(frmMain, "btnConfig");
+                Click(frmMain, "btnOk");
+            });
+            Option(objPanel, "fctOtherIncome");
+            DataTable dt = PlanOtherIncome.GetAllOtherIncome();
+            Assert.Equal(2, dt.Rows.Count);
+            DataRow dr = dt.Rows[0];
+            Assert.Equal("房租", dr["OtherIncomeName"]);
+            Assert.Equal(12000.0, Convert.ToDouble(dr["Value"]));
+            Assert.Equal(0.03, Convert.ToDouble(dr["IncreaseRate"]), 10);
+            Assert.Equal(new DateTime(2030, 1, 1), Convert.ToDateTime(dr["StartDate"]));
+            Assert.Equal(10, Convert.ToInt32(dr["Period"]));
+            Assert.Equal("", dr["plan_ID"]);
+            Assert.False(Convert.ToBoolean(dr["IsCalcInPlan"]));
+            dr = dt.Rows[1];
+            Assert.Equal(objPlan.PlanID, dr["plan_ID"]);
+            Assert.True(Convert.ToBoolean(dr["IsCalcInPlan"]));
+            // 面板只列出计入规划的
+            Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(objPanel, "gvOtherIncome").RowCount);
+        }
+
+        /// <summary>新增一项其它收入：每年增长 3%，2030 年起 10 年</summary>
+        private static void AddOtherIncome(frmOtherIncomeMain frmMain, string strName, double dblValue)
+        {
+            OnDialog<frmOtherIncome>(frm =>
+            {
+                F<TextEdit>(frm, "txtName").Text = strName;
+                F<CalcEdit>(frm, "calValue").SetValue(dblValue);
+                F<CalcEdit>(frm, "calRate").SetValue(3);
+                F<DateEdit>(frm, "dteDate").SetValue(new DateTime(2030, 1, 1));
+                F<CalcEdit>(frm, "calPeriod").SetValue(10);
+                Click(frm, "btnOk");
+            });
+            Click(frmMain, "btnNew");
+        }
+
+        [Theory]
+        [InlineData("", 12000)]
+        [InlineData("房租", 0)]
+        public void OtherIncomeWithoutNameOrAmountIsRefused(string strName, double dblValue)
+        {
+            frmOtherIncome frm = Host(new frmOtherIncome(""));
+            F<TextEdit>(frm, "txtName").Text = strName;
+            F<CalcEdit>(frm, "calValue").SetValue(dblValue);
+            F<CalcEdit>(frm, "calRate").SetValue(3);
+            F<DateEdit>(frm, "dteDate").SetValue(DateTime.Today);
+            F<CalcEdit>(frm, "calPeriod").SetValue(10);
+            Click(frm, "btnOk");
+            Assert.False(frm.IsOk);
+            Assert.NotEqual("", Error(strName == "" ? (Control)F<TextEdit>(frm, "txtName") : F<CalcEdit>(frm, "calValue")));
+            Assert.Equal(0, PlanOtherIncome.GetAllOtherIncome().Rows.Count);
+        }
+
+        [Fact]
+        public void PlanSummaryIsLaidOutAsLabels()
+        {
+            SavingsPlan objPlan = new SavingsPlan();
+            objPlan.PlanName = "买车储蓄";
+            objPlan.ExpectValue = 40000;
+            objPlan.PlanStart = new DateTime(2024, 1, 1);
+            objPlan.PlanEnd = new DateTime(2025, 1, 1);
+            DataTable dt = PlanCommonControl.GetSavingsPlanSummary(objPlan);
+            Assert.Equal("买车储蓄", dt.Rows[0]["Content"]);
+            Assert.Equal("40,000.00", dt.Rows[2]["Content"]);
+            BRALEMEX.QUARINIA.ControlLibrary.PanelControl pnl = Host(new BRALEMEX.QUARINIA.ControlLibrary.PanelControl());
+            PlanCommonControl.SetLabelControl(dt, pnl, 25, 10);
+            Assert.Equal(dt.Rows.Count, pnl.Controls.Count);
+            Assert.Equal("买车储蓄", ((DetailLabel)pnl.Controls[0]).Content);
+        }
+    }
+}
