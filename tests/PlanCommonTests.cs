@@ -229,9 +229,10 @@ namespace BRALEMEX.QUARINIA.Tests
             OnDialog<frmOtherIncomeMain>(frmMain =>
             {
                 AddOtherIncome(frmMain, "房租", 12000);
-                AddOtherIncome(frmMain, "稿费", 5000);
-                // 新增后选中的是最后一行（稿费）
+                // 空列表中新增的第一项，排除一次即存一次
                 F<BRALEMEX.QUARINIA.ControlLibrary.CheckEdit>(frmMain, "chkExclude").Checked = true;
+                AddOtherIncome(frmMain, "稿费", 5000);
+                // 新增后选中的是最后一行（稿费），把它配置给养老规划
                 OnDialog<BRALEMEX.QUARINIA.Plan_Common.OtherIncome.frmAccountDetails>(frm =>
                 {
                     F<ComboBoxEditEx>(frm, "cmbPlanAccount").ID = objPlan.PlanID;
@@ -250,10 +251,10 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(new DateTime(2030, 1, 1), Convert.ToDateTime(dr["StartDate"]));
             Assert.Equal(10, Convert.ToInt32(dr["Period"]));
             Assert.Equal("", dr["plan_ID"]);
-            Assert.False(Convert.ToBoolean(dr["IsCalcInPlan"]));
+            Assert.True(Convert.ToBoolean(dr["IsCalcInPlan"]));
             dr = dt.Rows[1];
             Assert.Equal(objPlan.PlanID, dr["plan_ID"]);
-            Assert.True(Convert.ToBoolean(dr["IsCalcInPlan"]));
+            Assert.False(Convert.ToBoolean(dr["IsCalcInPlan"]));
             // 面板只列出计入规划的
             Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(objPanel, "gvOtherIncome").RowCount);
         }

@@ -51,6 +51,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
         }
         private void LoadEvent()
         {
+            chkExclude.CheckedChanged -= new System.EventHandler(this.chkExclude_CheckedChanged);
             chkExclude.CheckedChanged += new System.EventHandler(this.chkExclude_CheckedChanged);
         }
 

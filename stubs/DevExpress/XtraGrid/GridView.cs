@@ -658,6 +658,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Handled = true;
             if (objArgs.Handled) return;
             Rectangle rect = e.CellBounds;
+            // A (semi-)transparent row colour shows the grid's own cell colour beneath it.
+            using (Brush objBase = new SolidBrush(Grid.DefaultCellStyle.BackColor)) e.Graphics.FillRectangle(objBase, rect);
             using (Brush objBrush = new SolidBrush(objCell.GetBackColor(Grid.DefaultCellStyle.BackColor)))
             {
                 e.Graphics.FillRectangle(objBrush, rect);
