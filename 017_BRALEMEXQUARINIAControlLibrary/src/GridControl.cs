@@ -158,7 +158,8 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         protected override DevExpress.Utils.AppearanceObject GetCellAppearance(int rowHandle, GridColumn column, object value, bool selected)
         {
             DevExpress.Utils.AppearanceObject objResult = base.GetCellAppearance(rowHandle, column, value, selected);
-            if (objCell.Options.UseBackColor && !objCell.BackColor.IsEmpty && rowHandle != FocusedRowHandle && !selected) objResult.BackColor = objCell.BackColor;
+            // 列单元格底色在最下层：奇偶行等已给出的底色盖过它
+            if (objCell.Options.UseBackColor && !objCell.BackColor.IsEmpty && rowHandle != FocusedRowHandle && !selected && objResult.BackColor.IsEmpty) objResult.BackColor = objCell.BackColor;
             return objResult;
         }
     }

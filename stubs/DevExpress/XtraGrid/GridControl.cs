@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid
             AllowUserToDeleteRows = false;
             AllowUserToResizeRows = false;
             AllowUserToOrderColumns = false;
-            EditMode = DataGridViewEditMode.EditOnEnter;
+            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             SelectionMode = DataGridViewSelectionMode.CellSelect;
             MultiSelect = false;
             EnableHeadersVisualStyles = false;

@@ -569,17 +569,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>A click on a cell: the editor in it takes the click (a check box toggles, a link is followed).</summary>
+        /// <summary>A click on a cell opens its editor when it is editable; the editor takes the click (a check box toggles, a link is followed).</summary>
         private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridColumn objColumn = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (objColumn == null) return;
-            BaseEdit objEditor = Grid.EditingControl as BaseEdit;
-            if (objEditor != null && Grid.CurrentCell != null && Grid.CurrentCell.ColumnIndex == e.ColumnIndex && Grid.CurrentCell.RowIndex == e.RowIndex)
+            DataGridViewCell dgvCurrent = Grid.CurrentCell;
+            if (dgvCurrent != null && dgvCurrent.ColumnIndex == e.ColumnIndex && dgvCurrent.RowIndex == e.RowIndex)
             {
-                if (objEditor is CheckEdit || objEditor is HyperLinkEdit) objEditor.PerformClick();
-                return;
+                if (!Grid.IsCurrentCellInEditMode && !dgvCurrent.ReadOnly) Grid.BeginEdit(true);
+                BaseEdit objEditor = Grid.EditingControl as BaseEdit;
+                if (objEditor != null)
+                {
+                    if (objEditor is CheckEdit || objEditor is HyperLinkEdit) objEditor.PerformClick();
+                    return;
+                }
             }
             RepositoryItem objItem = GetRowCellRepositoryItem(e.RowIndex, objColumn);
             if (objItem is RepositoryItemHyperLinkEdit) GetIdleEditor(objItem).PerformClick();
