@@ -7,6 +7,7 @@ dotnet build Planning.sln -nologo -v q -clp:ErrorsOnly
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 export MONO_IOMAP=all
 out=$(mktemp)
+trap 'rm -f "$out"' EXIT
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/BRALEMEX.QUARINIA.Tests.dll -parallel none -noshadow | tee "$out"
 rc=$?
