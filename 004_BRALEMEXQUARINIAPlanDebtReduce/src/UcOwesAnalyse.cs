@@ -7,7 +7,7 @@ using System.Collections;
 using System.Resources;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.ControlLibrary;
-using BRALEMEX.QUARINIA.ControlLibrary.Common;
+using static BRALEMEX.QUARINIA.ControlLibrary.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.AssetDebt;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using DevExpress.XtraGrid.Views.Grid;

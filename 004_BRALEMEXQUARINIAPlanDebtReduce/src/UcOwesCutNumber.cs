@@ -13,6 +13,7 @@ using DevExpress.XtraCharts;
 
 namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 {
+	using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
 	/// <summary>
 	/// 削减负债 -- 创建负债情况
 	/// </summary>

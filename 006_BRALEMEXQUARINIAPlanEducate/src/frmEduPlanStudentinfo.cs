@@ -12,6 +12,7 @@ using Help = BRALEMEX.QUARINIA.BusinessLogic.Information.Help;
 
 namespace BRALEMEX.QUARINIA.Plan_Educate
 {
+	using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
 	/// <summary>
 	/// 教育金规划学生信息。
 	/// </summary>

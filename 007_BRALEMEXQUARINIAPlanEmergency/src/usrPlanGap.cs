@@ -8,6 +8,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.Plan_Emergency
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     /// <summary>
     /// 应急计划目前资金缺口
     /// </summary>

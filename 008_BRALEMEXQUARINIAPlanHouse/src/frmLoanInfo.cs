@@ -14,6 +14,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 
 namespace BRALEMEX.QUARINIA.Plan_House
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     /// <summary>
     /// 按揭贷款编辑窗体
     /// </summary>

@@ -8,6 +8,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 
 namespace BRALEMEX.QUARINIA.Plan_Medical
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     /// <summary>
     /// 重大疾病险设计规则
     /// </summary>

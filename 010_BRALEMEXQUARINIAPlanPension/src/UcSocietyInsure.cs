@@ -7,6 +7,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.ControlLibrary;
 namespace BRALEMEX.QUARINIA.Plan_Pension
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     public partial class UcSocietyInsure : UserControl
     {
         public UcSocietyInsure()

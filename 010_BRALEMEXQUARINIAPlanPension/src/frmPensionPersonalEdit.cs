@@ -12,6 +12,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 
 namespace BRALEMEX.QUARINIA.Plan_Pension
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     /// <summary>
     /// 养老规划个人信息设置
     /// </summary>

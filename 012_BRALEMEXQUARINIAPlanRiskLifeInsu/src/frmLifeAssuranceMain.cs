@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.ControlLibrary;
-using BRALEMEX.QUARINIA.ControlLibrary.Common;
+using static BRALEMEX.QUARINIA.ControlLibrary.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.BusinessLogic.Information;
 

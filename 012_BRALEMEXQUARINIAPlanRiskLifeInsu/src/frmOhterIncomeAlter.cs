@@ -10,6 +10,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 
 namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     /// <summary>
     /// Dialog for one extra income. After it closes, the caller reads IsOk, strIncomeName and
     /// dblIncomeValue.

@@ -9,6 +9,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 
 namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 {
+    using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
     public partial class frmPayoutSayNew : BRALEMEX.QUARINIA.ControlLibrary.Form
     {
         /// <summary>

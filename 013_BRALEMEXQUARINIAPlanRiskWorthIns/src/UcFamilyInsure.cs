@@ -12,6 +12,7 @@ using BRALEMEX.QUARINIA.DBAccess;
 
 namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 {
+	using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
 	/// <summary>
 	/// UcFamilyInsure 家庭财产保险
 	/// </summary>

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
-using BRALEMEX.QUARINIA.ControlLibrary.Common;
+using static BRALEMEX.QUARINIA.ControlLibrary.Common;
 using BRALEMEX.QUARINIA.ControlLibrary.UserControl;
 
 namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
