@@ -18,16 +18,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
         #region 文件位置
 
         /// <summary>系统库文件</summary>
-        public static string SystemDatabaseFile
+        private static string SystemDatabaseFile
         {
             get { return Path.Combine("System", "System.SDB"); }
         }
 
         /// <summary>首次启动时新建的账套库</summary>
-        public const string DefaultBookFile = "Book/Book.SDB";
+        private const string DefaultBookFile = "Book/Book.SDB";
 
         /// <summary>当前账套库文件（path_info 的第一行），系统库或账套库不存在时先创建</summary>
-        public static string BookDatabaseFile
+        private static string BookDatabaseFile
         {
             get
             {
