@@ -15,7 +15,12 @@ namespace BRALEMEX.QUARINIA.Planning
             Application.EnableVisualStyles();
             // Must be called before any window is created, otherwise it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmPlanningCenter());
+            frmPlanningCenter frmMain = new frmPlanningCenter();
+            // 宿主之职：提醒和设置视图请求刷新时，主窗口重新加载自己的信息；打开时显示规划首页
+            frmMain.RefreshAlertsView += new frmPlanningCenter.mydelegate(frmMain.FreshInformation);
+            frmMain.RefreshSetView += new frmPlanningCenter.mydelegate(frmMain.FreshInformation);
+            frmMain.SetParament(null);
+            Application.Run(frmMain);
         }
     }
 }

@@ -11,6 +11,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.Planning
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// 规划执行目标金额统计分析,目标金额比对图
     /// </summary>

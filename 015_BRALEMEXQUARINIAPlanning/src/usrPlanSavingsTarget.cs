@@ -11,6 +11,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Tools;
 
 namespace BRALEMEX.QUARINIA.Planning
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// 储蓄规划目标
     /// </summary>

@@ -31,8 +31,8 @@ namespace BRALEMEX.QUARINIA.Planning
         /// </summary>
         void usrusrIncomeAndExpenses1_EventRefresh(StructureResult _StructureResult)
         {
-            LeftMenuControls.LeftMenuControl.objPlanDataKey =
-                        LeftMenu.DataKey.GetDataKeyByPlan(objPlan.PlanID);
+            ControlLibrary.LeftMenuControls.LeftMenuControl.objPlanDataKey =
+                        ControlLibrary.LeftMenu.DataKey.GetDataKeyByPlan(objPlan.PlanID);
             if (_StructureResult != null)
             {
                 RefreshPlan();
@@ -41,8 +41,8 @@ namespace BRALEMEX.QUARINIA.Planning
 
         private void usrTransactions1_EventRefresh(StructureResult _StructureResult)
         {
-            LeftMenuControls.LeftMenuControl.objPlanDataKey =
-                LeftMenu.DataKey.GetDataKeyByPlan(objPlan.PlanID);
+            ControlLibrary.LeftMenuControls.LeftMenuControl.objPlanDataKey =
+                ControlLibrary.LeftMenu.DataKey.GetDataKeyByPlan(objPlan.PlanID);
             if (_StructureResult != null)
             {
                 RefreshPlan();

@@ -14,6 +14,7 @@ using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 
 namespace BRALEMEX.QUARINIA.Planning
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// Shows the plan overview grouped by planning centre, with a completion bar per plan and item
     /// rows under medical and protection-insurance plans. The control resizes itself to fit its

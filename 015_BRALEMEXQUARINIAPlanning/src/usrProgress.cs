@@ -33,7 +33,7 @@ namespace BRALEMEX.QUARINIA.Planning
             // Builds the heading as start date, "至", end date, "期间，", interval text, "储蓄", amount
             // and "元".
             lblHead.Text = objPlan.PlanStart.ToShortDateString() + "至" + objPlan.PlanEnd.ToShortDateString() +
-                    "期间，" + ScheduleInfo.ExecuteCycle.GetExecuteByCycle(objPlan.SaveInterval) + "储蓄" +
+                    "期间，" + BusinessLogic.Information.ScheduleInfo.ExecuteCycle.GetExecuteByCycle(objPlan.SaveInterval) + "储蓄" +
                          Format.ToNumber(objPlan.SaveValue) + "元";
             dtlblExpectValue.Content = Format.ToNumber(objPlan.ExpectValue) + "元";
 

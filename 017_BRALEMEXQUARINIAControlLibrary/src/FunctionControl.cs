@@ -64,14 +64,14 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         /// <summary>标题栏下画一道阴影线</summary>
         public bool Shadow { get { return blnShadow; } set { blnShadow = value; Invalidate(); } }
 
-        /// <summary>内容在标题栏之下</summary>
+        /// <summary>内容在标题栏之下：设计器的上边距（Padding.Top）已为标题栏留出位置，边距不够时才下移到标题栏之下</summary>
         public override Rectangle DisplayRectangle
         {
             get
             {
                 Rectangle rect = base.DisplayRectangle;
-                int intH = Math.Min(ShownTitleHeight, rect.Height);
-                return new Rectangle(rect.X, rect.Y + intH, rect.Width, rect.Height - intH);
+                int intTop = Math.Min(Math.Max(rect.Y, ShownTitleHeight), rect.Bottom);
+                return new Rectangle(rect.X, intTop, rect.Width, rect.Bottom - intTop);
             }
         }
 

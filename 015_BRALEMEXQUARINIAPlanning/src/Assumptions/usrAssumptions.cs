@@ -22,6 +22,7 @@ namespace BRALEMEX.QUARINIA.Planning.Assumptions
         public usrAssumptions()
         {
             InitializeComponent();
+            usrSavingInvestment1.RefreshLeftMenu += new Plan_Common.Assumptions.usrSavingInvestment.mydelegate(RefreshInfo);
         }
 
         /// <summary>

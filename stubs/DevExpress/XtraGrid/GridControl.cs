@@ -93,6 +93,14 @@ namespace DevExpress.XtraGrid
             Invalidate();
         }
 
+        /// <summary>A main view without columns takes one per field of the new data, before the rows are made.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            GridView objView = objMainView as GridView;
+            if (objView != null && objView.Columns.Count == 0) objView.PopulateColumns();
+            base.OnDataSourceChanged(e);
+        }
+
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;

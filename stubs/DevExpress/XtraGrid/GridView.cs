@@ -422,6 +422,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.CurrentCellChanged += new EventHandler(OnCurrentCellChanged);
             dgv.DataBindingComplete -= new DataGridViewBindingCompleteEventHandler(OnDataBindingComplete);
             dgv.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(OnDataBindingComplete);
+            dgv.SizeChanged -= new EventHandler(OnGridSizeChanged);
+            dgv.SizeChanged += new EventHandler(OnGridSizeChanged);
             dgv.CellValidating -= new DataGridViewCellValidatingEventHandler(OnCellValidating);
             dgv.CellValidating += new DataGridViewCellValidatingEventHandler(OnCellValidating);
             dgv.CellValueChanged -= new DataGridViewCellEventHandler(OnGridCellValueChanged);
@@ -440,6 +442,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellPainting -= new DataGridViewCellPaintingEventHandler(OnCellPainting);
             grid.CurrentCellChanged -= new EventHandler(OnCurrentCellChanged);
             grid.DataBindingComplete -= new DataGridViewBindingCompleteEventHandler(OnDataBindingComplete);
+            grid.SizeChanged -= new EventHandler(OnGridSizeChanged);
             grid.CellValidating -= new DataGridViewCellValidatingEventHandler(OnCellValidating);
             grid.CellValueChanged -= new DataGridViewCellEventHandler(OnGridCellValueChanged);
             grid.CellClick -= new DataGridViewCellEventHandler(OnGridCellClick);
@@ -478,6 +481,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             AppearanceObject objLine = objAppearance.HorzLine.Options.UseBackColor ? objAppearance.HorzLine : objAppearance.VertLine;
             if (!objLine.BackColor.IsEmpty) dgv.GridColor = objLine.BackColor;
             if (objAppearance.Empty.Options.UseBackColor && !objAppearance.Empty.BackColor.IsEmpty) dgv.BackgroundColor = objAppearance.Empty.BackColor;
+            FitColumns();
             dgv.Invalidate();
         }
 
@@ -539,10 +543,57 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         #endregion
 
+        /// <summary>
+        /// DevExpress fits the columns to the view's width (ColumnAutoWidth, on by default), in the proportion of their
+        /// set widths: no horizontal scroll bar.
+        /// </summary>
+        private void FitColumns()
+        {
+            DataGridView dgv = Grid;
+            if (dgv == null) return;
+            int intRows = dgv.ColumnHeadersVisible ? dgv.ColumnHeadersHeight : 0;
+            foreach (DataGridViewRow dgvRow in dgv.Rows) intRows += dgvRow.Height;
+            int intRoom = dgv.ClientSize.Width - (dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0) - (dgv.BorderStyle == System.Windows.Forms.BorderStyle.None ? 0 : 2)
+                - (enmVertScrollVisibility != ScrollVisibility.Never && intRows > dgv.ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+            int intTotal = 0;
+            ArrayList arrShown = new ArrayList();
+            foreach (GridColumn objColumn in objColumns)
+            {
+                DataGridViewColumn dgvColumn = FindGridColumn(objColumn);
+                if (dgvColumn == null || !dgvColumn.Visible) continue;
+                arrShown.Add(dgvColumn);
+                intTotal += Math.Max(objColumn.Width, 1);
+            }
+            if (intTotal == 0 || intRoom < arrShown.Count * 5) return;
+            int intLeft = intRoom;
+            for (int i = 0; i < arrShown.Count; i++)
+            {
+                DataGridViewColumn dgvColumn = (DataGridViewColumn)arrShown[i];
+                int intWidth = i == arrShown.Count - 1 ? intLeft : Math.Max(5, Math.Max(((GridColumn)dgvColumn.Tag).Width, 1) * intRoom / intTotal);
+                if (dgvColumn.Width != intWidth) dgvColumn.Width = intWidth;
+                intLeft -= intWidth;
+            }
+        }
+
+        private void OnGridSizeChanged(object sender, EventArgs e) { FitColumns(); }
+
+        /// <summary>One column per field of the grid's data (DevExpress does so for a view without columns).</summary>
+        public void PopulateColumns()
+        {
+            object objSource = Grid == null ? null : Grid.DataSource;
+            ITypedList objList = (objSource is IListSource ? ((IListSource)objSource).GetList() : objSource) as ITypedList;
+            if (objList == null) return;
+            foreach (PropertyDescriptor objProperty in objList.GetItemProperties(null))
+            {
+                objColumns.AddField(objProperty.Name).Visible = true;
+            }
+        }
+
         #region 表格事件
         private void OnDataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             if (intRowHeight > 0) foreach (DataGridViewRow dgvRow in Grid.Rows) if (dgvRow.Height != intRowHeight) dgvRow.Height = intRowHeight;
+            FitColumns();
             if (RowCount == 0) intFocusedRow = -1;
             else if (Grid.CurrentCell != null) SetFocusedRow(Grid.CurrentCell.RowIndex);
             else if (intFocusedRow < 0 || intFocusedRow >= RowCount) FocusRow(0);
