@@ -57,7 +57,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 "insert into SystemConfig(KeyID,StringValue) values('NewSystemVersion','1.0');" +
                 "insert into SystemConfig(KeyID,StringValue,IntValue,DoubleValue) values('Owner','O''Brien',5,0.5);" +
                 "insert into SystemConfig(KeyID,BoolValue,DateTimeValue) values('Remind',1,'2020-05-06 07:08:09');" +
-                "insert into path_info values('Books/a.book','1','2020-01-01');");
+                "insert into path_info values('Books/#1 family#.book','1','2020-01-01');");
         }
 
         [Fact]
@@ -69,7 +69,7 @@ namespace BRALEMEX.QUARINIA.Tests
             DataTable dtActive = Query("select * from t_p_pro_active_info");
             Assert.Equal("SN'1", ((DataRow)Assert.Single(dtActive.Rows))["p_sn"]);
             Assert.Equal("家庭版", dtActive.Rows[0]["p_type_name"]);
-            Assert.Equal("Books/a.book", ((DataRow)Assert.Single(Query("select * from path_info").Rows))["accountpath"]);
+            Assert.Equal("Books/#1 family#.book", ((DataRow)Assert.Single(Query("select * from path_info").Rows))["accountpath"]);
 
             DataTable dtConfig = Query("select * from SystemConfig");
             dtConfig.PrimaryKey = new DataColumn[] { dtConfig.Columns["KeyID"] };

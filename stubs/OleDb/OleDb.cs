@@ -47,8 +47,8 @@ namespace System.Data.OleDb
     /// <summary>A Jet SQL command, run by SQLite.</summary>
     public class OleDbCommand
     {
-        // Jet writes date literals as #date#; SQLite takes them as ISO text.
-        private static readonly Regex objDateLiteral = new Regex("#([^#']*)#");
+        // Jet writes date literals as #date# outside quoted text; SQLite takes them as ISO text.
+        private static readonly Regex objDateLiteral = new Regex("'(?:[^']|'')*'|#([^#']*)#");
 
         internal readonly SqliteCommand Inner;
 
@@ -66,6 +66,7 @@ namespace System.Data.OleDb
         {
             return objDateLiteral.Replace(strSql, delegate(Match m)
             {
+                if (!m.Groups[1].Success) return m.Value;
                 DateTime dtValue = DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture);
                 return "'" + dtValue.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             });
