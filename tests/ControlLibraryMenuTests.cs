@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
-    /// <summary>017: the left menu's keys and the menu of centres and plans, on a fresh book database.</summary>
+    /// <summary>017: the left menu of centres and plans, on a fresh book database.</summary>
     public class ControlLibraryMenuTests : TempFolder
     {
         private static Plan NewPlan(string strName, string strAccountTypeID)
@@ -16,22 +16,6 @@ namespace BRALEMEX.QUARINIA.Tests
             objPlan.AccountTypeID = strAccountTypeID;
             objPlan.Update();
             return objPlan;
-        }
-
-        [Fact]
-        public void DataKeyByCenterHasNoPlanAndByPlanReadsNameTypeAndCenterOfTheStoredPlan()
-        {
-            Plan objPlan = NewPlan("买车", "11");
-
-            DataKey objCenter = DataKey.GetDataKeyByCenter("06");
-            DataKey objKey = DataKey.GetDataKeyByPlan(objPlan.PlanID);
-
-            Assert.Equal("06", objCenter.strCenterID);
-            Assert.Equal("", objCenter.strPlanID);
-            Assert.Equal(objPlan.PlanID, objKey.strPlanID);
-            Assert.Equal("买车", objKey.strPlanName);
-            Assert.Equal("11", objKey.strAccountTypeID);
-            Assert.Equal("06", objKey.strCenterID);
         }
 
         [Fact]

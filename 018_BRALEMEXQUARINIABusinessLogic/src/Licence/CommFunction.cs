@@ -38,8 +38,8 @@ namespace BRALEMEX.QUARINIA.Common
 
         /// <summary>
         /// 是否许可使用（true = 可以使用）。读系统库 t_p_pro_active_info：须有一行已激活（is_active = 1）、
-        /// 未过期（is_past_due 不为 1）、试用天数（use_days）未用完、且今天不早于上次使用日；
-        /// 没有这样的行时提示并返回 false。
+        /// 未过期（is_past_due 不为 1）、试用天数（use_days，0 为不限）未用完、首次使用日不晚于今天、且今天不早于上次使用日；
+        /// 许可时记下今天为上次使用日，没有这样的行时提示并返回 false。
         /// </summary>
         public static bool IsActiveDue()
         {
@@ -48,6 +48,8 @@ namespace BRALEMEX.QUARINIA.Common
             {
                 if (IsRowActive(dr))
                 {
+                    BusinessLogic.Common.DBAccess.ExecuteSystemNonQuery("update t_p_pro_active_info set last_use_date = @p0 where p_sn = @p1",
+                        DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), dr["p_sn"]);
                     return true;
                 }
             }
@@ -68,13 +70,17 @@ namespace BRALEMEX.QUARINIA.Common
                 return false;
             }
             int intUseDays;
-            if (!int.TryParse(Convert.ToString(dr["use_days"]), out intUseDays) || intUseDays <= 0)
+            if (!int.TryParse(Convert.ToString(dr["use_days"]), out intUseDays))
+            {
+                return false;
+            }
+            if (intUseDays <= 0)
             {
                 return true;
             }
             // 试用：从首次使用日起算天数
             DateTime dtFirstUse;
-            return TryDate(dr["first_use_date"], out dtFirstUse) && dtToday < dtFirstUse.Date.AddDays(intUseDays);
+            return TryDate(dr["first_use_date"], out dtFirstUse) && dtFirstUse.Date <= dtToday && dtToday < dtFirstUse.Date.AddDays(intUseDays);
         }
 
         private static bool TryDate(object objValue, out DateTime dtValue)
