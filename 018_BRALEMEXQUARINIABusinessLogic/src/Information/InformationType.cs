@@ -8,6 +8,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>按家庭角色（01 本人、02 配偶…）选成员</summary>
         Family,
         /// <summary>按成员编号选成员</summary>
-        FamilyMemberView
+        FamilyMemberView,
+        /// <summary>所有家庭成员（同 FamilyMemberView）</summary>
+        家庭成员 = FamilyMemberView
     }
 }

@@ -92,8 +92,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public Payee OwnerInfo { get { return OwnerID == "" ? null : new Payee(OwnerID); } }
         /// <summary>每月支出</summary>
         public double Income { get { return GetDetail("Income", 0.0); } set { SetDetail("Income", value); } }
-        /// <summary>应急金为每月支出的倍数</summary>
-        public int Rate { get { return GetDetail("Rate", 0); } set { SetDetail("Rate", value); } }
+        /// <summary>应急金为每月支出的倍数（3～12 个月，新规划为 3）</summary>
+        public double Rate { get { return GetDetail("Rate", 3.0); } set { SetDetail("Rate", value); } }
     }
 
     #endregion

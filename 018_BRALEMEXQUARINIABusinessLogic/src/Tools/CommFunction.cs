@@ -54,6 +54,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Tools
 
         #endregion
 
+        #region 数组
+
+        /// <summary>数组中等于 dblValue 的第一项的下标，没有时为 -1</summary>
+        public static int getDoubleArrayIndex(double[] arrValue, double dblValue)
+        {
+            return Array.IndexOf(arrValue, dblValue);
+        }
+
+        #endregion
+
         #region 数据表
 
         /// <summary>把若干行复制成一张结构相同的新表（没有行时为空表）</summary>
