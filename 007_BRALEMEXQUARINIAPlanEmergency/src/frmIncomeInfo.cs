@@ -9,6 +9,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.BusinessLogic;
 namespace BRALEMEX.QUARINIA.Plan_Emergency
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// frmIncomeInfo 的摘要说明。
     /// </summary>
@@ -653,9 +654,9 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
                 BRALEMEX.QUARINIA.ControlLibrary.Common.SetError(cmbName, "请选择要建立应急金规划的家庭成员!");
                 return false;
             }
-            // Reads the editor's text instead of its numeric value; the editor permits negatives,
+            // The editor permits negatives,
             // so this check is what rejects them.
-            if (Double.Parse(calMonthIncome.Text) < 0)
+            if (calMonthIncome.ValueOfDouble < 0)
             {
                 BRALEMEX.QUARINIA.ControlLibrary.Common.SetError(calMonthIncome, "月收入应当不小于0！");
                 return false;

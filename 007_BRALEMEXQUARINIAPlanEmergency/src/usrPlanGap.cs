@@ -55,6 +55,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
             dtlblRate.Content = Format.ToNumber(objEmergencyPlan.YieldRate * 100) + "%";
             dtlblSaveEndCashFuture.Content = Format.ToNumber(objEmergencyPlan.FutureCash) + "元";
             label18.Content = Format.ToNumber(objEmergencyPlan.Gap) + "元";
+            calLoan.SetValue(objEmergencyPlan.LoanValue);
         }
         #endregion
 
