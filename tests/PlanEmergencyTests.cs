@@ -1,0 +1,266 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using BRALEMEX.QUARINIA.BusinessLogic.Common;
+using BRALEMEX.QUARINIA.BusinessLogic.Plan;
+using BRALEMEX.QUARINIA.ControlLibrary;
+using BRALEMEX.QUARINIA.Plan_Emergency;
+using Xunit;
+
+namespace BRALEMEX.QUARINIA.Tests
+{
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+    using Form = System.Windows.Forms.Form;
+
+    /// <summary>
+    /// 007: the emergency-fund wizard frmMeetMain opened as 015's CreatPlan("01") opens it, each step filled as the user
+    /// does (the amount dialog frmIncomeInfo through the step page's 输入), 完成, reopened by its PlanID.
+    /// </summary>
+    public class PlanEmergencyTests : TempFolder
+    {
+        #region helpers
+
+        private static T F<T>(object obj, string strName)
+        {
+            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
+        }
+
+        private static void Click(object objForm, string strButton)
+        {
+            F<DevExpress.XtraEditors.SimpleButton>(objForm, strButton).PerformClick();
+        }
+
+        /// <summary>The user clicks a link label (or other control).</summary>
+        private static void ClickControl(Control objControl)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objControl, new object[] { EventArgs.Empty });
+        }
+
+        private static string Error(Control objControl)
+        {
+            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
+                .GetField("objErrorProvider", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return objProvider == null ? "" : objProvider.GetError(objControl);
+        }
+
+        /// <summary>When a window whose type is named strType opens (modal), act on it once.</summary>
+        private static void OnDialog(string strType, Action<Form> actDialog)
+        {
+            Timer objTimer = new Timer();
+            objTimer.Interval = 50;
+            objTimer.Tick += delegate
+            {
+                foreach (Form frm in Application.OpenForms)
+                {
+                    if (frm.GetType().Name == strType && frm.Visible)
+                    {
+                        objTimer.Stop();
+                        actDialog(frm);
+                        return;
+                    }
+                }
+            };
+            objTimer.Start();
+        }
+
+        /// <summary>The amount dialog: member, spending a month, months (index 0 = 3 months), end date; then 确定.</summary>
+        private static void FillIncomeInfo(int intMember, double dblSpending, int intMonthIndex)
+        {
+            OnDialog("frmIncomeInfo", frm =>
+            {
+                F<ComboBoxEdit>(frm, "cmbName").SelectedIndex = intMember;
+                F<CalcEdit>(frm, "calMonthIncome").SetValue(dblSpending);
+                F<ComboBoxEdit>(frm, "cmbIncomeMon").SelectedIndex = intMonthIndex;
+                F<DateEdit>(frm, "dteEndDate").DateTime = DateTime.Today.AddMonths(12);
+                Click(frm, "btnOK");
+                if (frm.Visible)
+                {
+                    frm.Close();
+                }
+            });
+        }
+
+        /// <summary>The MessageBox asking whether to store: press the button named strButton (Yes/No/Cancel).</summary>
+        private static void Answer(string strButton)
+        {
+            OnDialog("MessageBoxForm", frm =>
+            {
+                foreach (Control c in frm.Controls)
+                {
+                    if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == strButton)
+                    {
+                        ((System.Windows.Forms.Button)c).PerformClick();
+                    }
+                }
+            });
+        }
+
+        /// <summary>Title → content of the labels that PlanCommonControl.SetLabelControl put on a panel.</summary>
+        private static string Label(Control objPanel, string strTitle)
+        {
+            foreach (Control c in objPanel.Controls)
+            {
+                DetailLabel dtlbl = c as DetailLabel;
+                if (dtlbl != null && dtlbl.Title == strTitle)
+                {
+                    return dtlbl.Content;
+                }
+            }
+            return null;
+        }
+
+        private static void AddFamily()
+        {
+            DBAccess.ExecuteNonQuery("insert into family_member(member_ID,member_name,family_role_id) values('m1','张三','01')");
+            DBAccess.ExecuteNonQuery("insert into family_member(member_ID,member_name,family_role_id) values('m2','李四','02')");
+        }
+
+        private static int PlanCount()
+        {
+            return Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan"));
+        }
+
+        #endregion
+
+        [Fact]
+        public void NewPlanIsFilledStoredReopenedAndSummarised()
+        {
+            AddFamily();
+            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('A1','工资卡','02')");
+            frmMeetMain frm = new frmMeetMain();
+            frm.Show();
+            // 2 额度计算：输入 → 李四，每月支出 5,000，6 个月
+            Click(frm, "btnNext");
+            UcMeetQuantumIntercalate ucAmount = F<UcMeetQuantumIntercalate>(frm, "objUcMeetQuantumIntercalate");
+            FillIncomeInfo(1, 5000, 3);
+            ClickControl(F<LinkLabel>(ucAmount, "linkLabel2"));
+            Assert.True(F<Control>(ucAmount, "panelControl1").Visible);
+            Assert.Equal("30,000.00元", F<DetailLabel>(ucAmount, "dtlblExpectValue").Content);
+            // 3 储备形式：全选账户，可用资金 8,000，收益率 3%，信用卡预借现金额度 10,000
+            Click(frm, "btnNext");
+            object objAccounts = F<object>(frm, "objusrPlanAccountInfo");
+            Click(objAccounts, "btnMarkAll");
+            F<CalcEdit>(objAccounts, "calCurrentCash").SetValue(8000);
+            F<CalcEdit>(objAccounts, "calInvestRate").SetValue(3);
+            F<CalcEdit>(F<object>(frm, "objusrPlanGap"), "calLoan").SetValue(10000);
+            // 4 规划实现进程
+            Click(frm, "btnNext");
+            EmergencyPlan objPlan = frmMeetMain.objEmergencyPlan;
+            double dblGap = 30000 - objPlan.FutureCash - 10000;
+            Assert.True(objPlan.FutureCash > 8000);
+            Assert.Equal(Format.ToNumber(dblGap), Label(F<Control>(F<object>(frm, "objUcSavingTarget"), "pnlTarget"), "资金缺口为"));
+            // 5 小结，完成
+            Click(frm, "btnNext");
+            Click(frm, "btnOk");
+            Assert.True(frm.IsOk);
+            string strPlanID = frm.Plan.PlanID;
+
+            EmergencyPlan objStored = (EmergencyPlan)Plan.GetPlanByID(strPlanID);
+            Assert.Equal(new object[] { "01", "m2", 5000.0, 6.0, 30000.0, 8000.0, 0.03, 10000.0, DateTime.Today.AddMonths(12) },
+                new object[] { objStored.AccountTypeID, objStored.OwnerID, objStored.Income, objStored.Rate, objStored.ExpectValue,
+                    objStored.CurrentCash, objStored.YieldRate, objStored.LoanValue, objStored.PlanEnd });
+            Assert.Equal(new string[] { "A1" }, objStored.AssetList);
+
+            frmMeetMain frmReopened = new frmMeetMain(strPlanID);
+            frmReopened.Show();
+            Click(frmReopened, "btnNext");
+            Assert.Equal("李四", F<DetailLabel>(F<object>(frmReopened, "objUcMeetQuantumIntercalate"), "dtlblOwner").Content);
+            Assert.Equal("6个月", F<DetailLabel>(F<object>(frmReopened, "objUcMeetQuantumIntercalate"), "dtlblRate").Content);
+            Click(frmReopened, "btnNext");
+            Assert.Equal(10000.0, F<CalcEdit>(F<object>(frmReopened, "objusrPlanGap"), "calLoan").ValueOfDouble);
+            Click(frmReopened, "btnNext");
+            Click(frmReopened, "btnNext");
+            Control pnlSummary = F<Control>(F<object>(frmReopened, "objUcSummary"), "panelControl1");
+            Assert.Equal("李四", Label(pnlSummary, "规划人"));
+            Assert.Equal("5,000.00", Label(pnlSummary, "规划月支出"));
+            Assert.Equal("6倍", Label(pnlSummary, "应急金额度为月支出的"));
+            Assert.Equal("30,000.00", Label(pnlSummary, "应急金总额"));
+            Assert.Equal("工资卡", Label(pnlSummary, "资金账户配置"));
+            Assert.Equal("10,000.00", Label(pnlSummary, "信用卡预借现金额度"));
+            Assert.Equal(Format.ToNumber(dblGap), Label(pnlSummary, "因此，应急金缺口为"));
+            Click(frmReopened, "btnOk");
+            Assert.Equal(1, PlanCount());
+        }
+
+        [Fact]
+        public void ClosingWithNoDeletesANewPlanButKeepsAReopenedOne()
+        {
+            AddFamily();
+            frmMeetMain frm = new frmMeetMain();
+            string strPlanID = frmMeetMain.objEmergencyPlan.PlanID;
+            frm.Show();
+            Assert.Equal(1, PlanCount());
+            Answer("No");
+            frm.Close();
+            Application.DoEvents();
+            Assert.False(frm.IsOk);
+            Assert.Equal(0, PlanCount());
+
+            frm = new frmMeetMain();
+            strPlanID = frmMeetMain.objEmergencyPlan.PlanID;
+            frm.Show();
+            Answer("Yes");
+            frm.Close();
+            Assert.True(frm.IsOk);
+            frm = new frmMeetMain(strPlanID);
+            frm.Show();
+            Answer("No");
+            frm.Close();
+            Assert.Equal(1, PlanCount());
+        }
+
+        [Fact]
+        public void AMissingMemberANegativeSpendingAndANegativeCashLimitAreRefused_AnEmptySpendingIsZero()
+        {
+            frmMeetMain frm = new frmMeetMain();
+            frm.Show();
+            Click(frm, "btnNext");
+            UcMeetQuantumIntercalate ucAmount = F<UcMeetQuantumIntercalate>(frm, "objUcMeetQuantumIntercalate");
+            // 账套里没有家庭成员：不能选规划人
+            string strNameError = null;
+            OnDialog("frmIncomeInfo", dlg =>
+            {
+                F<CalcEdit>(dlg, "calMonthIncome").SetValue(5000);
+                Click(dlg, "btnOK");
+                strNameError = Error(F<Control>(dlg, "cmbName"));
+                dlg.Close();
+            });
+            ClickControl(F<LinkLabel>(ucAmount, "linkLabel2"));
+            Assert.NotEqual("", strNameError);
+            Assert.False(frmMeetMain.objEmergencyPlan.completeinputA);
+            Assert.True(F<Control>(ucAmount, "panelContro2").Visible);
+
+            AddFamily();
+            string strSpendingError = null;
+            OnDialog("frmIncomeInfo", dlg =>
+            {
+                F<CalcEdit>(dlg, "calMonthIncome").SetValue(-100);
+                Click(dlg, "btnOK");
+                strSpendingError = Error(F<Control>(dlg, "calMonthIncome"));
+                dlg.Close();
+            });
+            ClickControl(F<LinkLabel>(ucAmount, "linkLabel2"));
+            Assert.NotEqual("", strSpendingError);
+            Assert.False(frmMeetMain.objEmergencyPlan.completeinputA);
+            // 清空的每月支出按 0 计，不再因解析文字而出错
+            OnDialog("frmIncomeInfo", dlg =>
+            {
+                F<CalcEdit>(dlg, "calMonthIncome").Text = "";
+                Click(dlg, "btnOK");
+            });
+            ClickControl(F<LinkLabel>(ucAmount, "linkLabel2"));
+            Assert.True(frmMeetMain.objEmergencyPlan.completeinputA);
+            Assert.Equal(0.0, frmMeetMain.objEmergencyPlan.Income);
+
+            Click(frm, "btnNext");
+            CalcEdit calLoan = F<CalcEdit>(F<object>(frm, "objusrPlanGap"), "calLoan");
+            calLoan.SetValue(2000);
+            calLoan.SetValue(-1);
+            Assert.Equal(2000.0, frmMeetMain.objEmergencyPlan.LoanValue);
+            Assert.NotEqual("", Error(calLoan));
+            Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            Click(frm, "btnOk");
+        }
+    }
+}
