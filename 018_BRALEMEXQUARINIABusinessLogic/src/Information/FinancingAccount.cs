@@ -13,5 +13,17 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
             object objName = Common.DBAccess.ExecuteScalar("select account_name from finance_account where account_ID = @p0", strAccountID);
             Name = objName == null ? null : objName.ToString();
         }
+
+        /// <summary>
+        /// 删除账户及其收支流水和规划配置；负债的账户就是这笔负债（asset 表中同一编号的行），一并删除
+        /// </summary>
+        public static void DeleteFinancingAccount(string strFinanceAccountID)
+        {
+            Common.DBAccess.ExecuteNonQuery("delete from finance_account where account_ID = @p0", strFinanceAccountID);
+            Common.DBAccess.ExecuteNonQuery("delete from asset where asset_ID = @p0", strFinanceAccountID);
+            Common.DBAccess.ExecuteNonQuery("delete from asset_operate where account_ID = @p0", strFinanceAccountID);
+            Common.DBAccess.ExecuteNonQuery("delete from plan_finance_account_config where finance_account_id = @p0", strFinanceAccountID);
+            Common.DBAccess.ExecuteNonQuery("delete from plan_finance_account_exclude where finance_account_id = @p0", strFinanceAccountID);
+        }
     }
 }
