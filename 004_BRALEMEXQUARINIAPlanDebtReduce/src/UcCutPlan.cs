@@ -9,11 +9,11 @@ using BRALEMEX.QUARINIA.BusinessLogic;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Tools;
 using BRALEMEX.QUARINIA.BusinessLogic.AssetDebt;
-using BRALEMEX.QUARINIA.BusinessLogic.AssetDebt.Common;
 
 
 namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// UcCutPlan 的摘要说明。
     /// </summary>
@@ -72,9 +72,8 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // The child controls are disposed and set to null whatever the value of disposing. A
-            // second call finds them null and skips them. Only components is guarded by the
-            // disposing flag.
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (richTextBox1 != null)
             {
                 richTextBox1.Dispose();

@@ -223,7 +223,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 			this.ucPanel1.TabIndex = 0;
 			this.ucPanel1.TextPosX = 30;
 			this.ucPanel1.TextYTomid = 2;
-			this.ucPanel1.UseEdit = false;
+			this.ucPanel1.UseEdit = true;
 			this.ucPanel1.EditClicked+=new EventHandler(ucPanel1_EditClicked);
 			// 
 			// panel2

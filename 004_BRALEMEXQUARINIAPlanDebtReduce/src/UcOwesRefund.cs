@@ -17,6 +17,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
     using LabelControl = BRALEMEX.QUARINIA.ControlLibrary.LabelControl;
     using ComboBoxEdit = BRALEMEX.QUARINIA.ControlLibrary.ComboBoxEdit;
     using GridControl = BRALEMEX.QUARINIA.ControlLibrary.GridControl;
+    using UserControl = BRALEMEX.QUARINIA.ControlLibrary.UserControl;
 
     /// <summary>
     /// Lists the plan's liabilities in the order the plan supplies, names the first one as the loan

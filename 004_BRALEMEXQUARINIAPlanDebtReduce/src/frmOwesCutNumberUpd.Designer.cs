@@ -34,6 +34,8 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (label2 != null) { label2 .Dispose (); label2 = null;	}
             if (label1 != null) { label1 .Dispose (); label1 = null;	}
             if (btnAdd != null) { btnAdd .Dispose (); btnAdd = null;	}

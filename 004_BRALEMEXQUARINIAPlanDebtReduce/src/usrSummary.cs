@@ -10,6 +10,7 @@ using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 
 namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 {
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// 负债削减规划摘要
     /// </summary>
