@@ -15,14 +15,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
     [PlanAccountType("12")]
     public partial class SavingsPlan : Plan
     {
-        public SavingsPlan() { AccountTypeID = "12"; }
+        /// <summary>新规划：投资收益率取账套的假设（可用资金配置中可改）</summary>
+        public SavingsPlan() { AccountTypeID = "12"; YieldRate = BookConfig.Instance.YearYield; }
         public SavingsPlan(string planID) : base(planID) { }
     }
 
     [PlanAccountType("07")]
     public partial class InvestmentPlan : Plan
     {
-        public InvestmentPlan() { AccountTypeID = "07"; }
+        /// <summary>新规划：投资收益率取账套的假设（可用资金配置中可改）</summary>
+        public InvestmentPlan() { AccountTypeID = "07"; YieldRate = BookConfig.Instance.YearYield; }
         public InvestmentPlan(string planID) : base(planID) { }
     }
 
