@@ -15,7 +15,7 @@ namespace BRALEMEX.QUARINIA.Tests
 
     /// <summary>
     /// 020: the investment wizard as 创建规划 opens it (new frmInvestBankMain()), on the same book as the savings tests
-    /// (one deposit account of 10,000, a yearly yield of 5 %).
+    /// (an empty account, a deposit account of 10,000, a yearly yield of 5 %).
     /// </summary>
     public class PlanInvestTests : TempFolder
     {
@@ -42,7 +42,7 @@ namespace BRALEMEX.QUARINIA.Tests
             usrPlanAccountInfo objAccounts = F<usrPlanAccountInfo>(frm, "usrPlanAccountInfo1");
             Assert.True(objAccounts.Visible);
             Assert.Equal(5.0, F<CalcEdit>(objAccounts, "calInvestRate").ValueOfDouble, 6);
-            Tick(objAccounts, 0);
+            Tick(objAccounts, 1);
 
             Click(frm, "btnNext");
             string strSaving = Format.ToNumber(MonthlySaving(200000, 10000, 0.05, 60));

@@ -16,7 +16,7 @@ namespace BRALEMEX.QUARINIA.Tests
 
     /// <summary>
     /// 014: the savings wizard as 创建规划 opens it (new frmSavingsMain()), step by step, then reopened by its PlanID.
-    /// A book with one deposit account of 10,000 and a yearly yield of 5 %.
+    /// A book with an empty account, a deposit account of 10,000 and a yearly yield of 5 %.
     /// </summary>
     public class PlanSavingsTests : TempFolder
     {
@@ -27,9 +27,10 @@ namespace BRALEMEX.QUARINIA.Tests
 
         #region helpers
 
-        /// <summary>The book: one deposit account holding 10,000 and a yearly yield of 5 %.</summary>
+        /// <summary>The book: an account with no flows yet, a deposit account holding 10,000, a yearly yield of 5 %.</summary>
         internal static void Book()
         {
+            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('a0','零钱','02')");
             DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('a1','定期存款','03')");
             DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,account_ID,amount) values(@p0,'a1',10000)", DateTime.Today.AddMonths(-3));
             BookConfig objConfig = BookConfig.Instance;
@@ -170,9 +171,10 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("60,000.00", F<DetailLabel>(objTarget, "dtlblExpectValue").Content);
             usrPlanAccountInfo objAccounts = F<usrPlanAccountInfo>(objTarget, "usrPlanAccountInfo1");
             Assert.True(objAccounts.Visible);
-            // 年投资收益率取账套的假设；勾选账户后可用资金为其余额
+            // 年投资收益率取账套的假设；勾选账户（也有还没有收支的）后可用资金为它们的余额
             Assert.Equal(5.0, F<CalcEdit>(objAccounts, "calInvestRate").ValueOfDouble, 6);
             Tick(objAccounts, 0);
+            Tick(objAccounts, 1);
             Assert.Equal(10000.0, F<CalcEdit>(objAccounts, "calCurrentCash").ValueOfDouble, 6);
 
             Click(frm, "btnNext");
@@ -189,7 +191,7 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(60000.0, objStored.ExpectValue);
             Assert.Equal(DateTime.Today.AddYears(2), objStored.PlanEnd);
             Assert.Equal(10000.0, objStored.CurrentCash);
-            Assert.Equal(new string[] { "a1" }, objStored.AssetList);
+            Assert.Equal(new string[] { "a0", "a1" }, objStored.AssetList);
 
             frmSavingsMain frmEdit = new frmSavingsMain(strPlanID);
             frmEdit.Show();
@@ -198,7 +200,7 @@ namespace BRALEMEX.QUARINIA.Tests
             Click(frmEdit, "btnNext");
             Click(frmEdit, "btnNext");
             UcSavingsSummary objSummary = F<UcSavingsSummary>(frmEdit, "objUcSavingsSummary");
-            Assert.Equal("定期存款", Label(objSummary, "资金账户配置"));
+            Assert.Equal("零钱", Label(objSummary, "资金账户配置"));
             Assert.Equal(strSaving, Label(objSummary, "每月储蓄目标"));
             Click(frmEdit, "btnClose");
             Assert.Equal(1, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan")));

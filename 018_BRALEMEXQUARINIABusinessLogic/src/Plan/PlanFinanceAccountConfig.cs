@@ -22,7 +22,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             DataTable dt = DBAccess.GetDataTable(
                 "select a.account_ID as CombID, a.account_name as CombName, a.finance_account_type_id as FinanceAccountTypeID, " +
                 "ifnull(t.finance_account_type_name,'') as FinanceAccountTypeName, " +
-                "ifnull((select sum(f.amount) from asset_operate f where f.account_ID = a.account_ID),0) as amount, " +
+                "ifnull((select sum(f.amount) from asset_operate f where f.account_ID = a.account_ID),0.0) as amount, " +
                 "ifnull(c.plan_ID,'') as planid, ifnull(p.plan_name,'') as FortuneAccountName, " +
                 "(e.finance_account_id is not null) as isExclude " +
                 "from finance_account a left join finance_account_type t on t.finance_account_type_id = a.finance_account_type_id " +
