@@ -128,7 +128,7 @@ namespace BRALEMEX.QUARINIA.Planning
             // current key is the home-page center "06" is the home view also redrawn; a plan key
             // keeps whatever is shown in the center.
             leftMenu1.RefreshPlanLeftMenu(dtPlanTableInfo, LeftMenuControl.objPlanDataKey, _IsRefresh);
-            if (LeftMenuControl.objPlanDataKey.strCenterID == "06")
+            if (LeftMenuControl.objPlanDataKey.strCenterID == "06" && LeftMenuControl.objPlanDataKey.strPlanID == "")
             {
                 RefreshPlanningCenterMain();
             }
