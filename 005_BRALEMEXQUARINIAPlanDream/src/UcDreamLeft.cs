@@ -7,7 +7,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 
 namespace BRALEMEX.QUARINIA.Plan_Dream
 {
-    public class UcDreamLeft : UserControl
+    public class UcDreamLeft : BRALEMEX.QUARINIA.ControlLibrary.UserControl
     {
         public delegate void mydelegate(string linklabel);
         public event mydelegate linkClick;

@@ -9,7 +9,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using System.Drawing.Drawing2D;
 namespace BRALEMEX.QUARINIA.Plan_Dream
 {
-    public class UcDreamSummary : UserControl
+    public class UcDreamSummary : BRALEMEX.QUARINIA.ControlLibrary.UserControl
     {
         private BRALEMEX.QUARINIA.ControlLibrary.LabelControl label6;
         private BRALEMEX.QUARINIA.ControlLibrary.PlanPanelControl ucPanel1;

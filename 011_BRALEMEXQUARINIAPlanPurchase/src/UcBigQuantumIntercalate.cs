@@ -38,6 +38,8 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         {
             // 该调用是 Windows.Forms 窗体设计器所必需的。
             InitializeComponent();
+            // Dispose 释放子控件，不能留给终结器线程做（同 ControlLibrary.UserControl）
+            GC.SuppressFinalize(this);
         }
 
         /// <summary> 

@@ -73,8 +73,9 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         {
             get
             {
+                // 界面多以 Padding.Top 给标题栏留出位置，只补上不够的部分
                 Rectangle rect = base.DisplayRectangle;
-                int intH = Math.Min(CaptionHeight, Math.Max(0, rect.Height));
+                int intH = Math.Min(Math.Max(0, CaptionHeight - Padding.Top), Math.Max(0, rect.Height));
                 return new Rectangle(rect.X, rect.Y + intH, rect.Width, rect.Height - intH);
             }
         }

@@ -110,8 +110,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             get { return Calculator.Calculator.txtInvest(dCurrentCash, dYieldRate, dtPlanStart, dtPlanEnd, SaveInterval); }
         }
 
-        /// <summary>可用资金缺口</summary>
-        public virtual double Gap { get { return Math.Max(0, ExpectValue - FutureCash); } }
+        /// <summary>可用资金缺口：目标金额减去已有资金的增值和规划贷款金额</summary>
+        public virtual double Gap { get { return Math.Max(0, ExpectValue - FutureCash - dLoanValue); } }
 
         /// <summary>每期（每月）储蓄目标：SaveMonths 个月储蓄增值后正好补上缺口</summary>
         public virtual double SaveValue
