@@ -354,6 +354,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         /// </summary>
         private void init()
         {
+            objUCEDUPlanaccountinfo.SetControl(objusrPlanAccountInfo, objusrPlanGap);
             SetLayout(objUCEDUPlanSummery);
             IsVerify = true;
             this.btnPrv.Visible = false;

@@ -8,7 +8,7 @@ namespace BRALEMEX.QUARINIA.Plan_House
     /// Static introduction page: a heading and two read-only paragraphs that are left out of tab
     /// navigation.
     /// </summary>
-    public class UcHousePlanIntro : UserControl
+    public class UcHousePlanIntro : BRALEMEX.QUARINIA.ControlLibrary.UserControl
     {
         private LabelControl label1;
         private RichTextBox richTextBox2;

@@ -597,8 +597,9 @@ namespace BRALEMEX.QUARINIA.Plan_House
             if (!VerifyYear()) return;
 
             // Each valid edit has already been written to the plan by the handlers. Confirmation
-            // only marks the input as complete. Cancel closes without setting this flag and does
-            // not restore the earlier values.
+            // stores the repayment mode and marks the input as complete. Cancel closes without
+            // setting this flag and does not restore the earlier values.
+            HousePlan.PayType = cmbLoanMode.ID;
             HousePlan.completeinputC = true;
             // The caller reads IsOk after the dialog closes to tell confirmation from cancel or
             // closing the window.
@@ -636,9 +637,9 @@ namespace BRALEMEX.QUARINIA.Plan_House
             calLoanValue.SetValue(HousePlan.BankLoanValue);
             calYears.SetValue(HousePlan.LoanYears);
             calRate.SetValue(HousePlan.LoanRate * 100);
-            // The loan-mode list is filled with "02" as the initial code. This must happen before
-            // CalcLoanMonthPay, which reads cmbLoanMode.ID.
-            cmbLoanMode.Init(InformationType.LoanMode, "02", false, false);
+            // The loan-mode list is filled with the plan's repayment mode selected ("02" on a new
+            // plan). This must happen before CalcLoanMonthPay, which reads cmbLoanMode.ID.
+            cmbLoanMode.Init(InformationType.LoanMode, HousePlan.PayType, false, false);
             CalcLoanMonthPay();
         }
         /// <summary>

@@ -68,7 +68,7 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
 
         #region 初始化
         /// <summary>
-        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员(选中编号_ID的成员);后两个参数调用处都为false,不影响列表
+        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员,Married_Child为子女,LoanMode为贷款的还款方式(选中编号_ID的项);后两个参数调用处都为false,不影响列表
         /// </summary>
         public void Init(InformationType _Type, string _ID, bool _IsShowAll, bool _IsAddNull)
         {
@@ -78,6 +78,15 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
                 dtInfo = BusinessLogic.Common.DBAccess.GetDataTable(
                     "select member_ID as ID, member_name as Name from family_member where family_role_id = @p0 order by member_ID", _ID);
                 _ID = dtInfo.Rows.Count > 0 ? dtInfo.Rows[0]["ID"].ToString() : "";
+            }
+            else if (_Type == InformationType.Married_Child)
+            {
+                dtInfo = BusinessLogic.Common.DBAccess.GetDataTable(
+                    "select member_ID as ID, member_name as Name from family_member where family_role_id = @p0 order by member_ID", "03");
+            }
+            else if (_Type == InformationType.LoanMode)
+            {
+                dtInfo = BusinessLogic.Common.DBAccess.GetDataTable("select pay_type_id as ID, pay_type_name as Name from loan_pay_type order by pay_type_id");
             }
             else
             {

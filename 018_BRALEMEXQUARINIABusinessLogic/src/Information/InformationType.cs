@@ -8,6 +8,10 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>按家庭角色（01 本人、02 配偶…）选成员</summary>
         Family,
         /// <summary>按成员编号选成员</summary>
-        FamilyMemberView
+        FamilyMemberView,
+        /// <summary>子女（家庭角色 03）</summary>
+        Married_Child,
+        /// <summary>贷款的还款方式（loan_pay_type）</summary>
+        LoanMode
     }
 }

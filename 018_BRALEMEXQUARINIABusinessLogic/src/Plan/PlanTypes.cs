@@ -106,10 +106,10 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public EducationPlan() { AccountTypeID = "06"; }
         public EducationPlan(string planID) : base(planID) { }
 
-        /// <summary>子女目前年龄</summary>
-        public int Age { get { return GetDetail("Age", 0); } set { SetDetail("Age", value); } }
+        /// <summary>子女目前年龄（按子女的出生日期；未选子女时为 0）</summary>
+        public int Age { get { return ChildInfo == null ? 0 : Tools.CommFunction.GetAgeByBirthday(ChildInfo.BirthDate); } }
         /// <summary>上大学的年龄</summary>
-        public int EnrollmentAge { get { return GetDetail("EnrollmentAge", 18); } set { SetDetail("EnrollmentAge", value); } }
+        public int EnrollmentAge { get { return GetDetail("EnrollmentAge", 18); } set { SetDetail("EnrollmentAge", value); SetEnrollmentDate(); } }
         /// <summary>大学年数</summary>
         public int EducationLength { get { return GetDetail("EducationLength", 4); } set { SetDetail("EducationLength", value); } }
         /// <summary>每年学费、住宿费、书本费、生活费、其它费用（现值）</summary>
@@ -147,8 +147,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public int LoanYears { get { return GetDetail("LoanYears", 0); } set { SetDetail("LoanYears", value); } }
         /// <summary>贷款年利率（小数）</summary>
         public double LoanRate { get { return GetDetail("LoanRate", 0.0); } set { SetDetail("LoanRate", value); } }
-        /// <summary>还款方式：01 等额本息，02 等额本金</summary>
-        public string PayType { get { return GetDetail("PayType", "01"); } set { SetDetail("PayType", value); } }
+        /// <summary>还款方式：01 等额本金，02 等额本息</summary>
+        public string PayType { get { return GetDetail("PayType", "02"); } set { SetDetail("PayType", value); } }
 
         /// <summary>每月还款额（等额本金为首月）</summary>
         public static double GetMonthReturn(double dblLoan, double dblYearRate, int intYears, string strPayType)
@@ -159,7 +159,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             {
                 return 0;
             }
-            if (strPayType == "02")
+            if (strPayType == "01")
             {
                 return dblLoan / intMonths + dblLoan * dblRate;
             }
@@ -175,7 +175,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public static double GetTotalRate(double dblLoan, double dblMonthReturn, int intYears, double dblYearRate, string strPayType)
         {
             int intMonths = intYears * 12;
-            if (strPayType == "02")
+            if (strPayType == "01")
             {
                 // 等额本金：每月利息按剩余本金计，合计为 本金 × 月利率 × (月数 + 1) / 2
                 return dblLoan * dblYearRate / 12 * (intMonths + 1) / 2;

@@ -53,6 +53,11 @@ insert into finance_account_type values('03', '定期存款');
 insert into finance_account_type values('04', '证券');
 insert into finance_account_type values('05', '基金');
 
+-- 参考数据：贷款的还款方式
+create table loan_pay_type(pay_type_id text primary key, pay_type_name text);
+insert into loan_pay_type values('01', '等额本金');
+insert into loan_pay_type values('02', '等额本息');
+
 -- 参考数据：家庭角色
 create table family_role(family_role_id text primary key, family_role_name text);
 insert into family_role values('01', '本人');
