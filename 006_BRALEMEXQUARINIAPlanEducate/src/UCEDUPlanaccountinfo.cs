@@ -26,9 +26,9 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         {
             objusrPlanAccountInfo = _usrPlanAccountInfo;
             objusrPlanGap = _usrPlanGap;
-            // 上下排列，本页可以滚动
-            objusrPlanAccountInfo.SetBounds(0, 0, 644, 554);
-            objusrPlanGap.SetBounds(0, 554, 644, 520);
+            // 上下排列（各自的高度），本页上下滚动
+            objusrPlanAccountInfo.SetBounds(0, 0, this.ClientSize.Width - SystemInformation.VerticalScrollBarWidth, objusrPlanAccountInfo.Height);
+            objusrPlanGap.SetBounds(0, objusrPlanAccountInfo.Bottom, objusrPlanAccountInfo.Width, objusrPlanGap.Height);
             this.Controls.Add(objusrPlanAccountInfo);
             this.Controls.Add(objusrPlanGap);
             AddValueChanged(objusrPlanAccountInfo);

@@ -29,16 +29,12 @@ namespace BRALEMEX.QUARINIA.Plan_House
             // 
             // objusrPlanGap
             // 
-            this.objusrPlanGap.Location = new System.Drawing.Point(0, 554);
             this.objusrPlanGap.Name = "objusrPlanGap";
-            this.objusrPlanGap.Size = new System.Drawing.Size(644, 520);
             this.objusrPlanGap.TabIndex = 1;
             // 
             // objusrPlanAccountInfo
             // 
-            this.objusrPlanAccountInfo.Location = new System.Drawing.Point(0, 0);
             this.objusrPlanAccountInfo.Name = "objusrPlanAccountInfo";
-            this.objusrPlanAccountInfo.Size = new System.Drawing.Size(644, 554);
             this.objusrPlanAccountInfo.TabIndex = 0;
             // 
             // UcHouseFirstPayment

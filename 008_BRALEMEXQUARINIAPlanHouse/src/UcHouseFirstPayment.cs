@@ -12,6 +12,9 @@ namespace BRALEMEX.QUARINIA.Plan_House
         public UcHouseFirstPayment()
         {
             InitializeComponent();
+            // 上下排列（各自的高度），本页上下滚动
+            objusrPlanAccountInfo.SetBounds(0, 0, this.ClientSize.Width - SystemInformation.VerticalScrollBarWidth, objusrPlanAccountInfo.Height);
+            objusrPlanGap.SetBounds(0, objusrPlanAccountInfo.Bottom, objusrPlanAccountInfo.Width, objusrPlanGap.Height);
             AddValueChanged(objusrPlanAccountInfo);
         }
 

@@ -86,7 +86,7 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
             }
             else if (_Type == InformationType.LoanMode)
             {
-                dtInfo = BusinessLogic.Common.DBAccess.GetDataTable("select pay_type_id as ID, pay_type_name as Name from loan_pay_type order by pay_type_id");
+                dtInfo = BusinessLogic.Liability.LiabilityPayType.GetPayTypeTable();
             }
             else
             {

@@ -15,14 +15,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
     [PlanAccountType("12")]
     public partial class SavingsPlan : Plan
     {
-        public SavingsPlan() { AccountTypeID = "12"; }
+        /// <summary>新规划：投资收益率取账套的假设（可用资金配置中可改）</summary>
+        public SavingsPlan() { AccountTypeID = "12"; YieldRate = BookConfig.Instance.YearYield; }
         public SavingsPlan(string planID) : base(planID) { }
     }
 
     [PlanAccountType("07")]
     public partial class InvestmentPlan : Plan
     {
-        public InvestmentPlan() { AccountTypeID = "07"; }
+        /// <summary>新规划：投资收益率取账套的假设（可用资金配置中可改）</summary>
+        public InvestmentPlan() { AccountTypeID = "07"; YieldRate = BookConfig.Instance.YearYield; }
         public InvestmentPlan(string planID) : base(planID) { }
     }
 
@@ -92,8 +94,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         public Payee OwnerInfo { get { return OwnerID == "" ? null : new Payee(OwnerID); } }
         /// <summary>每月支出</summary>
         public double Income { get { return GetDetail("Income", 0.0); } set { SetDetail("Income", value); } }
-        /// <summary>应急金为每月支出的倍数</summary>
-        public int Rate { get { return GetDetail("Rate", 0); } set { SetDetail("Rate", value); } }
+        /// <summary>应急金为每月支出的倍数（3～12 个月，新规划为 3）</summary>
+        public double Rate { get { return GetDetail("Rate", 3.0); } set { SetDetail("Rate", value); } }
     }
 
     #endregion
@@ -150,37 +152,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         /// <summary>还款方式：01 等额本金，02 等额本息</summary>
         public string PayType { get { return GetDetail("PayType", "02"); } set { SetDetail("PayType", value); } }
 
-        /// <summary>每月还款额（等额本金为首月）</summary>
+        /// <summary>每月还款额（按负债的还款方式计算，等额本金为首月）</summary>
         public static double GetMonthReturn(double dblLoan, double dblYearRate, int intYears, string strPayType)
         {
-            int intMonths = intYears * 12;
-            double dblRate = dblYearRate / 12;
-            if (intMonths <= 0)
-            {
-                return 0;
-            }
-            if (strPayType == "01")
-            {
-                return dblLoan / intMonths + dblLoan * dblRate;
-            }
-            if (dblRate == 0)
-            {
-                return dblLoan / intMonths;
-            }
-            double dblGrowth = Math.Pow(1 + dblRate, intMonths);
-            return dblLoan * dblRate * dblGrowth / (dblGrowth - 1);
+            return AssetDebt.LiabilityStatus.GetReturn(strPayType, dblLoan, dblYearRate, intYears * 12);
         }
 
         /// <summary>贷款利息合计</summary>
         public static double GetTotalRate(double dblLoan, double dblMonthReturn, int intYears, double dblYearRate, string strPayType)
         {
-            int intMonths = intYears * 12;
-            if (strPayType == "01")
-            {
-                // 等额本金：每月利息按剩余本金计，合计为 本金 × 月利率 × (月数 + 1) / 2
-                return dblLoan * dblYearRate / 12 * (intMonths + 1) / 2;
-            }
-            return dblMonthReturn * intMonths - dblLoan;
+            return AssetDebt.LiabilityStatus.GetInterest(strPayType, dblLoan, dblYearRate, intYears * 12);
         }
     }
 
