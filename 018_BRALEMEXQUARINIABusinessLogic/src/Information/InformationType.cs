@@ -10,6 +10,10 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>按成员编号选成员</summary>
         FamilyMemberView,
         /// <summary>所有家庭成员（同 FamilyMemberView）</summary>
-        家庭成员 = FamilyMemberView
+        家庭成员 = FamilyMemberView,
+        /// <summary>子女（家庭角色 03）</summary>
+        Married_Child,
+        /// <summary>贷款的还款方式（同负债的还款方式）</summary>
+        LoanMode
     }
 }
