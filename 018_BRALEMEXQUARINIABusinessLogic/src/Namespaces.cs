@@ -108,3 +108,27 @@ namespace BRALEMEX.QUARINIA.DataAccess
     /// <summary>数据访问的库</summary>
     public enum DataBase { System, Book }
 }
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Information.Customs
+{
+    /// <summary>家庭成员自定义信息的种类</summary>
+    public enum CustomInfoType { Member, Account }
+}
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Data
+{
+    /// <summary>账套库中家庭成员的表名</summary>
+    public sealed class MemberTable
+    {
+        public const string Name = "family_member";
+    }
+}
+
+namespace BRALEMEX.QUARINIA.Exceptions
+{
+    /// <summary>程序自己的业务错误</summary>
+    public class BusinessException : System.Exception
+    {
+        public BusinessException(string message) : base(message) { }
+    }
+}

@@ -59,9 +59,9 @@ insert into family_role values('01', '本人');
 insert into family_role values('02', '配偶');
 insert into family_role values('03', '子女');
 
--- 用户数据（由程序的其它部分录入）：家庭成员
+-- 用户数据（由程序的其它部分录入）：家庭成员（basic_medical 为有基本医疗保险）
 create table family_member(member_ID text primary key, member_name text, family_role_id text, birthdate datetime,
-    sex text);
+    sex text, basic_medical boolean);
 -- 家庭成员的年收入（increase_rate 为百分数）
 create table payee_income(member_ID text primary key, is_estimate boolean, income double, increase_rate double);
 -- 资金账户
@@ -70,9 +70,10 @@ create table finance_account(account_ID text primary key, account_name text, fin
 -- 资产（value 为当前价值）
 create table asset(asset_ID text primary key, asset_name text, asset_type_id text, member_ID text,
     buydate datetime, value double);
--- 保单（资产类型 100106 的资产；insured_asset_ID 为财产险所保的资产，amount 为保额）
+-- 保单（资产类型 100106 的资产；insured_asset_ID 为财产险所保的资产，amount 为保额；
+-- medical_type_id 为医疗保险的类别：01 重大疾病、02 手术费用、03 住院医疗、04 意外伤害医疗）
 create table insurance(asset_ID text primary key, insured_member_ID text, insured_asset_ID text, amount double,
-    premium double, startdate datetime, enddate datetime);
+    premium double, startdate datetime, enddate datetime, medical_type_id text);
 -- 收支流水：account_ID 为资金账户或资产，amount 流入为正、流出为负
 create table asset_operate(operate_ID integer primary key autoincrement, operatedate datetime, flow_item_id text,
     account_ID text, amount double, member_ID text, memo text);
