@@ -79,6 +79,13 @@ namespace BRALEMEX.QUARINIA.Tests
             dgv.EndEdit();
         }
 
+        /// <summary>The user clicks 编辑 of a PlanPanelControl.</summary>
+        internal static void Edit(object objPanel)
+        {
+            Delegate objClick = (Delegate)typeof(PlanPanelControl).GetField("EditClicked", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objPanel);
+            objClick.DynamicInvoke(objPanel, EventArgs.Empty);
+        }
+
         internal static object Scalar(string strSql, params object[] values)
         {
             return DBAccess.ExecuteScalar(strSql, values);
@@ -148,6 +155,7 @@ namespace BRALEMEX.QUARINIA.Tests
             string strNew = frmMedicalRiskMain.MedicalRiskPlan.PlanID;
             Answer("提示", "No");
             frm.Close();
+            Assert.True(frm.IsDisposed);
             Assert.Equal(0L, Scalar("select count(*) from plan where plan_ID = @p0", strNew));
 
             MedicalRiskPlan objPlan = new MedicalRiskPlan();

@@ -9,7 +9,7 @@ using ChartDirector;
 
 namespace BRALEMEX.QUARINIA.Plan_Pension
 {
-    public class UCProgress : UserControl
+    public class UCProgress : ControlLibrary.UserControl
     {
         private System.ComponentModel.Container components;
         private LabelControl label1;

@@ -13,12 +13,13 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
     using BRALEMEX.QUARINIA.Plan_Common.InvestRate;
     using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
     using BRALEMEX.QUARINIA.ControlLibrary;
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// UcPensionPersonalInfo养老金规划设置个人信息
     /// </summary>
-    public partial class UcPensionPersonalInfo : UserControl
+    public partial class UcPensionPersonalInfo : ControlLibrary.UserControl
     {
-        PensionPlan PensionPlan;
+        BusinessLogic.Plan.PensionPlan PensionPlan;
         frmPensionPersonalEdit f;
         /// <summary>
         /// 显示的数据

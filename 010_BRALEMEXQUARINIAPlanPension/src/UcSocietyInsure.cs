@@ -8,7 +8,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 namespace BRALEMEX.QUARINIA.Plan_Pension
 {
     using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
-    public partial class UcSocietyInsure : UserControl
+    public partial class UcSocietyInsure : ControlLibrary.UserControl
     {
         public UcSocietyInsure()
         {

@@ -13,6 +13,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 namespace BRALEMEX.QUARINIA.Plan_Pension
 {
     using Common = BRALEMEX.QUARINIA.ControlLibrary.Common;
+    using CommFunction = BRALEMEX.QUARINIA.BusinessLogic.Tools.CommFunction;
     /// <summary>
     /// 养老规划个人信息设置
     /// </summary>

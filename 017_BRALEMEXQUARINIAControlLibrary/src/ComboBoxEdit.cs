@@ -79,6 +79,20 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
                     "select member_ID as ID, member_name as Name from family_member where family_role_id = @p0 order by member_ID", _ID);
                 _ID = dtInfo.Rows.Count > 0 ? dtInfo.Rows[0]["ID"].ToString() : "";
             }
+            else if (_Type == InformationType.PersonnelBasic)
+            {
+                // 本人和配偶；_ID 为家庭角色（01、02）时选中该角色的成员，否则为成员编号
+                dtInfo = BusinessLogic.Common.DBAccess.GetDataTable(
+                    "select member_ID as ID, member_name as Name, family_role_id from family_member where family_role_id in (@p0, @p1) order by family_role_id, member_ID", "01", "02");
+                foreach (DataRow dr in dtInfo.Rows)
+                {
+                    if (dr["family_role_id"].ToString() == _ID)
+                    {
+                        _ID = dr["ID"].ToString();
+                        break;
+                    }
+                }
+            }
             else
             {
                 dtInfo = BusinessLogic.Common.DBAccess.GetDataTable(

@@ -10,5 +10,12 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
         {
             return dblValue.ToString("#,##0.00");
         }
+
+        /// <summary>数字文本按千分位、两位小数显示，不是数字的原样返回</summary>
+        public static string ToNumber(string strValue)
+        {
+            double dblValue;
+            return double.TryParse(strValue, out dblValue) ? ToNumber(dblValue) : strValue;
+        }
     }
 }

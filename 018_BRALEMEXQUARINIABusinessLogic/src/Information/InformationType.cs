@@ -8,6 +8,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>按家庭角色（01 本人、02 配偶…）选成员</summary>
         Family,
         /// <summary>按成员编号选成员</summary>
-        FamilyMemberView
+        FamilyMemberView,
+        /// <summary>本人和配偶，按家庭角色或成员编号选</summary>
+        PersonnelBasic
     }
 }

@@ -14,6 +14,12 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>出生日期；成员不存在时为今天</summary>
         public DateTime BirthDate = DateTime.Today;
 
+        /// <summary>每月收入（账套中的年收入 / 12）</summary>
+        public double Income
+        {
+            get { return Common.PayeeIncome.GetPayeeIncomeByPayeeID(PayeeID) / 12; }
+        }
+
         public Payee(string strPayeeID)
         {
             PayeeID = strPayeeID;

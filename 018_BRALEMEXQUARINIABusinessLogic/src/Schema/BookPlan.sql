@@ -14,5 +14,9 @@ create table plan_other_income(OtherIncomeID integer primary key autoincrement, 
 create table fortune_account(fortune_account_ID text primary key, plan_ID text, account_name text);
 -- 各类规划自有的数据（面积、学费、倍数 …），每项一行
 create table plan_detail(plan_ID text, KeyID text, Value text, primary key(plan_ID, KeyID));
--- 养老规划的人员：ismaster = 1 为规划人，age 为退休年龄，expect_life 为预期寿命
-create table plan_pension_member(plan_ID text, member_ID text, ismaster integer, age integer, expect_life integer);
+-- 养老规划的人员：ismaster = 1 为规划人、2 为配偶，age 为退休年龄，expect_life 为预期寿命；社会养老保险：income 年收入，
+-- increase_rate 收入年增长率，have_pay_years/will_pay_years 已缴/还要缴的年数，remain 个人养老账户余额，
+-- scale_for_self/scale_for_account/scale_for_public 个人、单位为个人账户、单位为统筹的缴纳比例（小数）
+create table plan_pension_member(plan_ID text, member_ID text, ismaster integer, age integer, expect_life integer,
+    income double, increase_rate double, have_pay_years integer, will_pay_years integer, remain double,
+    scale_for_self double, scale_for_account double, scale_for_public double);

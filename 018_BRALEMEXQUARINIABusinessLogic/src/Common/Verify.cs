@@ -1,0 +1,15 @@
+namespace BRALEMEX.QUARINIA.BusinessLogic.Common
+{
+    /// <summary>
+    /// 输入的检查
+    /// </summary>
+    public class Verify
+    {
+        /// <summary>文本是否为整数</summary>
+        public static bool IsInt(string strValue)
+        {
+            int intValue;
+            return strValue != null && int.TryParse(strValue.Trim(), out intValue);
+        }
+    }
+}
