@@ -35,16 +35,17 @@ namespace BRALEMEX.QUARINIA.Tests
             F<DevExpress.XtraEditors.SimpleButton>(obj, strButton).PerformClick();
         }
 
-        /// <summary>When a window of type T with this caption (any when null) opens, act on it once.</summary>
+        /// <summary>When a window of type T with this caption (any when null) opens, act on it once; windows already open are passed over.</summary>
         internal static void OnDialog<T>(string strCaption, Action<T> actDialog) where T : Form
         {
+            System.Collections.ArrayList arrOpen = new System.Collections.ArrayList(Application.OpenForms);
             Timer objTimer = new Timer();
             objTimer.Interval = 50;
             objTimer.Tick += delegate
             {
                 foreach (Form frm in Application.OpenForms)
                 {
-                    if (frm is T && frm.Visible && (strCaption == null || frm.Text == strCaption))
+                    if (frm is T && frm.Visible && !arrOpen.Contains(frm) && (strCaption == null || frm.Text == strCaption))
                     {
                         objTimer.Stop();
                         actDialog((T)frm);

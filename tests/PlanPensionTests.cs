@@ -188,6 +188,28 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
+        public void NegativeAverageSalaryKeepsTheUserOnTheSocialInsurancePage()
+        {
+            Family();
+            frmPensionPlanMain frm = new frmPensionPlanMain();
+            frm.Show();
+            SetPersons(frm, 60, false);
+            for (int i = 0; i < 2; i++) Click(frm, "btnNext");
+            CalcEdit calSalary = F<CalcEdit>(F<object>(frm, "ucSocietyInsure"), "avgsalary");
+            calSalary.SetValue(-1);
+            Assert.False(calSalary.DoValidate());
+            Click(frm, "btnNext");
+            Click(frm, "btnPrv");
+            Assert.Equal("link3", F<string>(frm, "link"));
+            calSalary.SetValue(8000);
+            Assert.True(calSalary.DoValidate());
+            Click(frm, "btnNext");
+            Assert.Equal("link4", F<string>(frm, "link"));
+            Assert.Equal(8000.0, frmPensionPlanMain.PensionPlan.AverageSalary);
+            Click(frm, "btnClose");
+        }
+
+        [Fact]
         public void ContributionBaseIsHeldToTheAverageSalaryLimitsAndSocialPensionCountsOnceEntered()
         {
             Family();

@@ -92,8 +92,15 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 
         #region 事件
 
+        /// <summary>
+        /// 当前页的输入未通过检查时不离开这一页
+        /// </summary>
         private void link_Click(object sender, EventArgs e)
         {
+            if (frmPensionPlanMain.CanMoveNext == 0)
+            {
+                return;
+            }
             SelectX(cons.IndexOf(sender));
             if (linkClick != null)
             {
