@@ -68,7 +68,7 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
 
         #region 初始化
         /// <summary>
-        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员,Married_Child为子女,LoanMode为贷款的还款方式(选中编号_ID的项);后两个参数调用处都为false,不影响列表
+        /// 列出一类信息:Family为家庭角色_ID的成员(选中第一个),FamilyMemberView为所有家庭成员,Married_Child为子女,LoanMode为贷款的还款方式,PersonnelBasic为本人和配偶(选中编号_ID的项);后两个参数调用处都为false,不影响列表
         /// </summary>
         public void Init(InformationType _Type, string _ID, bool _IsShowAll, bool _IsAddNull)
         {
@@ -87,6 +87,20 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
             else if (_Type == InformationType.LoanMode)
             {
                 dtInfo = BusinessLogic.Liability.LiabilityPayType.GetPayTypeTable();
+            }
+            else if (_Type == InformationType.PersonnelBasic)
+            {
+                // 本人和配偶；_ID 为家庭角色（01、02）时选中该角色的成员，否则为成员编号
+                dtInfo = BusinessLogic.Common.DBAccess.GetDataTable(
+                    "select member_ID as ID, member_name as Name, family_role_id from family_member where family_role_id in (@p0, @p1) order by family_role_id, member_ID", "01", "02");
+                foreach (DataRow dr in dtInfo.Rows)
+                {
+                    if (dr["family_role_id"].ToString() == _ID)
+                    {
+                        _ID = dr["ID"].ToString();
+                        break;
+                    }
+                }
             }
             else
             {

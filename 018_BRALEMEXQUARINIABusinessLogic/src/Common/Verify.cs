@@ -10,5 +10,12 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
         {
             return decimal.Truncate(decValue) == decValue;
         }
+
+        /// <summary>文本是否为整数</summary>
+        public static bool IsInt(string strValue)
+        {
+            int intValue;
+            return strValue != null && int.TryParse(strValue.Trim(), out intValue);
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
         /// <summary>子女（家庭角色 03）</summary>
         Married_Child,
         /// <summary>贷款的还款方式（同负债的还款方式）</summary>
-        LoanMode
+        LoanMode,
+        /// <summary>本人和配偶，按家庭角色或成员编号选</summary>
+        PersonnelBasic
     }
 }
