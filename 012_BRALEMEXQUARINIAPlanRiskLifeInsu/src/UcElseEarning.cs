@@ -49,10 +49,10 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         }
         private void ShowOtherIncome()
         {
-            frmOtherIncomeMain objfrmOtherIncomeMain = new frmOtherIncomeMain(LifeRiskPlan);
+            Plan_Common.OtherIncome.frmOtherIncomeMain objfrmOtherIncomeMain = new Plan_Common.OtherIncome.frmOtherIncomeMain(LifeRiskPlan);
             // The dialog raises this event when its data changes; init reloads from storage and
             // recomputes the total.
-            objfrmOtherIncomeMain.RefreshDataInfo += new frmOtherIncomeMain.mydelegate(objfrmOtherIncomeMain_RefreshDataInfo);
+            objfrmOtherIncomeMain.RefreshDataInfo += new Plan_Common.OtherIncome.frmOtherIncomeMain.mydelegate(objfrmOtherIncomeMain_RefreshDataInfo);
             objfrmOtherIncomeMain.ShowDialog();
             GetOtherIncome();
         }

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using BRALEMEX.QUARINIA.ControlLibrary;
-using Plan_Common;
+using BRALEMEX.QUARINIA.Plan_Common;
 
 using BLTool = BRALEMEX.QUARINIA.BusinessLogic.Tools;
 using cms = BRALEMEX.QUARINIA.BusinessLogic.Information;

@@ -501,7 +501,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             int n = int.Parse(this.link.Substring(4));
             link = "link"+Convert .ToString(n+1);
             this.linkLanle_Click(link);
-            if (n == 12)
+            if (n == 10)
             {
                 btnNext.Visible = false;
                 return;

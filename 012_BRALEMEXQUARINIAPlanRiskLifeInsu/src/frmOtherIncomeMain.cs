@@ -7,7 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 using BRALEMEX.QUARINIA.ControlLibrary;
-using Plan_Common;
+using BRALEMEX.QUARINIA.Plan_Common;
 using bp = BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 
