@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using static BRALEMEX.QUARINIA.ControlLibrary.Common;
-using BRALEMEX.QUARINIA.ControlLibrary.UserControl;
+using static BRALEMEX.QUARINIA.ControlLibrary.UserControl;
 
 namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 {
