@@ -23,6 +23,82 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         string ss;
         string PUserID;
         bool isAdd = true;
+        BRALEMEX.QUARINIA.ControlLibrary.CalcEdit b;//配偶收入（设计器中没有这个框）
+
+        /// <summary>
+        /// 给控件赋值
+        /// </summary>
+        void SetCtrolValue()
+        {
+            // Any failure while loading is swallowed, leaving the designer defaults (0.00) in
+            // every field.
+            try
+            {
+                if (_TcRiskInsuranceParm != null)
+                {
+                    if (_TcRiskInsuranceParm.Rows.Count > 0)
+                    {
+                        // When a risk type is already set, the bottom panel with the navigation
+                        // buttons is hidden.
+                        if (_TcRiskInsuranceParm.Rows[0]["RiskType"].ToString() != "")
+                        {
+                            if (_TcRiskInsuranceParm.Rows[0]["RiskType"].ToString() != "")
+                            {
+                                panel1.Visible = false;
+                            }
+                        }
+                        // All defaults come from the client's stored data for this user and
+                        // customer.
+                        PayoutSayParamStruct PayOutSayParam = PublicFunction.SumAssetsAndLiabilitiesPayoutSay(PUserID, _TcRiskInsuranceParm.Rows[0]["CustID"].ToString());
+                        aa.EditValue = PayOutSayParam.individualInsuranceAmount;
+                        ab.EditValue = PayOutSayParam.slotInsuranceAmount;
+                        ac.EditValue = PayOutSayParam.groupLifeBenefits;
+                        ad.EditValue = PayOutSayParam.assetInvestment;
+                        ae.EditValue = PayOutSayParam.assetBank;
+                        af.EditValue = PayOutSayParam.assetPensionInsurance;
+                        ag.EditValue = PayOutSayParam.assetOther;
+                        ah.EditValue = PayOutSayParam.AssetSubTotal;
+                        ai.EditValue = PayOutSayParam.mortgageLoans;
+                        aj.EditValue = PayOutSayParam.consumptionDebt;
+                        ak.EditValue = PayOutSayParam.debtSubTotal;
+                        b.EditValue = PayOutSayParam.wifeProjectedIncome;
+                        // Spouse income is shown but cannot be edited.
+                        b.ReadOnly = true;
+                        bb.EditValue = PayOutSayParam.AssetTotal;
+                        // Available capital is total assets minus total debt.
+                        bd.EditValue = PayOutSayParam.AssetTotal - PayOutSayParam.DebtTotal;
+                        ba.EditValue = PayOutSayParam.DebtTotal;
+                        bc.EditValue = PayOutSayParam.IncomePerSpouse;
+                        be.EditValue = PayOutSayParam.PropertyRevenue;
+                        bf.EditValue = PayOutSayParam.expectedTotalIncome;
+                        bg.EditValue = PayOutSayParam.inflationRate;
+                        bh.EditValue = PayOutSayParam.investmentYield;
+                        bi.EditValue = PayOutSayParam.ProjectedTotalIncomeAfterDeath;
+                        // The capital-need box on step two shows the same value as the after-death
+                        // income total.
+                        textEdit4.EditValue = PayOutSayParam.ProjectedTotalIncomeAfterDeath;
+
+                        ca.EditValue = PayOutSayParam.livingExpenses;
+                        cb.EditValue = PayOutSayParam.insuranceCosts;
+                        cc.EditValue = PayOutSayParam.educationExpenses;
+                        cd.EditValue = PayOutSayParam.otherFees;
+                        ce.EditValue = PayOutSayParam.parentsSupportCost;
+                        cf.EditValue = PayOutSayParam.yearsFamilyFeeTotal;
+                        da.EditValue = PayOutSayParam.IncomePerSpouse1;
+                        db.EditValue = PayOutSayParam.PropertyRevenue1;
+                        dc.EditValue = PayOutSayParam.yearsFamilyFeeTotal1;
+                        dd.EditValue = PayOutSayParam.ProjectedTotalIncomeAfterDeath1;
+                        de.EditValue = PayOutSayParam.inflationRate1;
+                        df.EditValue = PayOutSayParam.investmentYield1;
+                        dh.EditValue = PayOutSayParam.deathBenefit;
+                    }
+                }
+            }
+            catch
+            {
+
+            }
+        }
 
         private void InitializeComponent()
         {

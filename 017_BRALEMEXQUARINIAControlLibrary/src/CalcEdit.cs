@@ -116,6 +116,16 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         }
 
         /// <summary>
+        /// 是否只读
+        /// </summary>
+        [Category("Behavior"), DefaultValue(false)]
+        public bool ReadOnly
+        {
+            get { return Properties.ReadOnly; }
+            set { Properties.ReadOnly = value; }
+        }
+
+        /// <summary>
         /// 输入值(未输入为0)
         /// </summary>
         [Browsable(false)]
