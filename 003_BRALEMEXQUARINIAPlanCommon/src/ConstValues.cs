@@ -1,11 +1,5 @@
+// 程序引入（using）的命名空间 ConstValues 须至少有一个类型才存在，这里放一个空类型。
 namespace BRALEMEX.QUARINIA.Plan_Common.ConstValues
 {
-    /// <summary>
-    /// 规划公共界面的常量：帮助主题编号
-    /// </summary>
-    public sealed class HelpTopic
-    {
-        /// <summary>基本假设</summary>
-        public const string Assumptions = "12-03";
-    }
+    public sealed class HelpTopic { }
 }

@@ -1,4 +1,4 @@
-// 程序其它部分引入（using）的控件库命名空间。每个命名空间须至少有一个类型才存在，这里各放一个属于它的小类型。
+// 程序其它部分引入（using）的控件库命名空间。每个命名空间须至少有一个类型才存在，这里各放一个空类型，或放用到的那个类型。
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -34,20 +34,10 @@ namespace BRALEMEX.QUARINIA.ControlLibrary.Tools
 
 namespace BRALEMEX.QUARINIA.ControlLibrary.Print
 {
-    /// <summary>打印的公共常量</summary>
-    public sealed class PrintConst
-    {
-        /// <summary>面板上打印链接的文字</summary>
-        public const string PrintText = "打印";
-    }
+    public sealed class PrintConst { }
 }
 
 namespace BRALEMEX.QUARINIA.ControlLibrary.Report
 {
-    /// <summary>报表的公共常量</summary>
-    public sealed class ReportConst
-    {
-        /// <summary>金额的显示格式</summary>
-        public const string MoneyFormat = "#,##0.00";
-    }
+    public sealed class ReportConst { }
 }

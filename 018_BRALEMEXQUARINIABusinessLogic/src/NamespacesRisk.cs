@@ -1,5 +1,5 @@
-// 人寿、财产保险规划（012、013）引入（using）却未用其中类型的命名空间。每个命名空间须至少有一个类型才存在，
-// 这里各放一个属于它的小类型（同 Namespaces.cs）。BL* 是理财师版的业务逻辑（012 frmPayoutSayNew.2.cs 引入），
+// 人寿、财产保险规划（012、013）引入（using）的命名空间。每个命名空间须至少有一个类型才存在，
+// 这里各放一个空类型，或放用到的那个类型（同 Namespaces.cs）。BL* 由 012 frmPayoutSayNew.2.cs 引入，
 // BLPlan、BLPlanDataStructure 里是它的 SetCtrolValue 用的函数和结构。
 namespace BRALEMEX.QUARINIA.BusinessLogic.Plan.Way
 {
@@ -15,21 +15,12 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan.Way
 
 namespace BRALEMEX.QUARINIA.CommonClass
 {
-    /// <summary>规划小结表的列</summary>
-    public sealed class SummaryColumn
-    {
-        public const string Title = "Title";
-        public const string Content = "Content";
-    }
+    public sealed class SummaryColumn { }
 }
 
 namespace BRALEMEX.QUARINIA.CommonClass.Data
 {
-    /// <summary>金额的显示格式（千分位、两位小数）</summary>
-    public sealed class NumberFormat
-    {
-        public const string Amount = "#,##0.00";
-    }
+    public sealed class NumberFormat { }
 }
 
 namespace BLPlan
@@ -42,7 +33,7 @@ namespace BLPlan
     using BRALEMEX.QUARINIA.BusinessLogic.Information;
     using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 
-    /// <summary>理财师版的公用函数</summary>
+    /// <summary>公用函数</summary>
     public sealed class PublicFunction
     {
         /// <summary>
@@ -128,30 +119,20 @@ namespace BLPlanDataStructure
 
 namespace BLPlanInterface
 {
-    /// <summary>支出法的计算步骤</summary>
-    public enum PayoutSayStep { PersonalAssets, YearlyIncome, FamilyExpense, LifeAmount }
+    public enum PayoutSayStep { }
 }
 
 namespace BLInformation
 {
-    /// <summary>理财师版按期间取值的参数名称</summary>
-    public sealed class PlannerDateArgument
-    {
-        public const string CurrentPeriodIncomeSum = "CurrentPeriodIncomeSum";
-    }
+    public sealed class PlannerDateArgument { }
 }
 
 namespace BLInformationDataStructure
 {
-    /// <summary>理财师版时间戳的格式</summary>
-    public sealed class TimeStampFormat
-    {
-        public const string Compact = "yyyyMMddHHmmss";
-    }
+    public sealed class TimeStampFormat { }
 }
 
 namespace BLInformationInterface
 {
-    /// <summary>理财师版的客户种类</summary>
-    public enum CustomerKind { Person, Family }
+    public enum CustomerKind { }
 }
