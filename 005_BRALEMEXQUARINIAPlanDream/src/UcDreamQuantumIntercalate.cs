@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
+using BRALEMEX.QUARINIA.BusinessLogic.Asset;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BLTools = BRALEMEX.QUARINIA.BusinessLogic.Tools.XmlTools;
 using BRALEMEX.QUARINIA.Plan_Common;

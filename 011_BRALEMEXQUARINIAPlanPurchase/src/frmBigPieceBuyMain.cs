@@ -4,7 +4,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
+using BRALEMEX.QUARINIA.BusinessLogic.Sale;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
+using BRALEMEX.QUARINIA.CONDITION;
+using BRALEMEX.QUARINIA.BusinessLogic.Process;
+using BRALEMEX.QUARINIA.BusinessLogic.Data;
 using BRALEMEX.QUARINIA.Plan_Common;
 
 namespace BRALEMEX.QUARINIA.Plan_Purchase

@@ -84,3 +84,23 @@ namespace BRALEMEX.QUARINIA.Exceptions
 {
     public sealed class BusinessException { }
 }
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Asset
+{
+    public sealed class AssetAnchor { }
+}
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Sale
+{
+    public sealed class SaleAnchor { }
+}
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.Process
+{
+    public sealed class ProcessAnchor { }
+}
+
+namespace BRALEMEX.QUARINIA.CONDITION
+{
+    public sealed class ConditionAnchor { }
+}
