@@ -19,37 +19,12 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 {
     public partial class frmPayoutSayNew : BRALEMEX.QUARINIA.ControlLibrary.Form
     {
-        public frmPayoutSayNew()
-        {
-            InitializeComponent();
-        }
         DataTable _TcRiskInsuranceParm;
         string ss;
         string PUserID;
         bool isAdd = true;
+        BRALEMEX.QUARINIA.ControlLibrary.CalcEdit b;//配偶收入（设计器中没有这个框）
 
-        private void frmIncomCashSay_Closing(object sender, CancelEventArgs e)
-        {
-            if (isAdd == true)
-            {
-                string aa = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                string bb = "";
-                // Stripping the separators leaves a 14-digit yyyyMMddHHmmss stamp as the review
-                // time.
-                bb = aa.Replace("-", "").Replace(":", "").Replace(" ", ""); ;
-                // This runs once per form instance because isAdd is cleared below, and it assumes
-                // _TcRiskInsuranceParm holds at least one row.
-                _TcRiskInsuranceParm.Rows[0]["PayoutSayTime"] = bb;
-                isAdd = false;
-            }
-        }
-        //窗体加载
-        private void frmIncomCashSay_Load(object sender, EventArgs e)
-        {
-            // Step four is taken out at load, so the wizard starts with three steps.
-            maintb.TabPages.Remove(TabPage4);
-            SetCtrolValue();
-        }
         /// <summary>
         /// 给控件赋值
         /// </summary>
@@ -123,142 +98,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             {
 
             }
-        }
-        /// <summary>
-        /// 单位控件时间改变
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void AllControl_TextChanged(object sender, EventArgs e)
-        {
-        }
-        /// <summary>
-        /// 上一步按钮
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void btnPrv_Click(object sender, EventArgs e)
-        {
-            // The Previous button is hidden again once the first page is reached.
-            maintb.SelectedTabPageIndex -= 1;
-            if (maintb.SelectedTabPageIndex == 0)
-            {
-                btnPrv.Visible = false;
-            }
-        }
-        /// <summary>
-        /// 下一步按钮
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void btnNext_Click(object sender, EventArgs e)
-        {
-            // On leaving index 3, the Next button gives way to Finish at the same position.
-            if (maintb.SelectedTabPageIndex == 3)
-            {
-                btnNext.Visible = false;
-                btnClose.Location = btnNext.Location;
-                btnClose.Visible = true;
-            }
-
-            maintb.SelectedTabPageIndex += 1;
-            // Previous becomes visible only after moving from the first page to the second.
-            if (maintb.SelectedTabPageIndex == 1)
-            {
-                btnPrv.Visible = true;
-            }
-        }
-
-        /// <summary>
-        /// 完成按钮
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void maintb_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
-        {
-            if (maintb.SelectedTabPage == TabPage1)
-            {
-                // The headline figure is read from dc, the step-four expenses total, at the moment
-                // this page is shown.
-                lblTopInfo.Text = "    支出法的原理是一个家庭所需的人寿保险保额面值是能向受益人提供政府或其他收入来源所不能提供的资金，以支付其预期费用。如果被保险人死亡，人寿保险死亡收益就会用于投资，并在费用发生时使用。\r\n    根据支出法计算得出： "+dc.ValueNum.ToString()+"元的人寿保险。\r\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
-            }
-            if (maintb.SelectedTabPage == TabPage2)
-            {
-                lblTopInfo.Text = "第二步是计算年可得收入";
-            }
-            if (maintb.SelectedTabPage == TabPage3)
-            {
-                lblTopInfo.Text = "第三步计算家庭每年预期费用";
-            }
-            if (maintb.SelectedTabPage == TabPage4)
-            {
-                // Once step four is shown, the first three pages are removed, so the wizard cannot
-                // return to them.
-                maintb.TabPages.Remove(TabPage3);
-                maintb.TabPages.Remove(TabPage2);
-                maintb.TabPages.Remove(TabPage1);
-                btnNext.Visible = false;
-                btnPrv.Visible = true;
-                btnClose.Location = btnNext.Location;
-                btnClose.Visible = true;
-                lblTopInfo.Text = "第四步计算寿险保额";
-                string bd;
-                float dvalue;
-                float dInvestmentcurve, dinflationrate;
-                if (Convert.ToString(PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "PropertyRevenue")) != null)
-                {
-                    bd = PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "PropertyRevenue");
-                    // Planner arguments are stored as whole percentages, so "6" becomes 0.06.
-                    // float.Parse throws on a non-numeric value, and nothing here catches it.
-                    dInvestmentcurve = float.Parse(bd) * 0.01f;
-                }
-                else
-                {
-                    dInvestmentcurve = 0;
-                }
-                if (Convert.ToString(PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "InflationRate")) != null)
-                {
-                    bd = PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "InflationRate");
-                    dinflationrate = float.Parse(bd) * 0.01f;
-                }
-                else
-                {
-                    dinflationrate = 0;
-                }
-                if (Convert.ToString(PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "YearsFamilyFeeTotal")) != null)
-                {
-                    bd = PublicFunction.GetPlannerArgument(PUserID, _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), "YearsFamilyFeeTotal");
-                    // Required cover = (yearly family expenses − 75% of current income) ÷ (yield −
-                    // inflation). The 0.75 is the 25% tax discount described on the step-four
-                    // label. Example: expenses 100000, income 80000, rates 6 and 3 give (100000 −
-                    // 60000) ÷ 0.03 = 1,333,333.33.
-                    dvalue = (float.Parse(bd) - 0.75f * PublicFunction.GetPlannerArgumentDateValue("CurrentPeriodIncomeSum", _TcRiskInsuranceParm.Rows[0]["PlanID"].ToString(), PUserID)) * (1 / (dInvestmentcurve - dinflationrate));
-                    // A zero or negative result is shown as 0 rather than as a negative cover
-                    // amount.
-                    if (dvalue > 0)
-                    {
-                        lblInfo.Text = "根据计算本案例的客户需要保额是 " + double.Parse(dvalue.ToString()).ToString("n2") + " 元的人寿保险";
-                    }
-                    else
-                    {
-                        lblInfo.Text = "根据计算本案例的客户需要保额是 0 元的人寿保险";
-                    }
-
-                }
-                else
-                {
-                    lblInfo.Text = "根据计算本案例的客户需要保额是 0 元的人寿保险";
-                }
-            }
-        }
-
-        private void frmPayoutSayNew_FormClosed(object sender, FormClosedEventArgs e)
-        {
         }
 
         private void InitializeComponent()
