@@ -244,6 +244,36 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
+        public void OverviewListsTheItemsOfMedicalAndPropertyPlans()
+        {
+            AddBook();
+            DBAccess.ExecuteNonQuery("insert into asset(asset_ID,asset_name,asset_type_id,value) values('P1','重疾险','100106',0)");
+            DBAccess.ExecuteNonQuery("insert into insurance(asset_ID,insured_member_ID,amount,medical_type_id) values('P1','M1',200000,'01')");
+            DBAccess.ExecuteNonQuery("insert into asset(asset_ID,asset_name,asset_type_id,value) values('H1','住房','101001',800000)");
+            DBAccess.ExecuteNonQuery("insert into insurance(asset_ID,insured_asset_ID,amount) values('P2','H1',500000)");
+            BusinessLogic.Plan.MedicalRiskPlan objMedical = new BusinessLogic.Plan.MedicalRiskPlan();
+            objMedical.PlanName = "医疗保障";
+            objMedical.OwnerID = "M1";
+            objMedical.SetExpectAmount("01", 300000);
+            objMedical.Update();
+            BusinessLogic.Plan.PropertyRiskPlan objProperty = new BusinessLogic.Plan.PropertyRiskPlan();
+            objProperty.PlanName = "财产保障";
+            objProperty.Update();
+            Start(frm =>
+            {
+                DataTable dtPlans = Rows(frm, "gcPlanList");
+                DataRow drIllness = dtPlans.Select("Name = '    重大疾病保险'")[0];
+                Assert.Equal(objMedical.PlanID, drIllness["ParentID"]);
+                Assert.Equal("200,000.00", drIllness["Value"]);
+                Assert.Equal("300,000.00", drIllness["Target"]);
+                DataRow drHouse = dtPlans.Select("Name = '    房屋保险'")[0];
+                Assert.Equal(objProperty.PlanID, drHouse["ParentID"]);
+                Assert.Equal(500000.0 / 800000 * 100, Convert.ToDouble(drHouse["ProgressBar"]), 6);
+                Assert.Equal(4 + 3, dtPlans.Select("PlanID = ''").Length);
+            });
+        }
+
+        [Fact]
         public void DeletePlanAsksFirstAndTheMenuFollows()
         {
             AddBook();

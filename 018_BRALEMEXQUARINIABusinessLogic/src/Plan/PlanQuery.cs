@@ -70,7 +70,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
 
         /// <summary>
         /// 规划概览：PlanID、PlanName、CenterID、FortuneAccountTypeID、FortuneAccountTypeName、Value（目前金额）、Target（目标金额）、
-        /// PlanStartDate、PlanEndDate、CatalogName
+        /// PlanStartDate、PlanEndDate、CatalogName。医疗规划另有每类医疗保险一行、财产规划另有每类财产一行（CatalogName 为类别名，
+        /// Value 为已有保额，Target 为规划保额或财产价值）
         /// </summary>
         public static DataTable GetPlanOverview()
         {
@@ -82,8 +83,31 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
                 dt.Rows.Add(objPlan.PlanID, objPlan.PlanName, objPlan.CenterID, objPlan.AccountTypeID,
                     Common.CommFunction.GetAccountTypeName(objPlan.AccountTypeID), "", objPlan.GetCurrentCash(), objPlan.ExpectValue,
                     objPlan.PlanStart, objPlan.PlanEnd);
+                if (objPlan is MedicalRiskPlan)
+                {
+                    foreach (DataRow dr in ((MedicalRiskPlan)objPlan).GetCommerceSummary().Rows)
+                    {
+                        AddOverviewItem(dt, objPlan, Convert.ToString(dr["MedicalInsuranceTypeName"]), ToDouble(dr["TotalAmount"]), ToDouble(dr["ExpectAmount"]));
+                    }
+                }
+                else if (objPlan is PropertyRiskPlan)
+                {
+                    PropertyRiskPlan objProperty = (PropertyRiskPlan)objPlan;
+                    foreach (DataRow dr in DBAccess.GetDataTable("select asset_type_id, asset_type_name from asset_type where parent_id = '1010' order by asset_type_id").Rows)
+                    {
+                        string strType = Convert.ToString(dr["asset_type_id"]);
+                        double dAmount = objProperty.GetPropertyAmount(strType);
+                        AddOverviewItem(dt, objPlan, Convert.ToString(dr["asset_type_name"]), dAmount, dAmount + objProperty.GetTotalGapAmount(strType));
+                    }
+                }
             }
             return dt;
+        }
+
+        private static void AddOverviewItem(DataTable dt, Plan objPlan, string strCatalogName, double dValue, double dTarget)
+        {
+            dt.Rows.Add(objPlan.PlanID, objPlan.PlanName, objPlan.CenterID, objPlan.AccountTypeID,
+                Common.CommFunction.GetAccountTypeName(objPlan.AccountTypeID), strCatalogName, dValue, dTarget, objPlan.PlanStart, objPlan.PlanEnd);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 namespace BRALEMEX.QUARINIA.Alerts
 {
     /// <summary>
-    /// 提醒：列出一个中心的规划需要注意的事项（没有配置账户、落后于计划、本月储蓄不足、即将到期或已到期）
+    /// 提醒：列出一个中心的储蓄类规划需要注意的事项（没有配置账户、落后于计划、本月储蓄不足、即将到期或已到期）
     /// </summary>
     public partial class usrAlertsView : BRALEMEX.QUARINIA.ControlLibrary.UserControl
     {
@@ -49,6 +49,11 @@ namespace BRALEMEX.QUARINIA.Alerts
             {
                 Plan objPlan = Plan.GetPlanByID(strPlanID);
                 if (objPlan.CenterID != _CenterID)
+                {
+                    continue;
+                }
+                // 保险和负债削减规划没有资金账户和储蓄目标，不在此提醒
+                if (Array.IndexOf(new string[] { "03", "0201", "0202", "09" }, objPlan.AccountTypeID) >= 0)
                 {
                     continue;
                 }
