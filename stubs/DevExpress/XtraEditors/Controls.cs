@@ -121,17 +121,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular }
-
-    /// <summary>Input mask settings; the stand-in keeps them.</summary>
-    public class MaskProperties
-    {
-        private string strEditMask = "";
-        private MaskType enmMaskType = MaskType.None;
-        private bool blnUseMaskAsDisplayFormat;
-
-        public string EditMask { get { return strEditMask; } set { strEditMask = value; } }
-        public MaskType MaskType { get { return enmMaskType; } set { enmMaskType = value; } }
-        public bool UseMaskAsDisplayFormat { get { return blnUseMaskAsDisplayFormat; } set { blnUseMaskAsDisplayFormat = value; } }
-    }
+    /// <summary>Only the namespace is imported by the program.</summary>
+    public class MaskProperties { }
 }

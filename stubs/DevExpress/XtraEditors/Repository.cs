@@ -7,7 +7,6 @@ using System.Drawing;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -95,11 +94,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         private int intMaxLength;
         private bool blnValidateOnEnterKey;
-        private readonly MaskProperties objMask = new MaskProperties();
 
         public int MaxLength { get { return intMaxLength; } set { intMaxLength = value; OnPropertiesChanged(); } }
         public bool ValidateOnEnterKey { get { return blnValidateOnEnterKey; } set { blnValidateOnEnterKey = value; } }
-        public MaskProperties Mask { get { return objMask; } }
 
         public override BaseEdit CreateEditor() { return new TextEdit(); }
     }

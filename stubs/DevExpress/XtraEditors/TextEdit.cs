@@ -47,10 +47,6 @@ namespace DevExpress.XtraEditors
             set { txtInner.Text = value; }
         }
 
-        public int SelectionStart { get { return txtInner.SelectionStart; } set { txtInner.SelectionStart = value; } }
-        public int SelectionLength { get { return txtInner.SelectionLength; } set { txtInner.SelectionLength = value; } }
-        public string SelectedText { get { return txtInner.SelectedText; } set { txtInner.SelectedText = value; } }
-
         public void SelectAll() { txtInner.SelectAll(); }
 
         private void OnInnerTextChanged(object sender, EventArgs e)

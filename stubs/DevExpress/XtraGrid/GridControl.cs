@@ -75,7 +75,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView FocusedView { get { return objMainView; } }
         public BaseViewCollection ViewCollection { get { return objViewCollection; } }
         public RepositoryItemCollection RepositoryItems { get { return objRepositoryItems; } }
         public ControlNavigator EmbeddedNavigator { get { return objEmbeddedNavigator; } }
@@ -83,15 +82,6 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() { ((ISupportInitialize)this).BeginInit(); }
         public void EndInit() { ((ISupportInitialize)this).EndInit(); }
-
-        /// <summary>Shows the data source's rows again.</summary>
-        public void RefreshDataSource()
-        {
-            CurrencyManager objManager = BindingContext == null || DataSource == null ? null
-                : (CurrencyManager)BindingContext[DataSource, DataMember];
-            if (objManager != null) objManager.Refresh();
-            Invalidate();
-        }
 
         /// <summary>A main view without columns takes one per field of the new data, before the rows are made.</summary>
         protected override void OnDataSourceChanged(EventArgs e)

@@ -257,11 +257,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column.FieldName); }
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
-        {
-            return GetDisplayText(column, GetRowCellRepositoryItem(rowHandle, column), GetRowCellValue(rowHandle, column));
-        }
-
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             object objRow = GetRow(rowHandle);
@@ -278,8 +273,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column.FieldName, value); }
 
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-
         public virtual void DeleteRow(int rowHandle)
         {
             object objRow = GetRow(rowHandle);
@@ -288,10 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (objRow != null) Grid.Rows.RemoveAt(rowHandle);
         }
 
-        public void MoveFirst() { FocusRow(0); }
         public void MoveLast() { FocusRow(RowCount - 1); }
-        public void MoveNext() { FocusRow(FocusedRowHandle + 1); }
-        public void MovePrev() { FocusRow(FocusedRowHandle - 1); }
 
         public void SelectAll()
         {

@@ -104,7 +104,6 @@ namespace DevExpress.XtraTab
         public int IndexOf(XtraTabPage page) { return List.IndexOf(page); }
         public bool Contains(XtraTabPage page) { return List.Contains(page); }
         public void Remove(XtraTabPage page) { List.Remove(page); }
-        public void Insert(int index, XtraTabPage page) { List.Insert(index, page); }
 
         protected override void OnInsertComplete(int index, object value) { objOwner.OnPageAdded((XtraTabPage)value); }
         protected override void OnRemoveComplete(int index, object value) { objOwner.OnPageRemoved((XtraTabPage)value); }
