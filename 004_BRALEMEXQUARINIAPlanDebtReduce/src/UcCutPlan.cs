@@ -9,6 +9,7 @@ using BRALEMEX.QUARINIA.BusinessLogic;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Tools;
 using BRALEMEX.QUARINIA.BusinessLogic.AssetDebt;
+using BRALEMEX.QUARINIA.BusinessLogic.AssetDebt.Common;
 
 
 namespace BRALEMEX.QUARINIA.Plan_DebtReduce

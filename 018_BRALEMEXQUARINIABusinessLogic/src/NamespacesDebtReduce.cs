@@ -28,3 +28,8 @@ namespace BL_BusinessLogic.ProfilePlanning.Common
 {
     public sealed class ProfilePlanningCenter { }
 }
+
+namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt.Common
+{
+    public sealed class AssetDebtAnchor { }
+}

@@ -1,5 +1,7 @@
 namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 {
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+
     /// <summary>
     /// 资产（账套库 asset 表）
     /// </summary>
@@ -10,7 +12,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 
         public Asset(string strAssetID)
         {
-            object objName = Common.DBAccess.ExecuteScalar("select asset_name from asset where asset_ID = @p0", strAssetID);
+            object objName = DBAccess.ExecuteScalar("select asset_name from asset where asset_ID = @p0", strAssetID);
             AssetName = objName == null ? null : objName.ToString();
         }
     }

@@ -5,6 +5,8 @@ using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 {
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+
     /// <summary>
     /// 收支流水（账套库 asset_operate 表，流入为正、流出为负）
     /// </summary>
@@ -28,7 +30,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 
         private static double GetSumValue(string strAssetID, string strMemberID, string strFlowItemID, StructureDateQueryCondition objCondition)
         {
-            object objSum = Common.DBAccess.ExecuteScalar(
+            object objSum = DBAccess.ExecuteScalar(
                 "select sum(amount) from asset_operate where flow_item_id like @p0 and (@p1 is null or account_ID = @p1) " +
                 "and (@p4 is null or member_ID = @p4) and date(operatedate) between @p2 and @p3",
                 strFlowItemID + "%", strAssetID, objCondition.StartDate.ToString("yyyy-MM-dd"), objCondition.EndDate.ToString("yyyy-MM-dd"), strMemberID);
@@ -51,7 +53,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
                 strIn += (strIn == "" ? "" : ",") + "@p" + arrValues.Count;
                 arrValues.Add(Convert.ToString(objID));
             }
-            DataTable dt = Common.DBAccess.GetDataTable(
+            DataTable dt = DBAccess.GetDataTable(
                 "select o.operatedate as OperateDate, o.account_ID as AccountID, ifnull(a.account_name, ifnull(s.asset_name, '')) as AccountName, " +
                 "ifnull(f.flow_item_name, '') as FlowItemName, o.amount as Amount, ifnull(o.memo, '') as Memo from asset_operate o " +
                 "left join finance_account a on a.account_ID = o.account_ID left join asset s on s.asset_ID = o.account_ID " +

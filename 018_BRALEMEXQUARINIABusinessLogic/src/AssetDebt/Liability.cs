@@ -3,6 +3,8 @@ using System.Data;
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 {
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+
     /// <summary>
     /// 负债（贷款 2004、借入/应付 2005）：账套库 asset 表的一行，value 为借入金额，buydate 为借入日期，
     /// 还款计划为年利率、还款期数（按月，第一期在借入一个月后）和还款方式
@@ -38,7 +40,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
         /// <summary>读取账套中的负债；没有时各项为空</summary>
         public Liability(string AssetID)
         {
-            DataTable dt = Common.DBAccess.GetDataTable("select * from asset where asset_ID = @p0", AssetID);
+            DataTable dt = DBAccess.GetDataTable("select * from asset where asset_ID = @p0", AssetID);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -124,9 +126,9 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
             if (AssetID == "")
             {
                 AssetID = Guid.NewGuid().ToString("N");
-                Common.DBAccess.ExecuteNonQuery("insert into asset(asset_ID) values(@p0)", AssetID);
+                DBAccess.ExecuteNonQuery("insert into asset(asset_ID) values(@p0)", AssetID);
             }
-            Common.DBAccess.ExecuteNonQuery("update asset set asset_name=@p1, asset_type_id=@p2, buydate=@p3, value=@p4, " +
+            DBAccess.ExecuteNonQuery("update asset set asset_name=@p1, asset_type_id=@p2, buydate=@p3, value=@p4, " +
                 "interest_rate=@p5, periods=@p6, pay_type_id=@p7 where asset_ID=@p0",
                 AssetID, AssetName, AssetTypeID, StartDate, InitialValue, InterestRate, Periods, PayTypeID);
         }

@@ -4,6 +4,8 @@ using BRALEMEX.QUARINIA.BusinessLogic.Borrow;
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
 {
+    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
+
     /// <summary>
     /// 负债的还款状况：负债列表、还款进度，以及按还款方式计算的每期还款、剩余本金和利息。
     /// 还款方式（按月，月利率为年利率 / 12）：
@@ -37,7 +39,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.AssetDebt
             dt.Columns.Add("EndDate", typeof(DateTime));
             dt.Columns.Add("IsHaveScheduleInfo", typeof(bool));
             dt.Columns.Add("Order", typeof(int));
-            DataTable dtAsset = Common.DBAccess.GetDataTable("select a.asset_ID, ifnull(t.asset_type_name,'') as asset_type_name from asset a " +
+            DataTable dtAsset = DBAccess.GetDataTable("select a.asset_ID, ifnull(t.asset_type_name,'') as asset_type_name from asset a " +
                 "left join asset_type t on t.asset_type_id = a.asset_type_id where a.asset_type_id in (@p0, @p1) order by a.asset_ID",
                 BorrowType.BankLoan, BorrowType.Borrowing);
             foreach (DataRow drAsset in dtAsset.Rows)
