@@ -14,6 +14,8 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         private readonly SqliteConnection objConnection;
+        // 016 never disposes its commands: they are freed with the connection, not left to the finalizer thread.
+        internal readonly System.Collections.Generic.List<SqliteCommand> Commands = new System.Collections.Generic.List<SqliteCommand>();
 
         public OleDbConnection(string connectionString)
         {
@@ -35,11 +37,14 @@ namespace System.Data.OleDb
 
         public void Close()
         {
+            foreach (SqliteCommand objCommand in Commands) objCommand.Dispose();
+            Commands.Clear();
             objConnection.Close();
         }
 
         public void Dispose()
         {
+            Close();
             objConnection.Dispose();
         }
     }
@@ -55,6 +60,7 @@ namespace System.Data.OleDb
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             Inner = new SqliteCommand(ToSqlite(cmdText), connection.Inner);
+            connection.Commands.Add(Inner);
         }
 
         public int ExecuteNonQuery()

@@ -151,7 +151,8 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
         private static DataTable Table(string strFile, string strSql, object[] values)
         {
             using (SqliteConnection conn = Open(strFile))
-            using (SqliteDataAdapter da = new SqliteDataAdapter(CreateCommand(conn, strSql, values)))
+            using (SqliteCommand cmd = CreateCommand(conn, strSql, values))
+            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
             {
                 DataTable dt = new DataTable();
                 da.Fill(dt);
@@ -162,16 +163,18 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
         private static int NonQuery(string strFile, string strSql, object[] values)
         {
             using (SqliteConnection conn = Open(strFile))
+            using (SqliteCommand cmd = CreateCommand(conn, strSql, values))
             {
-                return CreateCommand(conn, strSql, values).ExecuteNonQuery();
+                return cmd.ExecuteNonQuery();
             }
         }
 
         private static object Scalar(string strFile, string strSql, params object[] values)
         {
             using (SqliteConnection conn = Open(strFile))
+            using (SqliteCommand cmd = CreateCommand(conn, strSql, values))
             {
-                return CreateCommand(conn, strSql, values).ExecuteScalar();
+                return cmd.ExecuteScalar();
             }
         }
 
