@@ -35,8 +35,8 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// Sits outside the disposing check, so label6 is released on both the Dispose and
-			// finalizer paths; nulling it makes a repeated Dispose skip it.
+			// 终结器中（disposing 为 false）不释放子控件
+			if (!disposing) { base.Dispose(disposing); return; }
 			if(label6 != null)
 			{
 				label6.Dispose();

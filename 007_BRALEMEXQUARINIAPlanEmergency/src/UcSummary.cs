@@ -33,8 +33,8 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // These child controls are disposed whether or not disposing is true, and each field
-            // is set to null so a second call skips it.
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (label6 != null)
             {
                 label6.Dispose();

@@ -216,22 +216,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
             {
                 objEmergencyPlan.Update();
             }
-            DisposePages();
             objEmergencyPlan = null;
-        }
-
-        /// <summary>
-        /// 各步的页面只有当前页在窗体上，窗体关闭时一起释放（UcMeetPurpose、UcSummary 不能留给终结器释放子控件）
-        /// </summary>
-        private void DisposePages()
-        {
-            objusrPlanAccountInfo.Leave -= new EventHandler(this.objusrPlanAccountInfo_Leave);
-            objUcMeetPurpose.Dispose();
-            objUcMeetQuantumIntercalate.Dispose();
-            objusrPlanAccountInfo.Dispose();
-            objusrPlanGap.Dispose();
-            objUcSavingTarget.Dispose();
-            objUcSummary.Dispose();
         }
 
         //标签点击事件处理

@@ -56,6 +56,8 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         }
         protected override void Dispose(bool disposing)
         {
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             // Each field is set to null after disposal, so a second Dispose call skips it.
             if (ucPanel2 != null)
             {

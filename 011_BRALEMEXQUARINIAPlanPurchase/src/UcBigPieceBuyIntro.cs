@@ -28,8 +28,6 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         {
             // 该调用是 Windows.Forms 窗体设计器所必需的。
             InitializeComponent();
-            // Dispose 释放子控件，不能留给终结器线程做（同 ControlLibrary.UserControl）
-            GC.SuppressFinalize(this);
         }
 
         /// <summary> 
@@ -37,6 +35,8 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         /// </summary>
         protected override void Dispose( bool disposing )
         {
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             // Only label6 and richTextBox1 are released here. Nulling them makes a second Dispose
             // call skip them.
             if(this.label6!=null)

@@ -38,8 +38,6 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         {
             // 该调用是 Windows.Forms 窗体设计器所必需的。
             InitializeComponent();
-            // Dispose 释放子控件，不能留给终结器线程做（同 ControlLibrary.UserControl）
-            GC.SuppressFinalize(this);
         }
 
         /// <summary> 
@@ -47,8 +45,8 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         /// </summary>
         protected override void Dispose( bool disposing )
         {
-            // Child controls are disposed and nulled whatever the value of disposing, so a
-            // repeated Dispose call skips them.
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if(this.label6!=null)
             {
                 this.label6.Dispose();

@@ -24,7 +24,8 @@ namespace BRALEMEX.QUARINIA.Planning
 
 		protected override void Dispose(bool disposing)
 		{
-			// Child controls are disposed and cleared even when disposing is false.
+			// 终结器中（disposing 为 false）不释放子控件
+			if (!disposing) { base.Dispose(disposing); return; }
 			if (usrAlertsView1 != null)
 			{
 				usrAlertsView1.Dispose();

@@ -19,6 +19,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
 
         protected override void Dispose(bool disposing)
         {
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (cmbMember != null)
             {
                 cmbMember.Dispose();

@@ -78,8 +78,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// The child controls are disposed on both the disposing and the finalizer path, and
-			// each field is set to null so a second call skips it.
+			// 终结器中（disposing 为 false）不释放子控件
+			if (!disposing) { base.Dispose(disposing); return; }
 			if (winChartViewer1 != null)
 			{
 				winChartViewer1.Dispose();

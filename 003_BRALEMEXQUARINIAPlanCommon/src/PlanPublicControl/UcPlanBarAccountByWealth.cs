@@ -77,6 +77,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			// 终结器中（disposing 为 false）不释放子控件
+			if (!disposing) { base.Dispose(disposing); return; }
 			// imageList1 is not released here. It was created in the components container, which
 			// frees it when disposing is true.
 			if (this.winChartViewer1 != null)

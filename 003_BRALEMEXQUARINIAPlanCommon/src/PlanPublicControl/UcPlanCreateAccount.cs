@@ -111,8 +111,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // Child controls are disposed and nulled on every call, including finalizer calls with
-            // disposing false; only the designer container waits for the disposing flag.
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (this.label1 != null)
             {
                 this.label1.Dispose();

@@ -151,6 +151,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            // 终结器中（disposing 为 false）不释放子控件
+            if (!disposing) { base.Dispose(disposing); return; }
             if (this.winChartViewer1 != null)
             {
                 this.winChartViewer1.Dispose();
