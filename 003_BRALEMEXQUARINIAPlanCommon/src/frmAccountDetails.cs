@@ -33,8 +33,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common
         //  This function rewrite  the Disponse method for clear memory.
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
 
             // Each field is nulled after disposal, so a repeated Dispose call skips it.
             if (this.panelControl2 != null)

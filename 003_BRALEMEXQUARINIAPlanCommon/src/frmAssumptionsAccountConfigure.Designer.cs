@@ -4,8 +4,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common
     {       
          protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (labelControl1 != null)
             {
                 labelControl1.Dispose();

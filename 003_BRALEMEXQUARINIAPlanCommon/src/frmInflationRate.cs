@@ -56,8 +56,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // Child controls are disposed and cleared whether or not disposing is true, so a
+            // second call finds them null and skips them.
             if (calValue != null)
             {
                 calValue.Dispose();

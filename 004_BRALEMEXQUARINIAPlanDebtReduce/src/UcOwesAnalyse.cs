@@ -73,8 +73,6 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
         /// </summary>
         protected override void Dispose( bool disposing )
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if( winChartViewer1!=null )
             {
                 winChartViewer1.Dispose();
@@ -151,6 +149,8 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
             // Unlike the other members this one has no null check, so it must still be set when
             // Dispose runs.
             ucPanel1.Dispose();
+            // Only the container cleanup depends on disposing. The child controls above are
+            // released on both paths.
             if( disposing )
             {
                 if(components != null)

@@ -64,8 +64,8 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+            // These child controls are disposed and nulled whether or not disposing is true. The
+            // null checks make a second Dispose call do nothing.
             if (ucPanel1 != null)
             {
                 ucPanel1.Dispose();

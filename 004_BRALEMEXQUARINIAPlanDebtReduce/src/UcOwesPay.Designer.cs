@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (ucPanel1 != null) { ucPanel1.Dispose(); ucPanel1 = null; }
             if (gcBaseReduce != null) { gcBaseReduce.Dispose(); gcBaseReduce = null; }
             if (gvBaseReduce != null) { gvBaseReduce.Dispose(); gvBaseReduce = null; }

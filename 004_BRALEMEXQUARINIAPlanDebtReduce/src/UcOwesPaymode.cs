@@ -49,13 +49,11 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 
         #region dispose
         /// <summary>
-        /// Child controls are disposed and cleared; the null checks
+        /// Child controls are disposed and cleared even when disposing is false; the null checks
         /// keep a second call from disposing them again.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
 
             if (this.ucPanel1 != null)
             {
@@ -104,6 +102,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
                 this.richTextBox1.Dispose();
                 this.richTextBox1 = null;
             }
+            // Only the designer component container depends on the disposing flag.
             if (disposing)
             {
                 if (components != null)

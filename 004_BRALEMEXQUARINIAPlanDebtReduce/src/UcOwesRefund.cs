@@ -53,8 +53,6 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.ucPanel1 != null)
             {
                 this.ucPanel1.Dispose();
@@ -140,6 +138,8 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
                 this.label7.Dispose();
                 this.label7 = null;
             }
+            // The designer fields above are disposed even when disposing is false. Only the
+            // components container depends on the flag.
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();

@@ -95,8 +95,6 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (btnClose != null)
             {
                 btnClose.Dispose();

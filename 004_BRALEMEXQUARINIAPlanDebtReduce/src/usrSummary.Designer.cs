@@ -11,8 +11,6 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (labelControl1 != null)
             {
                 labelControl1.Dispose();

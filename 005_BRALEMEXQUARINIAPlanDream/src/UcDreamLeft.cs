@@ -29,8 +29,6 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (ucMenuBK1 != null)
             {
                 ucMenuBK1.Dispose();

@@ -52,9 +52,9 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
         /// </summary>
         protected override void Dispose( bool disposing )
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             #region//清理资源
+            // Child controls are released even when disposing is false, then nulled so a second
+            // Dispose call skips them.
             if(label6!=null){  label6.Dispose();label6=null;} 
             if(ucPanel1!=null){  ucPanel1.Dispose();ucPanel1=null;} 
             if(label8!=null){  label8.Dispose();label8=null;} 

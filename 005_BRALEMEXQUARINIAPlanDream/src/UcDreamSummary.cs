@@ -22,8 +22,6 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
         }
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             // Each child is nulled after disposal, so a repeated Dispose call skips it.
             if (label6 != null)
             {

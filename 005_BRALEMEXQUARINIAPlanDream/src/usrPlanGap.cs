@@ -27,13 +27,11 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
         DreamPlan DreamPlan;
         
         /// <summary>
-        /// Child controls are disposed and cleared, so a
+        /// Child controls are disposed and cleared on every call, whatever the disposing flag, so a
         /// second call finds null fields and skips them.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.ucPanel1 != null)
             {
                 this.ucPanel1.Dispose();

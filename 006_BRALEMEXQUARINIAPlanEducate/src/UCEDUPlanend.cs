@@ -37,8 +37,8 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // The child controls are disposed whether or not disposing is true, and each field is
+            // nulled so a second call skips it.
             if (label16 != null)
             {
                 label16.Dispose();

@@ -61,8 +61,8 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+            // These controls are released whether or not disposing is true, before the base class
+            // runs its own cleanup.
             if (label3 != null)
             {
                 label3.Dispose();

@@ -89,8 +89,8 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
         #region 组件设计器生成的代码
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // Each child control is disposed and cleared even when disposing is false, and the
+            // null checks keep a second Dispose call from touching released controls.
             if (ucPanel1 != null)
             {
                 ucPanel1.Dispose();

@@ -22,8 +22,8 @@ namespace BRALEMEX.QUARINIA.Plan_House
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // label1 is released on every call, whatever the value of disposing, and then set to
+            // null so that a second Dispose skips it.
             if (label1 != null)
             {
                 label1.Dispose();

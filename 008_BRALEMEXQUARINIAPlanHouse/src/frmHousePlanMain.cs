@@ -74,13 +74,11 @@ namespace BRALEMEX.QUARINIA.Plan_House
             state = 0;
         }
         /// <summary>
-        /// Disposes the panels and buttons before the components
+        /// Disposes the panels and buttons even when disposing is false, before the components
         /// container is released.
         /// </summary>
         protected override void Dispose( bool disposing )
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if(panel1!=null)
             {
                 panel1.Dispose();

@@ -13,8 +13,6 @@ namespace BRALEMEX.QUARINIA.Plan_House
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (ucPanel1 != null) { ucPanel1.Dispose(); ucPanel1 = null; }
             if (label21 != null) { label21.Dispose(); label21 = null; }
             if (dtlblPlanDate != null) { dtlblPlanDate.Dispose(); dtlblPlanDate = null; }

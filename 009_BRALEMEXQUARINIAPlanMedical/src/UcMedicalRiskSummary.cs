@@ -19,8 +19,6 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             // Each child is disposed and its field set to null, so a repeated Dispose call skips
             // it.
             if (this.label6 != null) { this.label6.Dispose(); this.label6 = null; }

@@ -45,8 +45,6 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			if( null != label6)
 			{label6.Dispose(); label6= null;}
 			if( null != dtlblAmountGap)

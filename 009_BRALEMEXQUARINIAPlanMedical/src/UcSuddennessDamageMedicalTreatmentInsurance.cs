@@ -61,8 +61,8 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+            // The child controls are disposed even when disposing is false, before base.Dispose
+            // runs.
             if (label6 != null)
             {
                label6.Dispose();

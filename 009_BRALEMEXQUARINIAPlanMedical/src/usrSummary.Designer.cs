@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             DisposeComponent(ref gcInsuranceInfo);
             DisposeComponent(ref gvInsuranceInfo);
             DisposeComponent(ref colMedicalInsuranceTypeName);

@@ -27,13 +27,11 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         }
 
         /// <summary>
-        /// Child controls are disposed and cleared; components
+        /// Child controls are disposed and cleared whether or not disposing is true; components
         /// follows the usual pattern.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (label1 != null)
             {
                 label1.Dispose();

@@ -23,8 +23,6 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (label3 != null) { label3.Dispose(); label3 = null; }
             if (label1 != null) { label1.Dispose(); label1 = null; }
             if (planname != null) { planname.Dispose(); planname = null; }

@@ -37,8 +37,6 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
        
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (label6 != null)
             {
                 label6.Dispose(); label6 = null;

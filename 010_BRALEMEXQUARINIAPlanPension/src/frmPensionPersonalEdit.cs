@@ -84,8 +84,6 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (imageList1 != null)
             {
                 imageList1.Dispose();

@@ -41,8 +41,8 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+			// The grid and its columns are disposed and set to null even when disposing is false,
+			// which means this also runs on the finalizer path.
 			if (this.gridControl1 != null)
 			{
 				this.gridControl1.Dispose();

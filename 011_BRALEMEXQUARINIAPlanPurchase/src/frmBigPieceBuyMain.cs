@@ -69,12 +69,11 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         }
 
         /// <summary>
-        /// The buttons and panels are disposed and nulled so a second call skips them.
+        /// The buttons and panels are disposed even when disposing is false, that is, on the
+        /// finalizer path. They are nulled so a second call skips them.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.btnClose != null)
             {
                 this.btnClose.Dispose();

@@ -10,8 +10,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance {
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing) {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.mybutton1 != null) {
                 this.mybutton1.Dispose();
                 this.mybutton1 = null;

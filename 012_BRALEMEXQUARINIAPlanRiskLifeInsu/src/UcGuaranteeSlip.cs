@@ -41,8 +41,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+			// Child controls are disposed and nulled whether or not disposing is true; the null
+			// checks make a repeat call skip them.
 			if (mybutton3 != null)
 			{
 				mybutton3.Dispose();

@@ -44,12 +44,11 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 
 
 		/// <summary>
-		/// Child controls are disposed and cleared.
+		/// Child controls are disposed and cleared whatever the value of disposing; only components
+		/// depends on it.
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			if(label4!=null){label4.Dispose();label4=null;}
 
 			if(label3!=null){label3.Dispose();label3=null;}

@@ -26,8 +26,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (label1 != null)
             {
                 label1.Dispose();

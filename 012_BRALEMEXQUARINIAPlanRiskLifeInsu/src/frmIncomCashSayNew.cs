@@ -123,8 +123,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			// Each field is set to null after it is disposed, so a second call to Dispose skips
 			// controls that are already released.
 			if( panel1 != null )
@@ -493,6 +491,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 				labelControl1.Dispose();
 				labelControl1 = null;
 			}
+			// Only the designer's components container depends on the disposing flag. The controls
+			// above are released on every call.
 			if( disposing && components != null )
 			{
 				components.Dispose();

@@ -150,8 +150,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             // Each line follows the same pattern: dispose the control if it is still set, then
             // clear the field. A control added to the designer needs a matching line here, or it
             // is only freed through its parent.

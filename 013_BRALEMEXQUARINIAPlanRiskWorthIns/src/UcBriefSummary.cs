@@ -22,8 +22,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.label6 != null) { this.label6.Dispose(); this.label6 = null; }
             if (this.ucPanel1 != null) { this.ucPanel1.Dispose(); this.ucPanel1 = null; }
             if (this.usrSummary1 != null) { this.usrSummary1.Dispose(); this.usrSummary1 = null; }

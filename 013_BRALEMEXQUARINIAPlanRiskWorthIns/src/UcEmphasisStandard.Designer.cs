@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (calValue != null) { calValue.Dispose(); calValue = null; }
             if (label6 != null) { label6.Dispose(); label6 = null; }
             if (label7 != null) { label7.Dispose(); label7 = null; }

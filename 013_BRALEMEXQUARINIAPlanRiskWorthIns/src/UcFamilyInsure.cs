@@ -30,8 +30,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+			// These four controls are disposed whether or not disposing is true, and their fields
+			// are set to null so a second call skips them.
 			if (label6 != null)
 			{
 				label6.Dispose();

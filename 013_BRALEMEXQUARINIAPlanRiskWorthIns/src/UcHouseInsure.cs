@@ -35,8 +35,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (gcInsuanceInfo != null)
             {
                 gcInsuanceInfo.Dispose();
@@ -109,6 +107,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
                 label6 = null;
             }
 
+            // The grid, columns, panels and labels above are disposed even when disposing is
+            // false; only the component container waits for disposing.
             if (disposing && (components != null))
             {
                 components.Dispose();

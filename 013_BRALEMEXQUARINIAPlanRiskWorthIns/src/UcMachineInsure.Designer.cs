@@ -12,8 +12,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.ucPanel1 != null)
             {
                 this.ucPanel1.Dispose();

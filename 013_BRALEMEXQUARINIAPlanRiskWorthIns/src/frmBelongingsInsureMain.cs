@@ -78,8 +78,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             // currentobj may already have been removed from panel1, so disposing the form's child
             // controls would not reach it.
             if (currentobj!=null)

@@ -94,8 +94,6 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			if(gcInsuanceList != null) 
 			{
 				 gcInsuanceList.Dispose();

@@ -71,8 +71,6 @@ namespace BRALEMEX.QUARINIA.Plan_Savings
 
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			if( panel2 != null)
 			{
 				panel2.Dispose();

@@ -13,8 +13,6 @@ namespace BRALEMEX.QUARINIA.Planning
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (labelControl1 != null) { labelControl1.Dispose(); labelControl1 = null; }
             if (labelControl2 != null) { labelControl2.Dispose(); labelControl2 = null; }
             if (textEdit1 != null) { textEdit1.Dispose(); textEdit1 = null; }

@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Planning
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (lblInfo != null) { lblInfo.Dispose(); lblInfo = null; }
             if (gcPlanType != null) { gcPlanType.Dispose(); gcPlanType = null; }
             if (gvPlanType != null) { gvPlanType.Dispose(); gvPlanType = null; }

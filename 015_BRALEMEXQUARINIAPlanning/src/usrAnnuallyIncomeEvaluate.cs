@@ -113,8 +113,6 @@ namespace BRALEMEX.QUARINIA.Planning
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             // Each child is disposed and its field set to null, so a repeated call skips what was
             // already released. The components container is only disposed when disposing is true.
             if (fctEvaluate != null)

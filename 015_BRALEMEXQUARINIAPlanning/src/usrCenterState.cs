@@ -24,8 +24,7 @@ namespace BRALEMEX.QUARINIA.Planning
 
 		protected override void Dispose(bool disposing)
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+			// Child controls are disposed and cleared even when disposing is false.
 			if (usrAlertsView1 != null)
 			{
 				usrAlertsView1.Dispose();

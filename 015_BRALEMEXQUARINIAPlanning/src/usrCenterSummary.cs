@@ -58,8 +58,6 @@ namespace BRALEMEX.QUARINIA.Planning
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.usrPlanningStatus1 != null)
             {
                 this.usrPlanningStatus1.Dispose();

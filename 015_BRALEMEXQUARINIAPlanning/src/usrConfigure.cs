@@ -90,13 +90,11 @@ namespace BRALEMEX.QUARINIA.Planning
 
         #region Component Designer generated code
         /// <summary>
-        /// Children are disposed. Each field is nulled, so a
+        /// Children are disposed whether or not disposing is true. Each field is nulled, so a
         /// repeated call skips it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (tableLayoutPanel1 != null)
             {
                 tableLayoutPanel1.Dispose();

@@ -50,8 +50,6 @@ namespace BRALEMEX.QUARINIA.Planning
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.usrGraphCompareAll1 != null) { this.usrGraphCompareAll1.Dispose(); this.usrGraphCompareAll1 = null; }
             if (this.usrGraphCompareAll2 != null) { this.usrGraphCompareAll2.Dispose(); this.usrGraphCompareAll2 = null; }
             if (this.usrGraphCompareAll3 != null) { this.usrGraphCompareAll3.Dispose(); this.usrGraphCompareAll3 = null; }

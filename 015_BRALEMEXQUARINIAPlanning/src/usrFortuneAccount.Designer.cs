@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Planning
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (tbPlan != null) { tbPlan.Dispose(); tbPlan = null; }
             if (tpPlanDetails != null) { tpPlanDetails.Dispose(); tpPlanDetails = null; }
             if (tpPlanTransaction != null) { tpPlanTransaction.Dispose(); tpPlanTransaction = null; }

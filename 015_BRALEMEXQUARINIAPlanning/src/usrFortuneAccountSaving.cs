@@ -59,14 +59,12 @@ namespace BRALEMEX.QUARINIA.Planning
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Each designer field is disposed and nulled before the components container; the null
-        /// checks keep a second call from touching disposed
+        /// Each designer field is disposed and nulled before the components container, whether or
+        /// not disposing is true; the null checks keep a second call from touching disposed
         /// controls.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.fctSaving != null) { this.fctSaving.Dispose(); this.fctSaving = null; }
             if (this.panelControl1 != null) { this.panelControl1.Dispose(); this.panelControl1 = null; }
             if (this.btnShowAll != null) { this.btnShowAll.Dispose(); this.btnShowAll = null; }
@@ -90,6 +88,8 @@ namespace BRALEMEX.QUARINIA.Planning
             if (this.miExec != null) { this.miExec.Dispose(); this.miExec = null; }
             if (this.miEdit != null) { this.miEdit.Dispose(); this.miEdit = null; }
             if (this.miSkip != null) { this.miSkip.Dispose(); this.miSkip = null; }
+            // Only the container is limited to an explicit dispose, so any components it holds are
+            // not released from a finalizer.
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -15,8 +15,6 @@ namespace BRALEMEX.QUARINIA.Planning
         ///<param name="disposing">如果应释放托管资源，为true；否则为false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (this.ftcNeedPlan != null) { this.ftcNeedPlan.Dispose(); this.ftcNeedPlan = null; }
             if (this.gcNeedPlanInfo != null) { this.gcNeedPlanInfo.Dispose(); this.gcNeedPlanInfo = null; }
             if (this.gvNeedPlanInfo != null) { this.gvNeedPlanInfo.Dispose(); this.gvNeedPlanInfo = null; }

@@ -462,8 +462,6 @@ namespace BRALEMEX.QUARINIA.Planning
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (fctMain != null)
             {
                 fctMain.Dispose();

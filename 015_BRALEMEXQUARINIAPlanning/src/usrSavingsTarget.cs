@@ -171,8 +171,6 @@ namespace BRALEMEX.QUARINIA.Planning
 		/// <param name="disposing"></param>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
 			if ( fctFortuneAccountList != null )
 			{
 				fctFortuneAccountList.Dispose( );

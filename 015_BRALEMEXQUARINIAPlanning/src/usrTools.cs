@@ -27,9 +27,8 @@ namespace BRALEMEX.QUARINIA.Planning
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
-            // Each child is set to null after disposal, so a repeated Dispose call skips it.
+            // Each child is set to null after disposal, so a repeated Dispose call skips it. These
+            // run whether or not disposing is true.
             if (groupControl1 != null)
             {
                 groupControl1.Dispose();

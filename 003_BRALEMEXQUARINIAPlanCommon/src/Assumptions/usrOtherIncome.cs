@@ -150,8 +150,9 @@ namespace BRALEMEX.QUARINIA.Plan_Common.Assumptions
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // Each child control and grid column is disposed and nulled on every call, whether or
+            // not disposing is true. Only components is guarded by disposing. The null checks keep
+            // a second Dispose call from failing.
             if (fctOtherIncome != null)
             {
                 fctOtherIncome.Dispose();

@@ -69,8 +69,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.CashFlowBalance
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// 终结器中（disposing 为 false）不释放子控件
-			if (!disposing) { base.Dispose(disposing); return; }
+			// These child controls are disposed whatever the value of disposing, so they are
+			// released even on a finalizer call.
 			if(gcPlanInfo != null)
 			{
 				gcPlanInfo.Dispose();

@@ -14,8 +14,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (usrExpend != null) { usrExpend.Dispose(); usrExpend = null; }
             if (panelControl1 != null) { panelControl1.Dispose(); panelControl1 = null; }
             if (btnOk != null) { btnOk.Dispose(); btnOk = null; }

@@ -10,8 +10,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common.InvestRate {
         /// </summary>
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing) {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if(this.calBeforeRate!=null){this.calBeforeRate.Dispose();this.calBeforeRate=null;}
             if(this.lblRateInfo!=null){this.lblRateInfo.Dispose();this.lblRateInfo=null;}
             if(this.line1!=null){this.line1.Dispose();this.line1=null;}

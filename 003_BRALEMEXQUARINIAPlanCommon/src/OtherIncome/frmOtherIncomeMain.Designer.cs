@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (panelControl1 != null) { panelControl1.Dispose(); panelControl1 = null; }
             if (panelControl2 != null) { panelControl2.Dispose(); panelControl2 = null; }
             if (btnDelete != null) { btnDelete.Dispose(); btnDelete = null; }

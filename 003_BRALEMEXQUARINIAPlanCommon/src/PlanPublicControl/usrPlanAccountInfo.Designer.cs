@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (lblTital != null) { lblTital.Dispose(); lblTital = null; }
             if (htmlLabel1 != null) { htmlLabel1.Dispose(); htmlLabel1 = null; }
             if (ucPanel1 != null) { ucPanel1.Dispose(); ucPanel1 = null; }

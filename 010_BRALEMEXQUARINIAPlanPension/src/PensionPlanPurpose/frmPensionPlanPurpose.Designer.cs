@@ -29,8 +29,6 @@ namespace BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if( btnCancel != null ) { btnCancel.Dispose(); btnCancel = null; };
             if( btnOk != null ) { btnOk.Dispose(); btnOk = null; };
             if( dteDate != null ) { dteDate.Dispose(); dteDate = null; };

@@ -198,8 +198,8 @@ namespace BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // The designer controls are disposed and cleared whether disposing is true or false.
+            // The component container is only disposed when disposing is true.
             if (this.panelControl1 != null)
             {
                 this.panelControl1.Dispose();

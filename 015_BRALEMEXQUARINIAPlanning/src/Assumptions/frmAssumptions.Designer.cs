@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Planning.Assumptions
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (usrAssumptions1 != null) { usrAssumptions1.Dispose(); usrAssumptions1 = null; }
             if (panelControl1 != null) { panelControl1.Dispose(); panelControl1 = null; }
             if (btnClose != null) { btnClose.Dispose(); btnClose = null; }

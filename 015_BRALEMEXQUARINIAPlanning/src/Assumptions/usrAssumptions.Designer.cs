@@ -13,8 +13,6 @@ namespace BRALEMEX.QUARINIA.Planning.Assumptions
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (panelControl1 != null)
             {
                 panelControl1.Dispose();

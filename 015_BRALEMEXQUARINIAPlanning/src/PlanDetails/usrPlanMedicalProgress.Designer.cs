@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Planning.PlanDetails
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (fctPlanProgress != null) { fctPlanProgress.Dispose(); fctPlanProgress = null; }
             if (tableLayoutPanel1 != null) { tableLayoutPanel1.Dispose(); tableLayoutPanel1 = null; }
             if (dtlblBignessAilmentInsurance != null) { dtlblBignessAilmentInsurance.Dispose(); dtlblBignessAilmentInsurance = null; }

@@ -39,8 +39,8 @@ namespace BRALEMEX.QUARINIA.Planning.PlanDetails
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
+            // fctSummary is disposed on every call, including from the finalizer path, and then
+            // nulled so a second Dispose skips it.
             if (fctSummary != null)
             {
                 fctSummary.Dispose();

@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Alerts
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (fctAlerts != null) { fctAlerts.Dispose(); fctAlerts = null; }
             if (gcAlerts != null) { gcAlerts.Dispose(); gcAlerts = null; }
             if (gvAlerts != null) { gvAlerts.Dispose(); gvAlerts = null; }

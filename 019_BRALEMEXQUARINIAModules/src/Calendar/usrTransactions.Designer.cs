@@ -6,8 +6,6 @@ namespace BRALEMEX.QUARINIA.Calendar
 
         protected override void Dispose(bool disposing)
         {
-            // 终结器中（disposing 为 false）不释放子控件
-            if (!disposing) { base.Dispose(disposing); return; }
             if (fctList != null) { fctList.Dispose(); fctList = null; }
             if (gcList != null) { gcList.Dispose(); gcList = null; }
             if (gvList != null) { gvList.Dispose(); gvList = null; }
