@@ -528,7 +528,7 @@ namespace BRALEMEX.QUARINIA.Tests
                     });
                     objCreatPlan.Invoke(frm, new object[] { arrType[0] });
                     tmAnswer.Stop();
-                    // a closed dialog is not disposed by itself (its controls must not be left to the finalizer under Mono)
+                    // a closed dialog is not disposed by itself
                     frmOpened.Dispose();
                     Assert.Equal(arrType[1], frmOpened.GetType().Name);
                 }
