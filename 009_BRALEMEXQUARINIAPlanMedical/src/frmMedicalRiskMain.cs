@@ -164,12 +164,10 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
         }
 
         /// <summary>
-        /// 没有按“完成”就关闭时询问是否保存：是 保存，否 删除新建的规划，取消 留在向导。关不关只由这里决定，
-        /// 页面上（包括隐藏的）输入框的检查不拦住关闭
+        /// 没有按“完成”就关闭时询问是否保存：是 保存，否 删除新建的规划，取消 留在向导
         /// </summary>
         private void frmMedicalRiskMain_Closing(object sender, CancelEventArgs e)
         {
-            e.Cancel = false;
             if (!IsOk)
             {
                 DialogResult r = MessageBox.Show("要保存对此规划所做的修改吗？", "提示", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
