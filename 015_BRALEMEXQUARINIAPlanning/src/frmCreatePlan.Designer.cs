@@ -27,7 +27,6 @@ namespace BRALEMEX.QUARINIA.Planning
             this.gcPlanType = new BRALEMEX.QUARINIA.ControlLibrary.GridControl();
             this.gvPlanType = new BRALEMEX.QUARINIA.ControlLibrary.UGridView();
             this.colFortuneAccountTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colPlanCount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl1 = new BRALEMEX.QUARINIA.ControlLibrary.PanelControl();
             this.btnOk = new BRALEMEX.QUARINIA.ControlLibrary.Button();
             this.btnCancel = new BRALEMEX.QUARINIA.ControlLibrary.Button();
@@ -64,8 +63,7 @@ namespace BRALEMEX.QUARINIA.Planning
             // gvPlanType
             // 
             this.gvPlanType.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colFortuneAccountTypeName,
-            this.colPlanCount});
+            this.colFortuneAccountTypeName});
             this.gvPlanType.GridControl = this.gcPlanType;
             this.gvPlanType.Name = "gvPlanType";
             this.gvPlanType.OptionsCustomization.AllowSort = false;
@@ -83,18 +81,6 @@ namespace BRALEMEX.QUARINIA.Planning
             this.colFortuneAccountTypeName.Visible = true;
             this.colFortuneAccountTypeName.VisibleIndex = 0;
             this.colFortuneAccountTypeName.Width = 250;
-            // 
-            // colPlanCount
-            // 
-            this.colPlanCount.AppearanceCell.Options.UseTextOptions = true;
-            this.colPlanCount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colPlanCount.Caption = "已建立";
-            this.colPlanCount.FieldName = "PlanCount";
-            this.colPlanCount.Name = "colPlanCount";
-            this.colPlanCount.OptionsColumn.AllowEdit = false;
-            this.colPlanCount.Visible = true;
-            this.colPlanCount.VisibleIndex = 1;
-            this.colPlanCount.Width = 110;
             // 
             // panelControl1
             // 
@@ -156,7 +142,6 @@ namespace BRALEMEX.QUARINIA.Planning
         private BRALEMEX.QUARINIA.ControlLibrary.GridControl gcPlanType;
         private BRALEMEX.QUARINIA.ControlLibrary.UGridView gvPlanType;
         private DevExpress.XtraGrid.Columns.GridColumn colFortuneAccountTypeName;
-        private DevExpress.XtraGrid.Columns.GridColumn colPlanCount;
         private BRALEMEX.QUARINIA.ControlLibrary.PanelControl panelControl1;
         private BRALEMEX.QUARINIA.ControlLibrary.Button btnOk;
         private BRALEMEX.QUARINIA.ControlLibrary.Button btnCancel;

@@ -31,10 +31,9 @@ namespace BRALEMEX.QUARINIA.Planning
         {
             this.AcceptButton = this.btnOk;
 
-            // 全部规划类型，按建议建立的先后；已建立的规划个数一并列出
+            // 全部规划类型，按建议建立的先后
             DataTable dtPlanType = BusinessLogic.Common.DBAccess.GetDataTable(
-                "select t.fortune_account_type_ID as FortuneAccountTypeID, t.fortune_account_type_name || '规划' as FortuneAccountTypeName, " +
-                "(select count(*) from plan p where p.account_type_id = t.fortune_account_type_ID) as PlanCount " +
+                "select t.fortune_account_type_ID as FortuneAccountTypeID, t.fortune_account_type_name || '规划' as FortuneAccountTypeName " +
                 "from fortune_account_type t order by t.priority");
             gcPlanType.DataSource = dtPlanType;
         }

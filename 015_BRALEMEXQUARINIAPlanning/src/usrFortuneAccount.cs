@@ -49,15 +49,6 @@ namespace BRALEMEX.QUARINIA.Planning
         }
 
         /// <summary>
-        /// 刷新当前的页面
-        /// </summary>
-        public override bool RefreshData()
-        {
-            this.Refresh(objPlan.PlanID, objPlan.AccountTypeID);
-            return true;
-        }
-
-        /// <summary>
         /// 按条目编号显示页面；修改规划打开规划的向导，其它编号为帮助
         /// </summary>
         public override void RefreshPage(string _Tag)

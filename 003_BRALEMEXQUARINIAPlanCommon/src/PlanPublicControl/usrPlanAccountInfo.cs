@@ -183,6 +183,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             // 勾选先写入规划的账户表（表格的编辑值此时还没有写回），合计和可用资金都按它计算
             DevExpressXtraGridMethod.UpdateDataInfo(dtAccountList, strCombID, "CombID", "ischecked", bolChecked);
 
+            // The total is read back from the plan after the tick rather than summed here, so the
+            // plan decides which rows count.
             dtlblCashValue.Content = Format.ToNumber(objPlan.GetCurrentCash()) + "元";
             calCurrentCash.SetValue(objPlan.GetCurrentCash());
             ShowFutureCash();

@@ -78,7 +78,7 @@ namespace BRALEMEX.QUARINIA.Support
 
         #endregion
 
-        private BRALEMEX.QUARINIA.ControlLibrary.LabelControl lblInfo;
+        protected BRALEMEX.QUARINIA.ControlLibrary.LabelControl lblInfo;
         private BRALEMEX.QUARINIA.ControlLibrary.PanelControl panelControl1;
         private BRALEMEX.QUARINIA.ControlLibrary.Button btnClose;
     }

@@ -1,5 +1,5 @@
 // 替身：程序原来在此窗口内嵌网页浏览器，打开支持网站（论坛、网站首页）；该网站无法访问，
-// 此窗口只写出它代替的网页的标题和地址。
+// 此窗口只写出它代替的网页的标题和地址。下载最新数据的替身 frmUpdate 也是这个窗口。
 using System;
 
 namespace BRALEMEX.QUARINIA.Support
@@ -9,8 +9,6 @@ namespace BRALEMEX.QUARINIA.Support
     /// </summary>
     public partial class frmSupport : BRALEMEX.QUARINIA.ControlLibrary.Form
     {
-        private string strUrl = "";
-
         public frmSupport()
         {
             InitializeComponent();
@@ -21,7 +19,6 @@ namespace BRALEMEX.QUARINIA.Support
         /// </summary>
         public string FormTitle
         {
-            get { return this.Text; }
             set { this.Text = value; }
         }
 
@@ -30,12 +27,7 @@ namespace BRALEMEX.QUARINIA.Support
         /// </summary>
         public string Url
         {
-            get { return strUrl; }
-            set
-            {
-                strUrl = value;
-                lblInfo.Text = "此窗口代替内嵌的网页浏览窗口：支持网站无法访问。\r\n\r\n网页地址：" + strUrl;
-            }
+            set { lblInfo.Text = "此窗口代替内嵌的网页浏览窗口：支持网站无法访问。\r\n\r\n网页地址：" + value; }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
