@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using Xunit;
 using Calc = BRALEMEX.QUARINIA.BusinessLogic.Calculator.Calculator;
 using Licence = BRALEMEX.QUARINIA.Common.CommFunction;

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 using CalcEdit = BRALEMEX.QUARINIA.ControlLibrary.CalcEdit;
 

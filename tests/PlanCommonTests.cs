@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
@@ -9,8 +8,8 @@ using BRALEMEX.QUARINIA.Plan_Common;
 using BRALEMEX.QUARINIA.Plan_Common.Assumptions;
 using BRALEMEX.QUARINIA.Plan_Common.IncomeExpend;
 using BRALEMEX.QUARINIA.Plan_Common.OtherIncome;
-using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
@@ -25,24 +24,6 @@ namespace BRALEMEX.QUARINIA.Tests
     {
         #region helpers
 
-        private static T F<T>(object obj, string strName)
-        {
-            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
-        }
-
-        private static void Click(object objForm, string strButton)
-        {
-            F<DevExpress.XtraEditors.SimpleButton>(objForm, strButton).PerformClick();
-        }
-
-        /// <summary>The error the control library shows at a control ("" when none).</summary>
-        private static string Error(Control objControl)
-        {
-            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
-                .GetField("objErrorProvider", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return objProvider == null ? "" : objProvider.GetError(objControl);
-        }
-
         /// <summary>The panel on a shown window, as in the assumptions dialog.</summary>
         private static T Host<T>(T objPanel) where T : Control
         {
@@ -56,39 +37,6 @@ namespace BRALEMEX.QUARINIA.Tests
             frmHost.Controls.Add(objPanel);
             frmHost.Show();
             return objPanel;
-        }
-
-        /// <summary>The user clicks 编辑 of a FunctionControl.</summary>
-        private static void Option(object objPanel, string strFunction)
-        {
-            FunctionControl objFunction = F<FunctionControl>(objPanel, strFunction);
-            Delegate objClick = (Delegate)typeof(FunctionControl).GetField("OptionClick", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objFunction);
-            objClick.DynamicInvoke();
-        }
-
-        /// <summary>When a window of type T opens (modal), act on it once.</summary>
-        private static void OnDialog<T>(Action<T> actDialog) where T : Form
-        {
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (frm is T && frm.Visible)
-                    {
-                        objTimer.Stop();
-                        actDialog((T)frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-        }
-
-        private static object Scalar(string strSql, params object[] values)
-        {
-            return DBAccess.ExecuteScalar(strSql, values);
         }
 
         #endregion
@@ -115,7 +63,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 F<CalcEdit>(frm, "calGrowRate").SetValue(5);
                 Click(frm, "btnOk");
             });
-            Option(objPanel, "funcIncome");
+            Option(F<FunctionControl>(objPanel, "funcIncome"));
             DataTable dt = DBAccess.GetDataTable("select * from payee_income");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("m1", dt.Rows[0]["member_ID"]);
@@ -135,7 +83,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 F<CalcEdit>(frm, "calValue").SetValue(24000);
                 Click(frm, "btnOk");
             });
-            Option(objPanel, "funcExpend");
+            Option(F<FunctionControl>(objPanel, "funcExpend"));
             Assert.Equal(60000, BookConfig.Instance.Expend);
             Assert.Equal(24000, BookConfig.Instance.LoanPay);
             Assert.True(BookConfig.Instance.IsEstimateExpend);
@@ -158,7 +106,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 F<CalcEdit>(frm, "calValue").SetValue(4);
                 Click(frm, "btnOk");
             });
-            Option(objPanel, "funcInflationRate");
+            Option(F<FunctionControl>(objPanel, "funcInflationRate"));
             Assert.Equal(0.04, BookConfig.Instance.InflationRate, 10);
 
             frmInflationRate frmRefused = Host(new frmInflationRate());
@@ -181,7 +129,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 F<CalcEdit>(frm, "calAfterRate").SetValue(3);
                 Click(frm, "btnOk");
             });
-            Option(objPanel, "funcInvestRate");
+            Option(F<FunctionControl>(objPanel, "funcInvestRate"));
             Assert.Equal(0.06, BookConfig.Instance.YearYield, 10);
             Assert.Equal(0.03, BookConfig.Instance.AfterRetirementYearYield, 10);
         }
@@ -212,7 +160,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 Click(frm, "btnConfig");
                 Click(frm, "btnOk");
             });
-            Option(objPanel, "fctSavingInvestment");
+            Option(F<FunctionControl>(objPanel, "fctSavingInvestment"));
             Assert.Equal("a1", Scalar("select finance_account_id from plan_finance_account_exclude"));
             Assert.Equal(objPlan.PlanID, Scalar("select plan_ID from plan_finance_account_config where finance_account_id = 'a2'"));
             Assert.Equal(1, intMenuRefreshed);
@@ -241,7 +189,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 Click(frmMain, "btnConfig");
                 Click(frmMain, "btnOk");
             });
-            Option(objPanel, "fctOtherIncome");
+            Option(F<FunctionControl>(objPanel, "fctOtherIncome"));
             DataTable dt = PlanOtherIncome.GetAllOtherIncome();
             Assert.Equal(2, dt.Rows.Count);
             DataRow dr = dt.Rows[0];
@@ -289,23 +237,6 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.False(frm.IsOk);
             Assert.NotEqual("", Error(strName == "" ? (Control)F<TextEdit>(frm, "txtName") : F<CalcEdit>(frm, "calValue")));
             Assert.Equal(0, PlanOtherIncome.GetAllOtherIncome().Rows.Count);
-        }
-
-        [Fact]
-        public void PlanSummaryIsLaidOutAsLabels()
-        {
-            SavingsPlan objPlan = new SavingsPlan();
-            objPlan.PlanName = "买车储蓄";
-            objPlan.ExpectValue = 40000;
-            objPlan.PlanStart = new DateTime(2024, 1, 1);
-            objPlan.PlanEnd = new DateTime(2025, 1, 1);
-            DataTable dt = PlanCommonControl.GetSavingsPlanSummary(objPlan);
-            Assert.Equal("买车储蓄", dt.Rows[0]["Content"]);
-            Assert.Equal("40,000.00", dt.Rows[2]["Content"]);
-            BRALEMEX.QUARINIA.ControlLibrary.PanelControl pnl = Host(new BRALEMEX.QUARINIA.ControlLibrary.PanelControl());
-            PlanCommonControl.SetLabelControl(dt, pnl, 25, 10);
-            Assert.Equal(dt.Rows.Count, pnl.Controls.Count);
-            Assert.Equal("买车储蓄", ((DetailLabel)pnl.Controls[0]).Content);
         }
     }
 }

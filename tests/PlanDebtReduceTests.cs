@@ -7,12 +7,12 @@ using BRALEMEX.QUARINIA.Borrow.BorrowRegister;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.Plan_DebtReduce;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
     using CalcEdit = BRALEMEX.QUARINIA.ControlLibrary.CalcEdit;
-    using Form = System.Windows.Forms.Form;
 
     /// <summary>
     /// 004: the debt-reduction wizard driven step by step on a book with a mortgage and a car loan; the loan dialog of
@@ -22,60 +22,11 @@ namespace BRALEMEX.QUARINIA.Tests
     {
         #region helpers
 
-        private static T F<T>(object obj, string strName)
-        {
-            for (Type t = obj.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (fi != null)
-                {
-                    return (T)fi.GetValue(obj);
-                }
-            }
-            throw new ArgumentException(strName);
-        }
-
         /// <summary>The user clicks a button of the control library (a SimpleButton or a PictureButton).</summary>
         private static void Click(object obj, string strButton)
         {
-            Control objButton = F<Control>(obj, strButton);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objButton, new object[] { EventArgs.Empty });
+            ClickControl(F<Control>(obj, strButton));
             Application.DoEvents();
-        }
-
-        /// <summary>When a window of type T (or a message box, for T = Form) opens, act on it once.</summary>
-        private static void OnDialog<T>(Action<T> actDialog) where T : Form
-        {
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (frm is T && frm.Visible && (typeof(T) != typeof(Form) || frm.GetType().Name.Contains("MessageBox")))
-                    {
-                        objTimer.Stop();
-                        actDialog((T)frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-        }
-
-        /// <summary>The user answers a message box with the button whose text holds one of the words.</summary>
-        private static void Answer(string strChinese, string strEnglish)
-        {
-            OnDialog<Form>(frm =>
-            {
-                foreach (Control c in frm.Controls)
-                {
-                    if (c is System.Windows.Forms.Button && (c.Text.Contains(strChinese) || c.Text.Contains(strEnglish)))
-                    {
-                        ((System.Windows.Forms.Button)c).PerformClick();
-                    }
-                }
-            });
         }
 
         private static void Loan(string strID, string strName, double dblValue, double dblRate, int intMonths, DateTime dtStart)
@@ -93,13 +44,6 @@ namespace BRALEMEX.QUARINIA.Tests
             {
                 DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,flow_item_id,amount) values(@p0,'4001',-3000)", DateTime.Today.AddMonths(-i));
             }
-        }
-
-        private static frmOwesCutPlanMain Show(frmOwesCutPlanMain frm)
-        {
-            frm.Show();
-            Application.DoEvents();
-            return frm;
         }
 
         /// <summary>Types the plan name on step 2 and leaves the box.</summary>
@@ -137,7 +81,7 @@ namespace BRALEMEX.QUARINIA.Tests
         public void DebtPlanThroughTheNineStepsIsStoredReopenedAndSummed()
         {
             Book();
-            frmOwesCutPlanMain frm = Show(new frmOwesCutPlanMain());
+            frmOwesCutPlanMain frm = Open(new frmOwesCutPlanMain());
             string strPlanID = frmOwesCutPlanMain.DebtReducePlan.PlanID;
             Click(frm, "btnNext");
             Name(frm, "还清车贷");
@@ -189,7 +133,7 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Contains("一次性大额还款金额： 20,000.00 元", F<Control>(objSummary, "lblPlanInfo").Text);
 
             // reopened with every value entered
-            frmOwesCutPlanMain frmAgain = Show(new frmOwesCutPlanMain(strPlanID));
+            frmOwesCutPlanMain frmAgain = Open(new frmOwesCutPlanMain(strPlanID));
             Click(frmAgain, "btnNext");
             Assert.Equal("还清车贷", F<DevExpress.XtraEditors.TextEdit>(Step(frmAgain), "txtPlanName").Text);
             Click(frmAgain, "btnNext");
@@ -208,20 +152,14 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
-        public void NoOnClosingDeletesANewPlanButNotAReopenedOne()
+        public void YesOnClosingStoresANewPlanAndNoKeepsAReopenedOne()
         {
-            frmOwesCutPlanMain frm = Show(new frmOwesCutPlanMain());
+            frmOwesCutPlanMain frm = Open(new frmOwesCutPlanMain());
             string strPlanID = frmOwesCutPlanMain.DebtReducePlan.PlanID;
-            Answer("否", "No");
+            Answer("Yes");
             frm.Close();
-            Assert.Equal(0, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan where plan_ID = @p0", strPlanID)));
-
-            frm = Show(new frmOwesCutPlanMain());
-            strPlanID = frmOwesCutPlanMain.DebtReducePlan.PlanID;
-            Answer("是", "Yes");
-            frm.Close();
-            frm = Show(new frmOwesCutPlanMain(strPlanID));
-            Answer("否", "No");
+            frm = Open(new frmOwesCutPlanMain(strPlanID));
+            Answer("No");
             frm.Close();
             Assert.Equal("09", DBAccess.ExecuteScalar("select account_type_id from plan where plan_ID = @p0", strPlanID));
         }
@@ -230,7 +168,7 @@ namespace BRALEMEX.QUARINIA.Tests
         public void AnEmptyOrTakenPlanNameKeepsTheUserOnStep2()
         {
             DBAccess.ExecuteNonQuery("insert into plan(plan_ID,plan_name,account_type_id) values('99999999','还清车贷','12')");
-            frmOwesCutPlanMain frm = Show(new frmOwesCutPlanMain());
+            frmOwesCutPlanMain frm = Open(new frmOwesCutPlanMain());
             Click(frm, "btnNext");
             foreach (string strName in new string[] { "  ", "还清车贷" })
             {
@@ -248,7 +186,7 @@ namespace BRALEMEX.QUARINIA.Tests
         public void LoansAreRegisteredEditedAndDeletedFromStep2()
         {
             Book();
-            frmOwesCutPlanMain frm = Show(new frmOwesCutPlanMain());
+            frmOwesCutPlanMain frm = Open(new frmOwesCutPlanMain());
             Click(frm, "btnNext");
             UcOwesCutNumber un = (UcOwesCutNumber)Step(frm);
             bool blnRefused = true;
@@ -279,7 +217,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 });
                 Click(dlg, "btnEdit");
                 gv.FocusedRowHandle = 1;
-                Answer("是", "Yes");
+                Answer("Yes");
                 Click(dlg, "btnDelete");
                 Click(dlg, "btnOk");
             });

@@ -1,16 +1,15 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_Emergency;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
-    using Form = System.Windows.Forms.Form;
 
     /// <summary>
     /// 007: the emergency-fund wizard frmMeetMain opened as 015's CreatPlan("01") opens it, each step filled as the user
@@ -19,49 +18,6 @@ namespace BRALEMEX.QUARINIA.Tests
     public class PlanEmergencyTests : TempFolder
     {
         #region helpers
-
-        private static T F<T>(object obj, string strName)
-        {
-            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
-        }
-
-        private static void Click(object objForm, string strButton)
-        {
-            F<DevExpress.XtraEditors.SimpleButton>(objForm, strButton).PerformClick();
-        }
-
-        /// <summary>The user clicks a link label (or other control).</summary>
-        private static void ClickControl(Control objControl)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objControl, new object[] { EventArgs.Empty });
-        }
-
-        private static string Error(Control objControl)
-        {
-            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
-                .GetField("objErrorProvider", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return objProvider == null ? "" : objProvider.GetError(objControl);
-        }
-
-        /// <summary>When a window whose type is named strType opens (modal), act on it once.</summary>
-        private static void OnDialog(string strType, Action<Form> actDialog)
-        {
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (frm.GetType().Name == strType && frm.Visible)
-                    {
-                        objTimer.Stop();
-                        actDialog(frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-        }
 
         /// <summary>The amount dialog: member, spending a month, months (index 0 = 3 months), end date; then 确定.</summary>
         private static void FillIncomeInfo(int intMember, double dblSpending, int intMonthIndex)
@@ -80,44 +36,10 @@ namespace BRALEMEX.QUARINIA.Tests
             });
         }
 
-        /// <summary>The MessageBox asking whether to store: press the button named strButton (Yes/No/Cancel).</summary>
-        private static void Answer(string strButton)
-        {
-            OnDialog("MessageBoxForm", frm =>
-            {
-                foreach (Control c in frm.Controls)
-                {
-                    if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == strButton)
-                    {
-                        ((System.Windows.Forms.Button)c).PerformClick();
-                    }
-                }
-            });
-        }
-
-        /// <summary>Title → content of the labels that PlanCommonControl.SetLabelControl put on a panel.</summary>
-        private static string Label(Control objPanel, string strTitle)
-        {
-            foreach (Control c in objPanel.Controls)
-            {
-                DetailLabel dtlbl = c as DetailLabel;
-                if (dtlbl != null && dtlbl.Title == strTitle)
-                {
-                    return dtlbl.Content;
-                }
-            }
-            return null;
-        }
-
         private static void AddFamily()
         {
             DBAccess.ExecuteNonQuery("insert into family_member(member_ID,member_name,family_role_id) values('m1','张三','01')");
             DBAccess.ExecuteNonQuery("insert into family_member(member_ID,member_name,family_role_id) values('m2','李四','02')");
-        }
-
-        private static int PlanCount()
-        {
-            return Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan"));
         }
 
         #endregion
@@ -183,21 +105,11 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
-        public void ClosingWithNoDeletesANewPlanButKeepsAReopenedOne()
+        public void YesStoresANewPlanAndNoKeepsAReopenedOne()
         {
             AddFamily();
             frmMeetMain frm = new frmMeetMain();
             string strPlanID = frmMeetMain.objEmergencyPlan.PlanID;
-            frm.Show();
-            Assert.Equal(1, PlanCount());
-            Answer("No");
-            frm.Close();
-            Application.DoEvents();
-            Assert.False(frm.IsOk);
-            Assert.Equal(0, PlanCount());
-
-            frm = new frmMeetMain();
-            strPlanID = frmMeetMain.objEmergencyPlan.PlanID;
             frm.Show();
             Answer("Yes");
             frm.Close();

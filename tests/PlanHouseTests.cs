@@ -5,11 +5,11 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 using BRALEMEX.QUARINIA.Plan_House;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
-    using T = PlanEducateTests;
 
     /// <summary>
     /// 008: the house plan wizard, opened itself, driven step by step through its buttons and pages, then stored,
@@ -20,33 +20,34 @@ namespace BRALEMEX.QUARINIA.Tests
         /// <summary>Step 3: name, purchase in three years, 90 m² at 20,000 and a down payment of 540,000.</summary>
         private static void Goal(frmHousePlanMain frm, string strName)
         {
-            UcHouseGoal ucGoal = T.F<UcHouseGoal>(frm, "objUcGoal");
-            T.F<TextEdit>(ucGoal, "txtPlanName").Text = strName;
-            T.F<DateEdit>(ucGoal, "dteBuyDate").SetValue(DateTime.Today.AddYears(3));
-            T.F<CalcEdit>(ucGoal, "calArea").SetValue(90);
-            T.F<CalcEdit>(ucGoal, "calPrice").SetValue(20000);
-            T.F<CalcEdit>(ucGoal, "calExpectValue").SetValue(540000);
+            UcHouseGoal ucGoal = F<UcHouseGoal>(frm, "objUcGoal");
+            F<TextEdit>(ucGoal, "txtPlanName").Text = strName;
+            F<DateEdit>(ucGoal, "dteBuyDate").SetValue(DateTime.Today.AddYears(3));
+            F<CalcEdit>(ucGoal, "calArea").SetValue(90);
+            F<CalcEdit>(ucGoal, "calPrice").SetValue(20000);
+            F<CalcEdit>(ucGoal, "calExpectValue").SetValue(540000);
         }
 
         /// <summary>Step 5: 输入 opens the loan dialog; 20 years at 5 % in the given repayment mode.</summary>
         private static void Loan(frmHousePlanMain frm, int intModeIndex)
         {
-            T.OnDialog<frmLoanInfo>(dlg =>
+            OnDialog<frmLoanInfo>(dlg =>
             {
-                T.F<CalcEdit>(dlg, "calYears").SetValue(20);
-                T.F<CalcEdit>(dlg, "calRate").SetValue(5);
+                F<CalcEdit>(dlg, "calYears").SetValue(20);
+                F<CalcEdit>(dlg, "calRate").SetValue(5);
                 if (intModeIndex >= 0)
                 {
-                    T.F<ComboBoxEditEx>(dlg, "cmbLoanMode").SelectedIndex = intModeIndex;
+                    F<ComboBoxEditEx>(dlg, "cmbLoanMode").SelectedIndex = intModeIndex;
                 }
-                T.Click(dlg, "btnOk");
+                Click(dlg, "btnOk");
             });
-            T.Link(T.F<Control>(T.F<UcPledgeLoan>(frm, "objUcLoan"), "linkLabel2"));
+            Link(F<Control>(F<UcPledgeLoan>(frm, "objUcLoan"), "linkLabel2"));
         }
 
-        private static string Link(frmHousePlanMain frm)
+        /// <summary>The step the wizard shows.</summary>
+        private static string Step(frmHousePlanMain frm)
         {
-            return T.F<string>(frm, "link");
+            return F<string>(frm, "link");
         }
 
         [Fact]
@@ -59,23 +60,23 @@ namespace BRALEMEX.QUARINIA.Tests
             string strPlanID = frmHousePlanMain.HousePlan.PlanID;
             frm.Show();
 
-            T.Click(frm, "btnNext");
-            Assert.Contains("每月现金流结余 15,000.00元", T.Lines(T.F<UcHouseAbility>(frm, "objUcAbility")));
-            T.Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            Assert.Equal("15,000.00元", Label(F<UcHouseAbility>(frm, "objUcAbility"), "每月现金流结余"));
+            Click(frm, "btnNext");
             Goal(frm, "买房");
-            Assert.Contains("按揭贷款金额： 1,260,000.00元", T.Lines(T.F<UcHouseGoal>(frm, "objUcGoal")));
-            T.Click(frm, "btnNext");
-            usrPlanAccountInfo ucAccount = T.F<usrPlanAccountInfo>(T.F<UcHouseFirstPayment>(frm, "objUcFirstPayment"), "objusrPlanAccountInfo");
-            T.F<CalcEdit>(ucAccount, "calCurrentCash").SetValue(200000);
-            T.F<CalcEdit>(ucAccount, "calInvestRate").SetValue(4);
-            Assert.Contains("首付款资金缺口为： 314,545.63元", T.Lines(T.F<UcHouseFirstPayment>(frm, "objUcFirstPayment")));
-            T.Click(frm, "btnNext");
+            Assert.Equal("1,260,000.00元", Label(F<UcHouseGoal>(frm, "objUcGoal"), "按揭贷款金额："));
+            Click(frm, "btnNext");
+            usrPlanAccountInfo ucAccount = F<usrPlanAccountInfo>(F<UcHouseFirstPayment>(frm, "objUcFirstPayment"), "objusrPlanAccountInfo");
+            F<CalcEdit>(ucAccount, "calCurrentCash").SetValue(200000);
+            F<CalcEdit>(ucAccount, "calInvestRate").SetValue(4);
+            Assert.Equal("314,545.63元", Label(F<UcHouseFirstPayment>(frm, "objUcFirstPayment"), "首付款资金缺口为："));
+            Click(frm, "btnNext");
             Loan(frm, -1);
             // 1,260,000 over 240 months at 5 % a year, equal instalments
-            Assert.Contains("每月还款额 8,315.44元", T.Lines(T.F<UcPledgeLoan>(frm, "objUcLoan")));
-            T.Click(frm, "btnNext");
-            Assert.Contains("    每月还款额 8,315.44", T.Lines(T.F<UcSummarize>(frm, "objUcSummarize")));
-            T.Click(frm, "btnClose");
+            Assert.Equal("8,315.44元", Label(F<UcPledgeLoan>(frm, "objUcLoan"), "每月还款额"));
+            Click(frm, "btnNext");
+            Assert.Equal("8,315.44", Label(F<UcSummarize>(frm, "objUcSummarize"), "    每月还款额"));
+            Click(frm, "btnClose");
             Assert.True(frm.IsOk);
             Assert.Equal(strPlanID, frm.Plan.PlanID);
 
@@ -93,11 +94,11 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(0.05, objPlan.LoanRate, 10);
             Assert.True(objPlan.completeinputC);
             frmReopened.Show();
-            T.Press(T.F<Control>(T.F<UcHouseLeft>(frmReopened, "ucHouseLeft1"), "link3"));
-            Assert.Equal("90", T.F<CalcEdit>(T.F<UcHouseGoal>(frmReopened, "objUcGoal"), "calArea").Text);
-            T.Press(T.F<Control>(T.F<UcHouseLeft>(frmReopened, "ucHouseLeft1"), "link6"));
-            Assert.Contains("    按揭贷款金额 1,260,000.00", T.Lines(T.F<UcSummarize>(frmReopened, "objUcSummarize")));
-            T.Click(frmReopened, "btnClose");
+            ClickControl(F<Control>(F<UcHouseLeft>(frmReopened, "ucHouseLeft1"), "link3"));
+            Assert.Equal("90", F<CalcEdit>(F<UcHouseGoal>(frmReopened, "objUcGoal"), "calArea").Text);
+            ClickControl(F<Control>(F<UcHouseLeft>(frmReopened, "ucHouseLeft1"), "link6"));
+            Assert.Equal("1,260,000.00", Label(F<UcSummarize>(frmReopened, "objUcSummarize"), "    按揭贷款金额"));
+            Click(frmReopened, "btnClose");
         }
 
         [Fact]
@@ -108,23 +109,24 @@ namespace BRALEMEX.QUARINIA.Tests
             objOther.Update();
             frmHousePlanMain frm = new frmHousePlanMain();
             frm.Show();
-            T.Click(frm, "btnNext");
-            T.Click(frm, "btnNext");
-            UcHouseGoal ucGoal = T.F<UcHouseGoal>(frm, "objUcGoal");
+            Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            UcHouseGoal ucGoal = F<UcHouseGoal>(frm, "objUcGoal");
 
             Goal(frm, "");
-            T.Click(frm, "btnNext");
-            Assert.Equal("link3", Link(frm));
-            Assert.NotEqual("", T.Error(T.F<TextEdit>(ucGoal, "txtPlanName")));
+            Click(frm, "btnNext");
+            Assert.Equal("link3", Step(frm));
+            Assert.NotEqual("", Error(F<TextEdit>(ucGoal, "txtPlanName")));
 
             Goal(frm, "买房");
-            T.Click(frm, "btnNext");
-            Assert.Equal("link3", Link(frm));
+            Click(frm, "btnNext");
+            Assert.Equal("link3", Step(frm));
 
             Goal(frm, "换房");
-            T.Click(frm, "btnNext");
-            Assert.Equal("link4", Link(frm));
-            T.CloseAnsweringNo(frm);
+            Click(frm, "btnNext");
+            Assert.Equal("link4", Step(frm));
+            Answer("No");
+            frm.Close();
         }
 
         [Fact]
@@ -133,28 +135,17 @@ namespace BRALEMEX.QUARINIA.Tests
             frmHousePlanMain frm = new frmHousePlanMain();
             string strPlanID = frmHousePlanMain.HousePlan.PlanID;
             frm.Show();
-            T.Click(frm, "btnNext");
-            T.Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            Click(frm, "btnNext");
             Goal(frm, "买房");
-            T.Click(frm, "btnNext");
-            T.Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            Click(frm, "btnNext");
             // 等额本金 (01, the first of the list): the first month pays 1/240 of the loan and a month's interest
             Loan(frm, 0);
-            Assert.Contains("每月还款额 10,500.00元", T.Lines(T.F<UcPledgeLoan>(frm, "objUcLoan")));
-            T.Click(frm, "btnNext");
-            T.Click(frm, "btnClose");
+            Assert.Equal("10,500.00元", Label(F<UcPledgeLoan>(frm, "objUcLoan"), "每月还款额"));
+            Click(frm, "btnNext");
+            Click(frm, "btnClose");
             Assert.Equal("01", new HousePlan(strPlanID).PayType);
-        }
-
-        [Fact]
-        public void NoOnClosingDeletesTheNewPlan()
-        {
-            frmHousePlanMain frm = new frmHousePlanMain();
-            string strPlanID = frmHousePlanMain.HousePlan.PlanID;
-            frm.Show();
-            T.CloseAnsweringNo(frm);
-            Assert.False(frm.IsOk);
-            Assert.Equal(0, T.Count(strPlanID));
         }
     }
 }

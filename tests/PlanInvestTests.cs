@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_Common;
@@ -10,8 +9,8 @@ using Xunit;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
-    using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
     using static PlanSavingsTests;
+    using static Ui;
 
     /// <summary>
     /// 020: the investment wizard as 创建规划 opens it (new frmInvestBankMain()), on the same book as the savings tests
@@ -34,18 +33,17 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Same(pnlTarget, F<PanelControl>(frm, "panel1").Controls[0]);
             // 没有目标金额时不能离开这一步，左边的菜单也不跳转
             Click(frm, "btnNext");
-            Step(frm, "link4");
+            ClickControl(F<PictureButton>(frm, "link4"));
             Assert.Same(pnlTarget, F<PanelControl>(frm, "panel1").Controls[0]);
 
-            Target("养老投资", 200000, 5, f => { });
-            Edit(F<PlanPanelControl>(frm, "ucPanel1"));
+            TargetWizard.EnterTarget(frm, "养老投资", 200000, 5);
             usrPlanAccountInfo objAccounts = F<usrPlanAccountInfo>(frm, "usrPlanAccountInfo1");
             Assert.True(objAccounts.Visible);
             Assert.Equal(5.0, F<CalcEdit>(objAccounts, "calInvestRate").ValueOfDouble, 6);
             Tick(objAccounts, 1);
 
             Click(frm, "btnNext");
-            string strSaving = Format.ToNumber(MonthlySaving(200000, 10000, 0.05, 60));
+            string strSaving = TargetWizard.GapAndSaving(200000, 10000, 0.05, 60, 0)[1];
             Assert.Equal(strSaving, Label(F<UcSavingTarget>(frm, "objUcSavingTarget"), "每期储蓄目标"));
             Click(frm, "btnNext");
             Assert.Equal(strSaving, Label(F<Control>(frm, "pnlSummary"), "每月储蓄目标"));
@@ -61,23 +59,11 @@ namespace BRALEMEX.QUARINIA.Tests
 
             frmInvestBankMain frmEdit = new frmInvestBankMain(objStored.PlanID);
             frmEdit.Show();
-            Step(frmEdit, "link4");
+            ClickControl(F<PictureButton>(frmEdit, "link4"));
             Assert.Equal("定期存款", Label(F<Control>(frmEdit, "pnlSummary"), "资金账户配置"));
             Assert.Equal(strSaving, Label(F<Control>(frmEdit, "pnlSummary"), "每月储蓄目标"));
             Click(frmEdit, "btnClose");
             Assert.True(frmEdit.IsOk);
-        }
-
-        [Fact]
-        public void NoDeletesANewInvestmentPlan()
-        {
-            frmInvestBankMain frm = new frmInvestBankMain();
-            string strPlanID = frmInvestBankMain.objInvestmentPlan.PlanID;
-            frm.Show();
-            Answer(DialogResult.No);
-            frm.Close();
-            Assert.False(frm.IsOk);
-            Assert.Equal(0, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan where plan_ID = @p0", strPlanID)));
         }
     }
 }

@@ -1,75 +1,24 @@
-using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_Medical;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
-    using Form = System.Windows.Forms.Form;
 
     /// <summary>
-    /// 009: the medical plan wizard opened as 015 opens it, stepped through with its buttons, finished, reopened;
-    /// the helpers drive the wizards of 009 and 010.
+    /// 009: the medical plan wizard opened as 015 opens it, stepped through with its buttons, finished, reopened.
     /// </summary>
     public class PlanMedicalTests : TempFolder
     {
         #region helpers
 
-        internal static T F<T>(object obj, string strName)
-        {
-            for (Type t = obj.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null) return (T)fi.GetValue(obj);
-            }
-            throw new ArgumentException(strName);
-        }
-
-        internal static void Click(object obj, string strButton)
-        {
-            F<DevExpress.XtraEditors.SimpleButton>(obj, strButton).PerformClick();
-        }
-
-        /// <summary>When a window of type T with this caption (any when null) opens, act on it once; windows already open are passed over.</summary>
-        internal static void OnDialog<T>(string strCaption, Action<T> actDialog) where T : Form
-        {
-            System.Collections.ArrayList arrOpen = new System.Collections.ArrayList(Application.OpenForms);
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (frm is T && frm.Visible && !arrOpen.Contains(frm) && (strCaption == null || frm.Text == strCaption))
-                    {
-                        objTimer.Stop();
-                        actDialog((T)frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-        }
-
-        /// <summary>The next message box with this caption is answered with the button of this text (Yes, No, Cancel, OK).</summary>
-        internal static void Answer(string strCaption, string strButton)
-        {
-            OnDialog<Form>(strCaption, frm =>
-            {
-                foreach (Control c in frm.Controls)
-                {
-                    if (c is System.Windows.Forms.Button && c.Text == strButton) ((System.Windows.Forms.Button)c).PerformClick();
-                }
-            });
-        }
-
         /// <summary>The user picks a value in a grid cell's editor.</summary>
-        internal static void EditCell(DataGridView dgv, string strField, int intRow, string strText)
+        private static void EditCell(DataGridView dgv, string strField, int intRow, string strText)
         {
             foreach (DataGridViewColumn c in dgv.Columns)
             {
@@ -78,18 +27,6 @@ namespace BRALEMEX.QUARINIA.Tests
             dgv.BeginEdit(true);
             ((DevExpress.XtraEditors.BaseEdit)dgv.EditingControl).Text = strText;
             dgv.EndEdit();
-        }
-
-        /// <summary>The user clicks 编辑 of a PlanPanelControl.</summary>
-        internal static void Edit(object objPanel)
-        {
-            Delegate objClick = (Delegate)typeof(PlanPanelControl).GetField("EditClicked", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objPanel);
-            objClick.DynamicInvoke(objPanel, EventArgs.Empty);
-        }
-
-        internal static object Scalar(string strSql, params object[] values)
-        {
-            return DBAccess.ExecuteScalar(strSql, values);
         }
 
         #endregion
@@ -148,22 +85,14 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
-        public void NoOnClosingDeletesANewPlanAndKeepsAReopenedOne()
+        public void NoOnClosingKeepsAReopenedPlan()
         {
             Family();
-            frmMedicalRiskMain frm = new frmMedicalRiskMain();
-            frm.Show();
-            string strNew = frmMedicalRiskMain.MedicalRiskPlan.PlanID;
-            Answer("提示", "No");
-            frm.Close();
-            Assert.True(frm.IsDisposed);
-            Assert.Equal(0L, Scalar("select count(*) from plan where plan_ID = @p0", strNew));
-
             MedicalRiskPlan objPlan = new MedicalRiskPlan();
             objPlan.Update();
-            frm = new frmMedicalRiskMain(objPlan.PlanID);
+            frmMedicalRiskMain frm = new frmMedicalRiskMain(objPlan.PlanID);
             frm.Show();
-            Answer("提示", "No");
+            Answer("No");
             frm.Close();
             Assert.Equal(1L, Scalar("select count(*) from plan where plan_ID = @p0", objPlan.PlanID));
         }
@@ -180,7 +109,7 @@ namespace BRALEMEX.QUARINIA.Tests
             calAmount.SetValue(-1);
             Assert.Equal(50000.0, frmMedicalRiskMain.MedicalRiskPlan.GetExpectAmount("02"));
             Assert.Equal("-20,000.00", F<DetailLabel>(F<object>(frm, "ucOPSExes"), "dtlblAmountGap").Content);
-            Answer("提示", "No");
+            Answer("No");
             frm.Close();
         }
     }

@@ -7,7 +7,7 @@ using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 using BRALEMEX.QUARINIA.Plan_Pension;
 using BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose;
 using Xunit;
-using static BRALEMEX.QUARINIA.Tests.PlanMedicalTests;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
@@ -33,7 +33,7 @@ namespace BRALEMEX.QUARINIA.Tests
         /// <summary>On the first page: 本人 retires at 60 and lives to 85, the spouse (the dialog's own fields) at 55 and 85.</summary>
         private static void SetPersons(frmPensionPlanMain frm, int intRetire, bool blnSpouse)
         {
-            OnDialog<frmPensionPersonalEdit>(null, f =>
+            OnDialog<frmPensionPersonalEdit>(f =>
             {
                 f.retire1.Value = intRetire;
                 f.life1.Value = 85;
@@ -49,7 +49,7 @@ namespace BRALEMEX.QUARINIA.Tests
 
         private static void AddGoal(frmPensionPlanPurposeMain frmMain, string strName, double dblYearly, int intYears)
         {
-            OnDialog<frmPensionPlanPurpose>(null, f =>
+            OnDialog<frmPensionPlanPurpose>(f =>
             {
                 F<TextEdit>(f, "txtName").Text = strName;
                 F<CalcEdit>(f, "calValue").SetValue(dblYearly);
@@ -68,7 +68,7 @@ namespace BRALEMEX.QUARINIA.Tests
             SetPersons(frm, 60, true);
             Click(frm, "btnNext");
             // 退休生活目标：从退休起每年 30,000 五年，每年 10,000 十年
-            OnDialog<frmPensionPlanPurposeMain>(null, fm =>
+            OnDialog<frmPensionPlanPurposeMain>(fm =>
             {
                 AddGoal(fm, "环球旅行", 30000, 5);
                 AddGoal(fm, "打高尔夫", 10000, 10);
@@ -83,7 +83,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 cal.SetValue(double.Parse(arr[1]));
                 cal.DoValidate();
             }
-            OnDialog<frmSocialEdit>(null, f =>
+            OnDialog<frmSocialEdit>(f =>
             {
                 F<CalcEdit>(f, "calRate1").SetValue(5);
                 F<CalcEdit>(f, "calRemain1").SetValue(50000);
@@ -98,9 +98,9 @@ namespace BRALEMEX.QUARINIA.Tests
                 new object[] { dtTable.Rows[0]["person1"], dtTable.Rows[0]["person2"], dtTable.Rows[6]["person1"], dtTable.Rows[6]["person2"] });
             Click(frm, "btnNext");
             // 其它收入：退休起每年 24,000，每年增长 2%，20 年
-            OnDialog<Plan_Common.OtherIncome.frmOtherIncomeMain>(null, fm =>
+            OnDialog<Plan_Common.OtherIncome.frmOtherIncomeMain>(fm =>
             {
-                OnDialog<Plan_Common.OtherIncome.frmOtherIncome>(null, f =>
+                OnDialog<Plan_Common.OtherIncome.frmOtherIncome>(f =>
                 {
                     F<TextEdit>(f, "txtName").Text = "房租";
                     F<CalcEdit>(f, "calValue").SetValue(24000);
@@ -117,7 +117,7 @@ namespace BRALEMEX.QUARINIA.Tests
             object ucProgress = F<object>(frm, "ucProgress");
             Assert.True(F<Control>(ucProgress, "chart").Visible);
             int intRows = 0;
-            OnDialog<frmPensionProgress>(null, f =>
+            OnDialog<frmPensionProgress>(f =>
             {
                 intRows = ((DataTable)F<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Count;
                 f.Close();
@@ -162,13 +162,13 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
-        public void RetirementBelowTheCurrentAgeIsRefusedAndNoDeletesTheNewPlan()
+        public void RetirementBelowTheCurrentAgeIsRefused()
         {
             Family();
             frmPensionPlanMain frm = new frmPensionPlanMain();
             frm.Show();
             string strError = null;
-            OnDialog<frmPensionPersonalEdit>(null, f =>
+            OnDialog<frmPensionPersonalEdit>(f =>
             {
                 f.retire1.Value = 39;
                 Click(f, "btnOk");
@@ -178,13 +178,6 @@ namespace BRALEMEX.QUARINIA.Tests
             Edit(F<object>(F<object>(frm, "ucPersonalInfo"), "ucPanel1"));
             Assert.Equal("退休年龄应大于现在年龄", strError);
             Assert.Equal(0, frmPensionPlanMain.PensionPlan.PensionPlanBasicinfo.Rows.Count);
-
-            SetPersons(frm, 60, false);
-            string strPlanID = frmPensionPlanMain.PensionPlan.PlanID;
-            Answer("提示", "No");
-            frm.Close();
-            Assert.True(frm.IsDisposed);
-            Assert.Equal(0L, Scalar("select count(*) from plan where plan_ID = @p0", strPlanID));
         }
 
         [Fact]
@@ -224,14 +217,6 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(0, objPlan.GetTotalBasicAnnuities());
             objPlan.completeinputB = true;
             Assert.True(objPlan.GetTotalBasicAnnuities() > 0);
-        }
-
-        /// <summary>The error the control library shows at a control ("" when none).</summary>
-        private static string Error(Control objControl)
-        {
-            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
-                .GetField("objErrorProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-            return objProvider == null ? "" : objProvider.GetError(objControl);
         }
     }
 }

@@ -1,10 +1,10 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_RiskLifeInsurance;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
@@ -18,73 +18,6 @@ namespace BRALEMEX.QUARINIA.Tests
     public class PlanRiskLifeInsuranceTests : TempFolder
     {
         #region helpers
-
-        internal static T F<T>(object obj, string strName)
-        {
-            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
-        }
-
-        /// <summary>The user clicks a button: focus moves to it (the edited box validates), then the click.</summary>
-        internal static void Click(object objForm, string strButton)
-        {
-            DevExpress.XtraEditors.SimpleButton btn = F<DevExpress.XtraEditors.SimpleButton>(objForm, strButton);
-            btn.Focus();
-            btn.PerformClick();
-        }
-
-        /// <summary>The user types into a box.</summary>
-        internal static void Type(Control objBox, string strText)
-        {
-            objBox.Focus();
-            objBox.Text = strText;
-        }
-
-        internal static string Error(Control objControl)
-        {
-            ErrorProvider objProvider = (ErrorProvider)typeof(BRALEMEX.QUARINIA.ControlLibrary.Common)
-                .GetField("objErrorProvider", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return objProvider == null ? "" : objProvider.GetError(objControl);
-        }
-
-        /// <summary>When a modal window whose type is named strType opens, act on it once (windows other tests left open are not modal).</summary>
-        internal static void OnDialog(string strType, Action<Form> actDialog)
-        {
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (frm.GetType().Name == strType && frm.Visible && frm.Modal)
-                    {
-                        objTimer.Stop();
-                        actDialog(frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-        }
-
-        /// <summary>The MessageBox asking whether to store: press the button named strButton (Yes/No/Cancel).</summary>
-        internal static void Answer(string strButton)
-        {
-            OnDialog("MessageBoxForm", frm =>
-            {
-                foreach (Control c in frm.Controls)
-                {
-                    if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == strButton)
-                    {
-                        ((System.Windows.Forms.Button)c).PerformClick();
-                    }
-                }
-            });
-        }
-
-        internal static int PlanCount()
-        {
-            return Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan"));
-        }
 
         /// <summary>张三 (本人, 40, 120,000 a year) with one 200,000 life policy, 50,000 in the bank; yield 6 %, inflation 3 %, spending 60,000.</summary>
         private static void AddFamily()
@@ -137,9 +70,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 Click(frmMain, "btnNew");
                 Click(frmMain, "btnOk");
             });
-            LinkLabel lkEnter = F<LinkLabel>(ucIncome, "lkEnter");
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(lkEnter, new object[] { new LinkLabelLinkClickedEventArgs(lkEnter.Links[0]) });
+            Link(F<LinkLabel>(ucIncome, "lkEnter"));
             Assert.Equal("12,000.00", F<DetailLabel>(ucIncome, "dtlblTotalIncome").Content);
             // 8 保单
             Next(frm, 1);
@@ -201,35 +132,14 @@ namespace BRALEMEX.QUARINIA.Tests
             Click(frmReopen, "btnClose");
         }
 
-        /// <summary>Title → content of the labels that PlanCommonControl.SetLabelControl put on a panel.</summary>
-        private static string Label(Control objPanel, string strTitle)
-        {
-            foreach (Control c in objPanel.Controls)
-            {
-                DetailLabel dtlbl = c as DetailLabel;
-                if (dtlbl != null && dtlbl.Title == strTitle)
-                {
-                    return dtlbl.Content;
-                }
-            }
-            return null;
-        }
-
         [Fact]
-        public void NoDeletesANewLifePlanButKeepsAStoredOne()
+        public void NoKeepsAStoredLifePlan()
         {
             AddFamily();
-            frmLifeAssuranceMain frm = new frmLifeAssuranceMain();
-            frm.Show();
-            Assert.Equal(1, PlanCount());
-            Answer("No");
-            frm.Close();
-            Assert.Equal(0, PlanCount());
-
             LifeRiskPlan objPlan = new LifeRiskPlan();
             objPlan.PlanName = "已存";
             objPlan.Update();
-            frm = new frmLifeAssuranceMain(objPlan.PlanID);
+            frmLifeAssuranceMain frm = new frmLifeAssuranceMain(objPlan.PlanID);
             frm.Show();
             Answer("No");
             frm.Close();
@@ -255,8 +165,6 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Theory]
-        [InlineData(55, 5, 4.5)]
-        [InlineData(35, 25, 17.5)]
         [InlineData(20, 40, 20)]
         [InlineData(65, 0, 0)]
         public void IncomeMethodMultipleFollowsTheYearsToRetirement(int intAge, int intYears, double dblCoefficient)

@@ -1,16 +1,14 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_RiskWorthInsurance;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
-    using Form = System.Windows.Forms.Form;
-    using T = PlanRiskLifeInsuranceTests;
 
     /// <summary>
     /// 013: the property-insurance wizard frmBelongingsInsureMain opened as 015's CreatPlan("0202") opens it: the gap of
@@ -35,12 +33,12 @@ namespace BRALEMEX.QUARINIA.Tests
         private static int ListCount(string strDialog, string strButton, UcEmphasisStandard ucStandard, string strGrid)
         {
             int intRows = -1;
-            T.OnDialog(strDialog, frm =>
+            OnDialog(strDialog, frm =>
             {
-                intRows = ((DataTable)T.F<DevExpress.XtraGrid.GridControl>(frm, strGrid).DataSource).Rows.Count;
+                intRows = ((DataTable)F<DevExpress.XtraGrid.GridControl>(frm, strGrid).DataSource).Rows.Count;
                 frm.Close();
             });
-            T.Click(ucStandard, strButton);
+            Click(ucStandard, strButton);
             return intRows;
         }
 
@@ -53,31 +51,31 @@ namespace BRALEMEX.QUARINIA.Tests
             string strPlanID = frmBelongingsInsureMain.PropertyRiskPlan.PlanID;
             for (int i = 0; i < 4; i++)
             {
-                T.Click(frm, "btnNext");
+                Click(frm, "btnNext");
             }
-            T.Type(T.F<TextEdit>(T.F<UcFamilyInsure>(frm, "UcFamilyInsure"), "txtPlanName"), "家庭财产");
-            T.Click(frm, "btnNext");
-            Assert.Equal("1,000,000.00", T.F<DetailLabel>(T.F<UcHouseInsure>(frm, "UcHouseInsure"), "dtlblTotalAmount").Content);
-            T.Click(frm, "btnNext");
-            Assert.Equal("200,000.00", T.F<DetailLabel>(T.F<UcMachineInsure>(frm, "UcMachineInsure"), "dtlblTotalAmount").Content);
+            Type(F<TextEdit>(F<UcFamilyInsure>(frm, "UcFamilyInsure"), "txtPlanName"), "家庭财产");
+            Click(frm, "btnNext");
+            Assert.Equal("1,000,000.00", F<DetailLabel>(F<UcHouseInsure>(frm, "UcHouseInsure"), "dtlblTotalAmount").Content);
+            Click(frm, "btnNext");
+            Assert.Equal("200,000.00", F<DetailLabel>(F<UcMachineInsure>(frm, "UcMachineInsure"), "dtlblTotalAmount").Content);
             // 8 重要财产：价值 20,000 元以上 → 钢琴缺 10,000、字画缺 30,000，电视不算
-            T.Click(frm, "btnNext");
-            UcEmphasisStandard ucStandard = T.F<UcEmphasisStandard>(frm, "ucstandard");
-            T.F<CalcEdit>(ucStandard, "calValue").SetValue(20000);
-            Assert.Equal("40,000.00", T.F<DetailLabel>(ucStandard, "dtlblAmountGap").Content);
-            Assert.Equal("30,000.00", T.F<DetailLabel>(ucStandard, "dtlblNoInsuranceTotalValue").Content);
+            Click(frm, "btnNext");
+            UcEmphasisStandard ucStandard = F<UcEmphasisStandard>(frm, "ucstandard");
+            F<CalcEdit>(ucStandard, "calValue").SetValue(20000);
+            Assert.Equal("40,000.00", F<DetailLabel>(ucStandard, "dtlblAmountGap").Content);
+            Assert.Equal("30,000.00", F<DetailLabel>(ucStandard, "dtlblNoInsuranceTotalValue").Content);
             Assert.Equal(1, ListCount("frmPropertyList", "btnInsurance", ucStandard, "gcPropertyList"));
             Assert.Equal(4, ListCount("frmPropertyList", "btnNoInsurance", ucStandard, "gcPropertyList"));
             Assert.Equal(1, ListCount("frmInsuranceList", "btnInsuranceList", ucStandard, "gcInsuanceList"));
             // 占资产 3% 以上（1,285,000 × 3% = 38,550）→ 只有钢琴
-            T.F<BRALEMEX.QUARINIA.ControlLibrary.RadioButton>(ucStandard, "rdbPercent").Checked = true;
-            T.F<CalcEdit>(ucStandard, "calPercent").SetValue(3);
-            Assert.Equal("10,000.00", T.F<DetailLabel>(ucStandard, "dtlblAmountGap").Content);
+            F<BRALEMEX.QUARINIA.ControlLibrary.RadioButton>(ucStandard, "rdbPercent").Checked = true;
+            F<CalcEdit>(ucStandard, "calPercent").SetValue(3);
+            Assert.Equal("10,000.00", F<DetailLabel>(ucStandard, "dtlblAmountGap").Content);
             // 9 小结；完成
-            T.Click(frm, "btnNext");
-            DataTable dtSummary = (DataTable)T.F<DevExpress.XtraGrid.GridControl>(T.F<usrSummary>(T.F<UcBriefSummary>(frm, "ucsummary"), "usrSummary1"), "gcInsuanceInfo").DataSource;
+            Click(frm, "btnNext");
+            DataTable dtSummary = (DataTable)F<DevExpress.XtraGrid.GridControl>(F<usrSummary>(F<UcBriefSummary>(frm, "ucsummary"), "usrSummary1"), "gcInsuanceInfo").DataSource;
             Assert.Equal(3, dtSummary.Rows.Count);
-            T.Click(frm, "btnClose");
+            Click(frm, "btnClose");
             Assert.True(frm.IsOk);
 
             PropertyRiskPlan objPlan = (PropertyRiskPlan)Plan.GetPlanByID(strPlanID);
@@ -90,16 +88,16 @@ namespace BRALEMEX.QUARINIA.Tests
             frmReopen.Show();
             for (int i = 0; i < 7; i++)
             {
-                T.Click(frmReopen, "btnNext");
+                Click(frmReopen, "btnNext");
             }
-            Assert.True(T.F<BRALEMEX.QUARINIA.ControlLibrary.RadioButton>(T.F<UcEmphasisStandard>(frmReopen, "ucstandard"), "rdbPercent").Checked);
-            Assert.Equal("10,000.00", T.F<DetailLabel>(T.F<UcEmphasisStandard>(frmReopen, "ucstandard"), "dtlblAmountGap").Content);
-            T.Click(frmReopen, "btnNext");
-            T.Click(frmReopen, "btnClose");
+            Assert.True(F<BRALEMEX.QUARINIA.ControlLibrary.RadioButton>(F<UcEmphasisStandard>(frmReopen, "ucstandard"), "rdbPercent").Checked);
+            Assert.Equal("10,000.00", F<DetailLabel>(F<UcEmphasisStandard>(frmReopen, "ucstandard"), "dtlblAmountGap").Content);
+            Click(frmReopen, "btnNext");
+            Click(frmReopen, "btnClose");
         }
 
         [Fact]
-        public void RepeatedNameKeepsTheUserOnTheStepAndNoDeletesTheNewPlan()
+        public void RepeatedNameKeepsTheUserOnTheStep()
         {
             LifeRiskPlan objOther = new LifeRiskPlan();
             objOther.PlanName = "家庭财产";
@@ -108,17 +106,13 @@ namespace BRALEMEX.QUARINIA.Tests
             frm.Show();
             for (int i = 0; i < 4; i++)
             {
-                T.Click(frm, "btnNext");
+                Click(frm, "btnNext");
             }
-            TextEdit txtName = T.F<TextEdit>(T.F<UcFamilyInsure>(frm, "UcFamilyInsure"), "txtPlanName");
-            T.Type(txtName, "家庭财产");
-            T.Click(frm, "btnNext");
-            Assert.Equal("link5", T.F<string>(frm, "link"));
-            Assert.NotEqual("", T.Error(txtName));
-            T.Type(txtName, "房屋");
-            T.Answer("No");
-            frm.Close();
-            Assert.Equal(1, T.PlanCount());
+            TextEdit txtName = F<TextEdit>(F<UcFamilyInsure>(frm, "UcFamilyInsure"), "txtPlanName");
+            Type(txtName, "家庭财产");
+            Click(frm, "btnNext");
+            Assert.Equal("link5", F<string>(frm, "link"));
+            Assert.NotEqual("", Error(txtName));
         }
     }
 }

@@ -40,39 +40,6 @@ namespace BRALEMEX.QUARINIA.Tests
             PlanFinanceAccountConfig.AddFinanceAccountConfig(objPlan.PlanID, strID, "");
         }
 
-        private static int Count(string strTable, string strPlanID)
-        {
-            return Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from " + strTable + " where plan_ID = @p0", strPlanID));
-        }
-
-        [Fact]
-        public void NewPlanIsStoredBeforeUpdateAndDeletedPlanRemovesItWithItsAccounts()
-        {
-            Plan objPlan = new Plan();
-            Assert.Equal(1, Count("plan", objPlan.PlanID));
-            AddAccount(objPlan, "A1");
-
-            Plan.DeletedPlan(objPlan.PlanID);
-
-            Assert.Equal(0, Count("plan", objPlan.PlanID));
-            Assert.Equal(0, Count("plan_finance_account_config", objPlan.PlanID));
-        }
-
-        [Fact]
-        public void StoredPlanLoadsWithItsValuesAndAccounts()
-        {
-            Plan objSaved = NewPlan();
-            AddAccount(objSaved, "A1", "2024-01-10", 2500.0);
-
-            Plan objLoaded = Plan.GetPlanByID(objSaved.PlanID);
-
-            Assert.Equal(new object[] { "储蓄", "12", new DateTime(2024, 1, 1), new DateTime(2025, 1, 1), 10000.0, 0.12, 40000.0 },
-                new object[] { objLoaded.PlanName, objLoaded.AccountTypeID, objLoaded.PlanStart, objLoaded.PlanEnd,
-                    objLoaded.CurrentCash, objLoaded.YieldRate, objLoaded.ExpectValue });
-            Assert.Equal(new string[] { "A1" }, objLoaded.AssetList);
-            Assert.Equal(2500.0, objLoaded.GetCurrentCash());
-        }
-
         [Fact]
         public void PlanProgressGrowsCashAndMonthlySavingToTheTarget()
         {

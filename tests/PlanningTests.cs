@@ -9,6 +9,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Planning;
 using BRALEMEX.QUARINIA.Planning.Assumptions;
 using Xunit;
+using static BRALEMEX.QUARINIA.Tests.Ui;
 using Licence = BRALEMEX.QUARINIA.Common.CommFunction;
 
 namespace BRALEMEX.QUARINIA.Tests
@@ -24,11 +25,6 @@ namespace BRALEMEX.QUARINIA.Tests
     public class PlanningTests : TempFolder
     {
         #region helpers
-
-        private static T F<T>(object obj, string strName)
-        {
-            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(obj);
-        }
 
         /// <summary>The control named strName under objRoot.</summary>
         private static T Find<T>(Control objRoot, string strName) where T : Control
@@ -53,11 +49,6 @@ namespace BRALEMEX.QUARINIA.Tests
             return (DataTable)Find<DevExpress.XtraGrid.GridControl>(objRoot, strGrid).DataSource;
         }
 
-        private static void Click(Control objButton)
-        {
-            ((DevExpress.XtraEditors.SimpleButton)objButton).PerformClick();
-        }
-
         /// <summary>The page button of the main window whose CombID is strTag.</summary>
         private static void Page(frmPlanningCenter frm, string strTag)
         {
@@ -65,7 +56,7 @@ namespace BRALEMEX.QUARINIA.Tests
             {
                 if (Convert.ToString(c.Tag) == strTag)
                 {
-                    Click(c);
+                    ((DevExpress.XtraEditors.SimpleButton)c).PerformClick();
                     return;
                 }
             }
@@ -95,53 +86,6 @@ namespace BRALEMEX.QUARINIA.Tests
                 }
             }
             throw new InvalidOperationException("no menu item " + strName);
-        }
-
-        /// <summary>When a window whose type is named strType opens, act on it once.</summary>
-        private static Timer OnDialog(string strType, Action<Form> actDialog)
-        {
-            return OnDialog(frm => frm.GetType().Name == strType, actDialog);
-        }
-
-        /// <summary>When a window that fits opens (windows open before, e.g. left by other tests, don't count), act on it once.</summary>
-        private static Timer OnDialog(Predicate<Form> objFits, Action<Form> actDialog)
-        {
-            List<Form> lstBefore = new List<Form>();
-            foreach (Form frm in Application.OpenForms)
-            {
-                lstBefore.Add(frm);
-            }
-            Timer objTimer = new Timer();
-            objTimer.Interval = 50;
-            objTimer.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms)
-                {
-                    if (objFits(frm) && frm.Visible && !lstBefore.Contains(frm))
-                    {
-                        objTimer.Stop();
-                        actDialog(frm);
-                        return;
-                    }
-                }
-            };
-            objTimer.Start();
-            return objTimer;
-        }
-
-        /// <summary>The message box: press the button strButton (Yes/No/OK).</summary>
-        private static Timer Answer(string strButton)
-        {
-            return OnDialog("MessageBoxForm", frm =>
-            {
-                foreach (Control c in frm.Controls)
-                {
-                    if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == strButton)
-                    {
-                        ((System.Windows.Forms.Button)c).PerformClick();
-                    }
-                }
-            });
         }
 
         /// <summary>
@@ -214,10 +158,9 @@ namespace BRALEMEX.QUARINIA.Tests
         /// <summary>In the savings wizard now open: a new target (name, 60,000 in three years) through its dialog, then 完成.</summary>
         private static void FinishSavings(Form frmSavings, string strName)
         {
-            PlanSavingsTests.Click(frmSavings, "btnNext");
-            PlanSavingsTests.Target(strName, 60000, 3, f => { });
-            PlanSavingsTests.Edit(PlanSavingsTests.F<PlanPanelControl>(PlanSavingsTests.F<Control>(frmSavings, "objUcSavingsQuantumIntercalate"), "ucPanel1"));
-            PlanSavingsTests.Click(frmSavings, "btnClose");
+            Click(frmSavings, "btnNext");
+            TargetWizard.EnterTarget(F<Control>(frmSavings, "objUcSavingsQuantumIntercalate"), strName, 60000, 3);
+            Click(frmSavings, "btnClose");
         }
 
         #endregion
@@ -283,10 +226,10 @@ namespace BRALEMEX.QUARINIA.Tests
                 DataTable dtPlans = Rows(frm, "gcPlanList");
                 gvPlans.FocusedRowHandle = dtPlans.Rows.IndexOf(dtPlans.Select("PlanID = '00000002'")[0]);
                 Answer("No");
-                Click(Find<Control>(frm, "btnDeletePlan"));
+                Find<DevExpress.XtraEditors.SimpleButton>(frm, "btnDeletePlan").PerformClick();
                 Assert.Equal(2, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan")));
                 Answer("Yes");
-                Click(Find<Control>(frm, "btnDeletePlan"));
+                Find<DevExpress.XtraEditors.SimpleButton>(frm, "btnDeletePlan").PerformClick();
                 Assert.Equal(0, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan where plan_ID = '00000002'")));
                 Assert.Equal(0, Convert.ToInt32(DBAccess.ExecuteScalar("select count(*) from plan_finance_account_config where plan_ID = '00000002'")));
                 Assert.Equal(new string[] { "规划中心", "家庭储蓄规划" }, Menu(frm).ToArray());
@@ -337,9 +280,7 @@ namespace BRALEMEX.QUARINIA.Tests
                 Assert.Equal(1000.0, Convert.ToDouble(dtSnapshot.Rows[0]["Amount"]));
                 // 刷新 of the alerts asks the host to refresh: Program's subscriber reloads the window
                 DBAccess.ExecuteNonQuery("update plan set plan_name = '三年储蓄' where plan_ID = '00000001'");
-                Delegate objOption = (Delegate)typeof(FunctionControl).GetField("OptionClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(Find<FunctionControl>(frm, "fctAlerts"));
-                objOption.DynamicInvoke();
+                Option(Find<FunctionControl>(frm, "fctAlerts"));
                 Assert.Contains("三年储蓄", Menu(frm));
                 Assert.NotEmpty(Rows(frm, "gcAlerts").Select("PlanName = '三年储蓄'"));
             });
@@ -396,8 +337,8 @@ namespace BRALEMEX.QUARINIA.Tests
             {
                 Start(frm =>
                 {
-                    Click(F<Control>(frm, "btnCreatePlanning"));
-                    Click(F<Control>(frm, "btnAssumptions"));
+                    Click(frm, "btnCreatePlanning");
+                    Click(frm, "btnAssumptions");
                     foreach (Form f in Application.OpenForms)
                     {
                         Assert.False(f is frmCreatePlan || f is frmAssumptions);
@@ -421,13 +362,13 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(12, dtTypes.Rows.Count);
             DevExpress.XtraGrid.Views.Grid.GridView gvTypes = (DevExpress.XtraGrid.Views.Grid.GridView)Find<DevExpress.XtraGrid.GridControl>(frm, "gcPlanType").MainView;
             gvTypes.FocusedRowHandle = dtTypes.Rows.IndexOf(dtTypes.Select("FortuneAccountTypeID = '0202'")[0]);
-            Click(F<Control>(frm, "btnOk"));
+            Click(frm, "btnOk");
             Assert.True(frm.IsOk);
             Assert.Equal("0202", frm.strFortuneAccountTypeID);
 
             frmCreatePlan frmCancel = new frmCreatePlan();
             frmCancel.Show();
-            Click(F<Control>(frmCancel, "btnCancel"));
+            Click(frmCancel, "btnCancel");
             Assert.False(frmCancel.IsOk);
         }
 
@@ -441,13 +382,11 @@ namespace BRALEMEX.QUARINIA.Tests
             OnDialog("frmInflationRate", frmRate =>
             {
                 F<CalcEdit>(frmRate, "calValue").SetValue(4.5);
-                Click(F<Control>(frmRate, "btnOk"));
+                Click(frmRate, "btnOk");
             });
-            Delegate objOption = (Delegate)typeof(FunctionControl).GetField("OptionClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .GetValue(Find<FunctionControl>(frm, "funcInflationRate"));
-            objOption.DynamicInvoke();
+            Option(Find<FunctionControl>(frm, "funcInflationRate"));
             Assert.Equal(0.045, BookConfig.Instance.InflationRate, 10);
-            Click(F<Control>(frm, "btnClose"));
+            Click(frm, "btnClose");
             Assert.Equal(1, intRefreshed);
         }
 
@@ -493,9 +432,9 @@ namespace BRALEMEX.QUARINIA.Tests
                 OnDialog("frmAccountConfigure", frmConfigure =>
                 {
                     F<DataTable>(frmConfigure, "dtConfigAccount").Select("CombID = 'A3'")[0]["ischecked"] = true;
-                    Click(F<Control>(frmConfigure, "btnOk"));
+                    Click(frmConfigure, "btnOk");
                 });
-                Click(Find<Control>(frm, "btnAdd"));
+                Find<DevExpress.XtraEditors.SimpleButton>(frm, "btnAdd").PerformClick();
                 Assert.Equal("00000001", DBAccess.ExecuteScalar("select plan_ID from plan_finance_account_config where finance_account_id = 'A3'"));
                 Assert.Equal(2, Rows(frm, "gcAccount").Rows.Count);
                 Assert.Equal("34,500.00", Find<DetailLabel>(frm, "dtlblTotalValue").Content);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Reflection;
 using Mono.Data.Sqlite;
 using Xunit;
