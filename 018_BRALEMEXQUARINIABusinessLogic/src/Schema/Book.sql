@@ -38,8 +38,6 @@ insert into flow_item values('400305', '贷款还款', '4003');
 
 -- 参考数据：资产类型
 create table asset_type(asset_type_id text primary key, asset_type_name text, parent_id text);
-insert into asset_type values('1001', '金融资产', '');
-insert into asset_type values('100106', '保险', '1001');
 insert into asset_type values('1010', '实物资产', '');
 insert into asset_type values('101001', '房屋', '1010');
 insert into asset_type values('101002', '交通工具', '1010');
@@ -66,14 +64,14 @@ create table family_member(member_ID text primary key, member_name text, family_
 create table payee_income(member_ID text primary key, is_estimate boolean, income double, increase_rate double);
 -- 资金账户
 create table finance_account(account_ID text primary key, account_name text, finance_account_type_id text,
-    member_ID text, opendate datetime);
+    member_ID text);
 -- 资产（value 为当前价值）
-create table asset(asset_ID text primary key, asset_name text, asset_type_id text, member_ID text,
+create table asset(asset_ID text primary key, asset_name text, asset_type_id text,
     buydate datetime, value double);
 -- 保单（资产类型 100106 的资产；insured_asset_ID 为财产险所保的资产，amount 为保额；
 -- medical_type_id 为医疗保险的类别：01 重大疾病、02 手术费用、03 住院医疗、04 意外伤害医疗）
 create table insurance(asset_ID text primary key, insured_member_ID text, insured_asset_ID text, amount double,
-    premium double, startdate datetime, enddate datetime, medical_type_id text);
+    premium double, medical_type_id text);
 -- 收支流水：account_ID 为资金账户或资产，amount 流入为正、流出为负
 create table asset_operate(operate_ID integer primary key autoincrement, operatedate datetime, flow_item_id text,
     account_ID text, amount double, member_ID text, memo text);
