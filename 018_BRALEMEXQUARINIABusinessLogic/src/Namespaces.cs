@@ -2,12 +2,7 @@
 // 这里各放一个空类型，或放用到的那个类型。
 namespace BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic
 {
-    /// <summary>家庭角色代码</summary>
-    public sealed class FamilyRole
-    {
-        public const string Self = "01";
-        public const string Spouse = "02";
-    }
+    public sealed class BusinessLogicAnchor { }
 }
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.Base.Constants

@@ -3,14 +3,7 @@
 // BLPlan、BLPlanDataStructure 里是它的 SetCtrolValue 用的函数和结构。
 namespace BRALEMEX.QUARINIA.BusinessLogic.Plan.Way
 {
-    /// <summary>财产保险规划中重要财产的规则（PropertyRiskPlan.Option）</summary>
-    public sealed class PropertyCondition
-    {
-        /// <summary>按财产价值</summary>
-        public const string ByValue = "01";
-        /// <summary>按财产价值占资产的比例</summary>
-        public const string ByScale = "02";
-    }
+    public sealed class PropertyCondition { }
 }
 
 namespace BRALEMEX.QUARINIA.CommonClass

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic;
 using BRALEMEX.QUARINIA.BusinessLogic.Information.ScheduleInfo;
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.Common
@@ -16,7 +15,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Common
             DataTable dtSource = DBAccess.GetDataTable(
                 "select m.member_ID, m.member_name, i.income, i.increase_rate, i.is_estimate from family_member m " +
                 "left join payee_income i on i.member_ID = m.member_ID where m.family_role_id in (@p0, @p1) " +
-                "order by m.family_role_id", FamilyRole.Self, FamilyRole.Spouse);
+                "order by m.family_role_id", "01", "02");
             DataTable dtIncome = new DataTable();
             dtIncome.Columns.Add("PayeeID", typeof(string));
             dtIncome.Columns.Add("PayeeName", typeof(string));

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic;
 
 namespace BRALEMEX.QUARINIA.BusinessLogic.Information
 {
@@ -34,11 +33,11 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Information
             }
         }
 
-        /// <summary>本人的成员编号，没有本人时为空串</summary>
+        /// <summary>本人（家庭角色 01）的成员编号，没有本人时为空串</summary>
         public static string GetMasterMemberID()
         {
-            object objID = Common.DBAccess.ExecuteScalar("select member_ID from family_member where family_role_id = @p0 limit 1", BusinessLogic.FamilyRole.Self);
-            return objID == null || objID == DBNull.Value ? "" : objID.ToString();
+            string[] arrID = GetMemberByRole("01");
+            return arrID.Length == 0 ? "" : arrID[0];
         }
 
         /// <summary>某家庭角色的成员编号</summary>

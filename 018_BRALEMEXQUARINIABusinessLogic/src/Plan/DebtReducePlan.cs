@@ -136,19 +136,13 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         /// <summary>一次性大额还款合计</summary>
         public double TransferValue
         {
-            get { return SumValue(DebtReducePlanBaseReduce); }
+            get { return Sum(DebtReducePlanBaseReduce, "Value", ""); }
         }
 
         /// <summary>每月削减的费用合计</summary>
         public double ReduceCashflow
         {
-            get { return SumValue(DebtReducePlanCashflowReduce); }
-        }
-
-        private static double SumValue(DataTable dt)
-        {
-            object objSum = dt.Compute("Sum(Value)", "");
-            return objSum == DBNull.Value ? 0 : Convert.ToDouble(objSum);
+            get { return Sum(DebtReducePlanCashflowReduce, "Value", ""); }
         }
 
         #endregion

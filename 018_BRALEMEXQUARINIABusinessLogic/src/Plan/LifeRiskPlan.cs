@@ -8,7 +8,6 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
     using DBAccess = BRALEMEX.QUARINIA.BusinessLogic.Common.DBAccess;
     using BookConfig = BRALEMEX.QUARINIA.BusinessLogic.Common.BookConfig;
     using PayeeIncome = BRALEMEX.QUARINIA.BusinessLogic.Common.PayeeIncome;
-    using FamilyRole = BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic.FamilyRole;
 
     /// <summary>
     /// 人寿保险规划：为一个家庭成员（被规划人）估算仍需购买的人寿保额。三种方法：收入法（年收入 × 倍数）、
@@ -75,7 +74,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         /// <summary>被规划人已有的人寿保额（以他为被保险人的保单）</summary>
         public double TotalInsuranceAmount
         {
-            get { return ToDouble(DBAccess.ExecuteScalar("select sum(amount) from insurance where insured_member_ID = @p0", Owner)); }
+            get { return Sum(InsuranceList, "Amount", ""); }
         }
 
         /// <summary>以该成员为被规划人的人寿保险规划编号</summary>
@@ -115,29 +114,23 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
                 BookConfig objConfig = BookConfig.Instance;
                 strDefaultOwner = Owner;
                 htDefault = new Hashtable();
-                htDefault["FamilyIncome"] = ToDouble(DBAccess.ExecuteScalar(
-                    "select sum(i.income) from payee_income i join family_member m on m.member_ID = i.member_ID"));
+                // 全家的年收入（执行周期 96：每年）
+                htDefault["FamilyIncome"] = PayeeIncome.GetPayeeIncome("96");
                 // 配偶收入：本人、配偶中被规划人以外的成员的收入
-                htDefault["SpouseIncome"] = ToDouble(DBAccess.ExecuteScalar("select sum(i.income) from payee_income i join family_member m " +
-                    "on m.member_ID = i.member_ID where m.family_role_id in (@p0, @p1) and m.member_ID <> @p2", FamilyRole.Self, FamilyRole.Spouse, Owner));
+                htDefault["SpouseIncome"] = Sum(PayeeIncome.GetPayeeIncomeDataTable(), "Income", "PayeeID <> '" + Owner.Replace("'", "''") + "'");
                 htDefault["YieldRate"] = objConfig.YearYield;
                 htDefault["InflationRate"] = objConfig.InflationRate;
                 htDefault["YearlyLivingFee"] = objConfig.Expend;
                 htDefault["PersonalAmount"] = TotalInsuranceAmount;
-                // 资金账户余额：01 现金；02、03 存款；04、05 证券、基金
-                htDefault["Cash"] = GetAccountBalance("01", "01");
-                htDefault["BankAccount"] = GetAccountBalance("02", "03");
-                htDefault["Investment"] = GetAccountBalance("04", "05");
+                // 资金账户余额（amount）按账户类型：01 现金；02、03 存款；04、05 证券、基金
+                DataTable dtAccount = PlanFinanceAccountConfig.GetFinanceAccounts();
+                htDefault["Cash"] = Sum(dtAccount, "amount", "FinanceAccountTypeID = '01'");
+                htDefault["BankAccount"] = Sum(dtAccount, "amount", "FinanceAccountTypeID in ('02', '03')");
+                htDefault["Investment"] = Sum(dtAccount, "amount", "FinanceAccountTypeID in ('04', '05')");
                 // 家庭人寿保单（有被保险人的保单）的年保费
                 htDefault["YearlyPremium"] = ToDouble(DBAccess.ExecuteScalar("select sum(premium) from insurance where ifnull(insured_member_ID,'') <> ''"));
             }
             return htDefault.ContainsKey(strKey) ? (double)htDefault[strKey] : 0;
-        }
-
-        private static double GetAccountBalance(string strTypeFrom, string strTypeTo)
-        {
-            return ToDouble(DBAccess.ExecuteScalar("select sum(f.amount) from asset_operate f join finance_account a on a.account_ID = f.account_ID " +
-                "where a.finance_account_type_id between @p0 and @p1", strTypeFrom, strTypeTo));
         }
 
         /// <summary>录入的参数；未录入时为默认值</summary>

@@ -75,12 +75,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         /// <summary>已有保额合计</summary>
         public double GetInsuranceAmount(string typeID)
         {
-            double dblSum = 0;
-            foreach (DataRow dr in GetInsuranceInfo(typeID).Rows)
-            {
-                dblSum += ToDouble(dr["Amount"]);
-            }
-            return dblSum;
+            return Sum(GetInsuranceInfo(typeID), "Amount", "");
         }
 
         /// <summary>保额缺口：已有保额减规划保额，负数为不足</summary>

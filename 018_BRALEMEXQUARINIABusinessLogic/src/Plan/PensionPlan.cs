@@ -70,11 +70,10 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             get { return PlanOtherIncome.GetOtherIncomeByPlanID(PlanID); }
         }
 
-        /// <summary>通货膨胀率（小数），默认为账套的假设</summary>
+        /// <summary>通货膨胀率（小数）：账套的假设</summary>
         public double InflationRate
         {
-            get { return GetDetail("InflationRate", BookConfig.Instance.InflationRate); }
-            set { SetDetail("InflationRate", value); }
+            get { return BookConfig.Instance.InflationRate; }
         }
 
         /// <summary>退休后的投资收益率（小数），默认为账套的假设</summary>
@@ -107,22 +106,16 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
 
         #region 规划人
 
-        private DataRow GetMaster()
-        {
-            DataRow[] drs = PensionPlanBasicinfo.Select("ismaster = 1");
-            return drs.Length == 0 ? null : drs[0];
-        }
-
         private int GetMasterValue(string strColumn)
         {
-            DataRow dr = GetMaster();
-            return dr == null || dr[strColumn] == DBNull.Value ? 0 : Convert.ToInt32(dr[strColumn]);
+            DataRow dr = GetMember(1);
+            return dr == null ? 0 : ToInt(dr[strColumn]);
         }
 
         /// <summary>规划人目前的年龄</summary>
         public int GetMasterAge()
         {
-            DataRow dr = GetMaster();
+            DataRow dr = GetMember(1);
             return dr == null ? 0 : Tools.CommFunction.GetAgeByBirthday(new Payee(Convert.ToString(dr["member_ID"])).BirthDate);
         }
 

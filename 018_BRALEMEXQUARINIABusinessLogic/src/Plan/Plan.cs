@@ -73,6 +73,17 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             return (objValue == null || objValue == DBNull.Value) ? 0 : Convert.ToDouble(objValue);
         }
 
+        /// <summary>表中符合条件（DataTable.Select 的条件，"" 为全部行）的各行某列之和</summary>
+        internal static double Sum(DataTable dt, string strColumn, string strFilter)
+        {
+            double dSum = 0;
+            foreach (DataRow dr in dt.Select(strFilter))
+            {
+                dSum += ToDouble(dr[strColumn]);
+            }
+            return dSum;
+        }
+
         #endregion
 
         #region 属性

@@ -80,9 +80,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
             dt.Columns.Add("PlanEndDate", typeof(DateTime));
             foreach (Plan objPlan in GetAllPlanObject())
             {
-                dt.Rows.Add(objPlan.PlanID, objPlan.PlanName, objPlan.CenterID, objPlan.AccountTypeID,
-                    Common.CommFunction.GetAccountTypeName(objPlan.AccountTypeID), "", objPlan.GetCurrentCash(), objPlan.ExpectValue,
-                    objPlan.PlanStart, objPlan.PlanEnd);
+                AddOverviewItem(dt, objPlan, "", objPlan.GetCurrentCash(), objPlan.ExpectValue);
                 if (objPlan is MedicalRiskPlan)
                 {
                     foreach (DataRow dr in ((MedicalRiskPlan)objPlan).GetCommerceSummary().Rows)
@@ -92,12 +90,11 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
                 }
                 else if (objPlan is PropertyRiskPlan)
                 {
-                    PropertyRiskPlan objProperty = (PropertyRiskPlan)objPlan;
-                    foreach (DataRow dr in DBAccess.GetDataTable("select asset_type_id, asset_type_name from asset_type where parent_id = '1010' order by asset_type_id").Rows)
+                    // 已有保障的保额为财产价值减去缺口
+                    foreach (DataRow dr in ((PropertyRiskPlan)objPlan).AssetList.Rows)
                     {
-                        string strType = Convert.ToString(dr["asset_type_id"]);
-                        double dAmount = objProperty.GetPropertyAmount(strType);
-                        AddOverviewItem(dt, objPlan, Convert.ToString(dr["asset_type_name"]), dAmount, dAmount + objProperty.GetTotalGapAmount(strType));
+                        double dValue = ToDouble(dr["Value"]);
+                        AddOverviewItem(dt, objPlan, Convert.ToString(dr["AssetName"]), dValue - ToDouble(dr["GapAmount"]), dValue);
                     }
                 }
             }

@@ -18,7 +18,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         #region 属性
 
         /// <summary>重要财产的规则："01" 按价值，"02" 按占资产的比例</summary>
-        public string Option { get { return GetDetail("Option", Way.PropertyCondition.ByValue); } set { SetDetail("Option", value); } }
+        public string Option { get { return GetDetail("Option", "01"); } set { SetDetail("Option", value); } }
         /// <summary>重要财产的价值下限（元）</summary>
         public double ConditionValue { get { return GetDetail("ConditionValue", 0.0); } set { SetDetail("ConditionValue", value); } }
         /// <summary>重要财产占资产比例的下限（小数）</summary>
@@ -118,22 +118,12 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
                 bool blnCounted = true;
                 if (strAssetTypeID == ImportantAssetType)
                 {
-                    blnCounted = Option == Way.PropertyCondition.ByScale ? dblTotalAsset > 0 && dblValue / dblTotalAsset >= ConditionScale : dblValue >= ConditionValue;
+                    blnCounted = Option == "02" ? dblTotalAsset > 0 && dblValue / dblTotalAsset >= ConditionScale : dblValue >= ConditionValue;
                 }
                 dr["IsCounted"] = blnCounted;
                 dr["GapAmount"] = blnCounted ? Math.Max(0, dblValue - ToDouble(dr["Amount"])) : 0;
             }
             return dt;
-        }
-
-        private static double Sum(DataTable dt, string strColumn, string strFilter)
-        {
-            double dblSum = 0;
-            foreach (DataRow dr in dt.Select(strFilter))
-            {
-                dblSum += ToDouble(dr[strColumn]);
-            }
-            return dblSum;
         }
 
         #endregion
