@@ -1,5 +1,5 @@
 // 程序其它部分引入（using）的命名空间。每个命名空间须至少有一个类型才存在，
-// 这里各放一个空类型，或放用到的那个类型。
+// 这里各放一个空类型。
 namespace BRALEMEX.QUARINIA.BusinessLogic.BusinessLogic
 {
     public sealed class BusinessLogicAnchor { }

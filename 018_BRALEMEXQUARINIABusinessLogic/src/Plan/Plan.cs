@@ -211,15 +211,7 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         /// </summary>
         public double GetCurrentCash()
         {
-            double dSum = 0;
-            foreach (DataRow dr in FinanceAccountList.Rows)
-            {
-                if (Convert.ToBoolean(dr["ischecked"]))
-                {
-                    dSum += ToDouble(dr["amount"]);
-                }
-            }
-            return dSum;
+            return Sum(FinanceAccountList, "amount", "ischecked = true");
         }
 
         /// <summary>
