@@ -6,7 +6,7 @@ using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.BusinessLogic;
 using BRALEMEX.QUARINIA.Plan_Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
-using BRALEMEX.QUARINIA.BusinessLogic.Tools;
+using BRALEMEX.QUARINIA.Tools;
 
 namespace BRALEMEX.QUARINIA.Plan_Educate
 {

@@ -572,7 +572,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             this.EducationPlan = frmEDUPlanMain.objEducationPlan;
 
 
-            this.cmbChild.Init(BusinessLogic.Information.InformationType.Married_Child, EducationPlan.MemberID, false, false);
+            this.cmbChild.Init(BusinessLogic.Common.InformationType.Married_Child, EducationPlan.MemberID, false, false);
 
             this.txtPlanName.Text = this.EducationPlan.PlanName;
 

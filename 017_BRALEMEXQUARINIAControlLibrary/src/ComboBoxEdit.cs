@@ -3,7 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using BRALEMEX.QUARINIA.BusinessLogic.Information;
+using BRALEMEX.QUARINIA.BusinessLogic.Common;
 
 namespace BRALEMEX.QUARINIA.ControlLibrary
 {

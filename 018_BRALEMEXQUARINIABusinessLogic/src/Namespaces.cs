@@ -99,3 +99,8 @@ namespace BRALEMEX.QUARINIA.CONDITION
 {
     public sealed class ConditionAnchor { }
 }
+
+namespace BRALEMEX.QUARINIA.Tools
+{
+    public sealed class ToolsAnchor { }
+}

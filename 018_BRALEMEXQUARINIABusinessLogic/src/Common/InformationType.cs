@@ -1,4 +1,4 @@
-namespace BRALEMEX.QUARINIA.BusinessLogic.Information
+namespace BRALEMEX.QUARINIA.BusinessLogic.Common
 {
     /// <summary>
     /// 信息下拉框列出的信息种类
