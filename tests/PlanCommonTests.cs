@@ -164,6 +164,8 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("a1", Scalar("select finance_account_id from plan_finance_account_exclude"));
             Assert.Equal(objPlan.PlanID, Scalar("select plan_ID from plan_finance_account_config where finance_account_id = 'a2'"));
             Assert.Equal(1, intMenuRefreshed);
+            // '10' 类账户不是储蓄投资账户：只有“无”
+            Assert.Equal(1, BusinessLogic.Plan.Plan.GetPlanInfoByFinanceAccountType("10").Rows.Count);
         }
 
         [Fact]

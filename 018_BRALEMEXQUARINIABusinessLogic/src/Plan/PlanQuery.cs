@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Data;
 
@@ -402,10 +402,15 @@ namespace BRALEMEX.QUARINIA.BusinessLogic.Plan
         }
 
         /// <summary>
-        /// 账户可配置的规划（下拉框：ID、Name，第一行 "" 为“无”）。有资金账户的规划都可以
+        /// 账户可配置的规划（下拉框：ID、Name，第一行 "" 为“无”）。有资金账户的规划都可以；
+        /// '10' 类账户不是储蓄投资账户（004 的提前还款也除去它），只有“无”
         /// </summary>
         public static DataTable GetPlanInfoByFinanceAccountType(string financeAccountTypeID)
         {
+            if (financeAccountTypeID == "10")
+            {
+                return GetPlanCombo("''", "in");
+            }
             return GetPlanCombo("'0201','0202','03','09'", "not in");
         }
 
