@@ -78,8 +78,8 @@ namespace BRALEMEX.QUARINIA.Tests
             string strPlanID = frm.Plan.PlanID;
 
             EmergencyPlan objStored = (EmergencyPlan)Plan.GetPlanByID(strPlanID);
-            Assert.Equal(new object[] { "01", "m2", 5000.0, 6.0, 30000.0, 8000.0, 0.03, 10000.0, DateTime.Today.AddMonths(12) },
-                new object[] { objStored.AccountTypeID, objStored.OwnerID, objStored.Income, objStored.Rate, objStored.ExpectValue,
+            Assert.Equal(new object[] { "李四的应急金规划", "01", "m2", 5000.0, 6.0, 30000.0, 8000.0, 0.03, 10000.0, DateTime.Today.AddMonths(12) },
+                new object[] { objStored.PlanName, objStored.AccountTypeID, objStored.OwnerID, objStored.Income, objStored.Rate, objStored.ExpectValue,
                     objStored.CurrentCash, objStored.YieldRate, objStored.LoanValue, objStored.PlanEnd });
             Assert.Equal(new string[] { "A1" }, objStored.AssetList);
 

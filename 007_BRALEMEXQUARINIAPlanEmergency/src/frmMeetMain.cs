@@ -188,6 +188,9 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
 
         private void frmMeetMain_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // 新建的规划存入前随额度计算中选的规划人命名；按编号打开的规划保持原名
+            if (!IsModify && objEmergencyPlan.OwnerInfo != null)
+                objEmergencyPlan.PlanName = objEmergencyPlan.OwnerInfo.PayeeName + "的应急金规划";
             if (!IsOk)
             {
                 DialogResult dr = MessageBox.Show("要保存对此规划所做的修改吗？", "提示", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
