@@ -216,7 +216,9 @@ namespace BRALEMEX.QUARINIA.Tests
                     Click(frmModify, "btnOk");
                 });
                 Click(dlg, "btnEdit");
-                gv.FocusedRowHandle = 1;
+                // the list shows the modified loan, first now by its 7 %
+                Assert.Equal(0.07, gv.GetRowCellValue(0, "InterestRate"));
+                gv.FocusedRowHandle = 2;
                 Answer("Yes");
                 Click(dlg, "btnDelete");
                 Click(dlg, "btnOk");
@@ -228,6 +230,11 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("助学贷款|2004|30000|0.07|48|01\n车贷|2004|80000|0.06|36|02\n",
                 Rows(DBAccess.GetDataTable("select asset_name, asset_type_id, value, interest_rate, periods, pay_type_id from asset order by value")));
             Assert.Equal(2, ((DataTable)F<DataGridView>(un, "gcLiabilityList").DataSource).Rows.Count);
+            // 偿还顺序 follows the modified rate
+            Name(frm, "还清助学贷款");
+            Click(frm, "btnNext");
+            Click(frm, "btnNext");
+            Assert.Contains("助学贷款", F<HtmlLabel.HtmlLabel>(Step(frm), "htmlLabel1").LabelText);
         }
 
         [Fact]

@@ -62,8 +62,9 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
                 objBorrowModfiyForm.ShowDialog();
                 if (objBorrowModfiyForm.IsOK)
                 {
-                    // The list is rebound as it stands, without being cleared, unlike after add or
-                    // delete.
+                    // The list is cleared before rebinding, as after add or delete, so the grid and
+                    // every step read the modified loan.
+                    this.DebtReducePlan.LiabilityList = null;
                     GetLoanInfo();
                 }
             }
