@@ -48,7 +48,12 @@ namespace BRALEMEX.QUARINIA.Tests
         public void NewPlanIsFilledStoredReopenedAndSummarised()
         {
             AddFamily();
-            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('A1','工资卡','02')");
+            string[][] arrAccounts = { new[] { "A1", "工资卡", "02", "6000" }, new[] { "A2", "定期存款", "03", "4500" }, new[] { "A3", "零钱", "01", "2000" } };
+            foreach (string[] arrAccount in arrAccounts)
+            {
+                DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values(@p0,@p1,@p2)", arrAccount[0], arrAccount[1], arrAccount[2]);
+                DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,flow_item_id,account_ID,amount) values(@p0,'3001',@p1,@p2)", DateTime.Today.AddMonths(-1), arrAccount[0], double.Parse(arrAccount[3]));
+            }
             frmMeetMain frm = new frmMeetMain();
             frm.Show();
             // 2 额度计算：输入 → 李四，每月支出 5,000，6 个月
@@ -62,6 +67,10 @@ namespace BRALEMEX.QUARINIA.Tests
             Click(frm, "btnNext");
             object objAccounts = F<object>(frm, "objusrPlanAccountInfo");
             Click(objAccounts, "btnMarkAll");
+            // 全选 is in the plan's account table at once: back and forth, the total counts all three
+            Click(frm, "btnPrv");
+            Click(frm, "btnNext");
+            Assert.Equal("12,500.00", F<DetailLabel>(objAccounts, "dtlblCashValue").Content);
             F<CalcEdit>(objAccounts, "calCurrentCash").SetValue(8000);
             F<CalcEdit>(objAccounts, "calInvestRate").SetValue(3);
             F<CalcEdit>(F<object>(frm, "objusrPlanGap"), "calLoan").SetValue(10000);
@@ -81,7 +90,7 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(new object[] { "李四的应急金规划", "01", "m2", 5000.0, 6.0, 30000.0, 8000.0, 0.03, 10000.0, DateTime.Today.AddMonths(12) },
                 new object[] { objStored.PlanName, objStored.AccountTypeID, objStored.OwnerID, objStored.Income, objStored.Rate, objStored.ExpectValue,
                     objStored.CurrentCash, objStored.YieldRate, objStored.LoanValue, objStored.PlanEnd });
-            Assert.Equal(new string[] { "A1" }, objStored.AssetList);
+            Assert.Equal(new string[] { "A1", "A2", "A3" }, objStored.AssetList);
 
             frmMeetMain frmReopened = new frmMeetMain(strPlanID);
             frmReopened.Show();

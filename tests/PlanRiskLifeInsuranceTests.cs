@@ -41,6 +41,27 @@ namespace BRALEMEX.QUARINIA.Tests
             }
         }
 
+        /// <summary>A mouse click on the 选择 box of a member's row in 为谁规划: the row's cell becomes current, then the grid takes the click.</summary>
+        private static void ClickSelect(UcLayout ucLayout, int intRow)
+        {
+            DataGridView gc = F<DataGridView>(ucLayout, "gcFamilyInfo");
+            gc.CurrentCell = gc.Rows[intRow].Cells["colSelect"];
+            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(gc, new object[] { new DataGridViewCellEventArgs(gc.CurrentCell.ColumnIndex, intRow) });
+        }
+
+        /// <summary>The members whose 选择 box shows ticked.</summary>
+        private static string Ticked(UcLayout ucLayout)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView gv = F<DevExpress.XtraGrid.Views.Grid.GridView>(ucLayout, "gvFamilyInfo");
+            string strTicked = "";
+            for (int i = 0; i < gv.RowCount; i++)
+            {
+                strTicked += Convert.ToBoolean(gv.GetRowCellValue(i, "Select")) ? gv.GetRowCellValue(i, "ownerID") + " " : "";
+            }
+            return strTicked;
+        }
+
         #endregion
 
         [Fact]
@@ -52,7 +73,14 @@ namespace BRALEMEX.QUARINIA.Tests
             string strPlanID = frmLifeAssuranceMain.LifeRiskPlan.PlanID;
             // 6 为谁规划：规划名称，被规划人默认为本人
             Next(frm, 5);
-            Type(F<TextEdit>(F<UcLayout>(frm, "uclayout"), "txtPanlname"), "张三的寿险");
+            UcLayout ucLayout = F<UcLayout>(frm, "uclayout");
+            Type(F<TextEdit>(ucLayout, "txtPanlname"), "张三的寿险");
+            // one click on a member's box picks that member, shown alone ticked; a ticked box stays ticked
+            ClickSelect(ucLayout, 1);
+            Assert.Equal(new object[] { "m2", "m2 " }, new object[] { frmLifeAssuranceMain.LifeRiskPlan.Owner, Ticked(ucLayout) });
+            ClickSelect(ucLayout, 0);
+            ClickSelect(ucLayout, 0);
+            Assert.Equal(new object[] { "m1", "m1 " }, new object[] { frmLifeAssuranceMain.LifeRiskPlan.Owner, Ticked(ucLayout) });
             // 7 其它收入：输入 → 003 的其它收入窗口 → 新增 房租 12,000
             Next(frm, 1);
             UcElseEarning ucIncome = F<UcElseEarning>(frm, "ucelseearing");

@@ -420,6 +420,35 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
+        public void PlanSummaryShowsEveryRowAndAnotherPlanOpensFromIt()
+        {
+            AddBook();
+            DBAccess.ExecuteNonQuery("insert into plan(plan_ID,plan_name,memo,account_type_id,startdate,enddate,expect_value,current_cash,yield_rate,loan_value) " +
+                "values('00000003','买车','','11',@p0,@p1,150000,0,0.05,50000)", Month(0), Month(-36));
+            foreach (string strAccount in new string[] { "A3", "A4" })
+            {
+                DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values(@p0,@p0,'03')", strAccount);
+                DBAccess.ExecuteNonQuery("insert into plan_finance_account_config(finance_account_id,plan_ID) values(@p0,'00000003')", strAccount);
+            }
+            Start(frm =>
+            {
+                MenuClick(frm, "买车");
+                Page(frm, "Account");
+                Page(frm, "Details");
+                Application.DoEvents();
+                // 规划概览 sized for its 18 rows shows them all, 每月储蓄目标 the last
+                DataGridView gcSummary = Find<DataGridView>(frm, "gridControl1");
+                Assert.Equal(new object[] { 18, 18, "每月储蓄目标" },
+                    new object[] { gcSummary.RowCount, gcSummary.DisplayedRowCount(false), Convert.ToString(gcSummary.Rows[17].Cells[0].Value).Trim() });
+                MenuClick(frm, "家庭储蓄规划");
+                Application.DoEvents();
+                Assert.Equal("家庭储蓄规划", F<Control>(frm, "lblPlanName").Text);
+                Click(frm, "btnPlanningCenter");
+                Assert.Equal("规划首页", F<Control>(frm, "lblPlanName").Text);
+            });
+        }
+
+        [Fact]
         public void AccountConfigurationOfAPlanIsStoredAndShown()
         {
             AddBook();

@@ -19,7 +19,8 @@ namespace DevExpress.XtraEditors
             chkInner.Dock = DockStyle.Fill;
             chkInner.BackColor = Color.Transparent;
             chkInner.CheckedChanged += delegate { if (!IsSettingValue) SetEditValueFromInput(chkInner.Checked); };
-            chkInner.Click += delegate { OnClick(EventArgs.Empty); };
+            chkInner.AutoCheck = false;
+            chkInner.Click += delegate { PerformClick(); };
             chkInner.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
             Controls.Add(chkInner);
             Size = new Size(75, 19);
@@ -81,10 +82,11 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCheckedChanged(this, e);
         }
 
-        /// <summary>A click on a grid cell toggles the box.</summary>
+        /// <summary>A click on the box or its grid cell toggles it and raises Click; a ticked box of a radio group stays ticked.</summary>
         public override void PerformClick()
         {
-            if (!Properties.ReadOnly) Checked = !Checked;
+            if (!Properties.ReadOnly && !(Checked && Properties.RadioGroupIndex >= 0)) Checked = !Checked;
+            base.PerformClick();
         }
 
         protected override void OnGotFocus(EventArgs e)

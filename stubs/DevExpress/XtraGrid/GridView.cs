@@ -133,7 +133,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly Hashtable htDefaultItems = new Hashtable();
         private readonly Hashtable htIdleEditors = new Hashtable();
         private int intRowHeight = -1, intColumnPanelRowHeight = -1, intFocusedRow = -1;
-        private ScrollVisibility enmVertScrollVisibility = ScrollVisibility.Auto, enmHorzScrollVisibility = ScrollVisibility.Auto;
+        private ScrollVisibility enmVertScrollVisibility = ScrollVisibility.Auto;
         private ScrollStyleFlags enmScrollStyle = ScrollStyleFlags.LiveVertScroll;
         private DrawFocusRectStyle enmFocusRectStyle = DrawFocusRectStyle.CellFocus;
 
@@ -168,9 +168,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public StyleFormatConditionCollection FormatConditions { get { return objFormatConditions; } }
 
         public int RowHeight { get { return intRowHeight; } set { intRowHeight = value; ApplyView(); } }
+        /// <summary>The rows' height: RowHeight, or while it is -1 (unset) 20 px, within the 21 px its callers allow a row.</summary>
+        private int ShownRowHeight { get { return intRowHeight > 0 ? intRowHeight : 20; } }
         public int ColumnPanelRowHeight { get { return intColumnPanelRowHeight; } set { intColumnPanelRowHeight = value; ApplyView(); } }
         public ScrollVisibility VertScrollVisibility { get { return enmVertScrollVisibility; } set { enmVertScrollVisibility = value; ApplyView(); } }
-        public ScrollVisibility HorzScrollVisibility { get { return enmHorzScrollVisibility; } set { enmHorzScrollVisibility = value; ApplyView(); } }
         public ScrollStyleFlags ScrollStyle { get { return enmScrollStyle; } set { enmScrollStyle = value; } }
         public DrawFocusRectStyle FocusRectStyle { get { return enmFocusRectStyle; } set { enmFocusRectStyle = value; } }
 
@@ -262,7 +263,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             object objRow = GetRow(rowHandle);
             if (objRow == null) return;
             DataRowView drvRow = objRow as DataRowView;
-            if (drvRow != null) drvRow[fieldName] = value ?? DBNull.Value;
+            if (drvRow != null)
+            {
+                // in the data source at once, as DevExpress does: no edit of the row is left pending
+                drvRow[fieldName] = value ?? DBNull.Value;
+                drvRow.EndEdit();
+            }
             else
             {
                 PropertyDescriptor objProperty = TypeDescriptor.GetProperties(objRow)[fieldName];
@@ -455,14 +461,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.MultiSelect = objOptionsSelection.MultiSelect;
             dgv.AllowUserToOrderColumns = objOptionsCustomization.AllowColumnMoving;
             dgv.AllowUserToResizeColumns = objOptionsCustomization.AllowColumnResizing;
-            dgv.ScrollBars = enmVertScrollVisibility == ScrollVisibility.Never
-                ? (enmHorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.None : ScrollBars.Horizontal)
-                : (enmHorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.Vertical : ScrollBars.Both);
-            if (intRowHeight > 0)
-            {
-                dgv.RowTemplate.Height = intRowHeight;
-                foreach (DataGridViewRow dgvRow in dgv.Rows) if (dgvRow.Height != intRowHeight) dgvRow.Height = intRowHeight;
-            }
+            // the columns fit the width (FitColumns): no horizontal bar, which beside a vertical one on rows that just
+            // fit would make the grid show one bar, then the other, at every paint
+            dgv.ScrollBars = enmVertScrollVisibility == ScrollVisibility.Never ? ScrollBars.None : ScrollBars.Vertical;
+            dgv.RowTemplate.Height = ShownRowHeight;
+            foreach (DataGridViewRow dgvRow in dgv.Rows) if (dgvRow.Height != ShownRowHeight) dgvRow.Height = ShownRowHeight;
             if (intColumnPanelRowHeight > 0) dgv.ColumnHeadersHeight = intColumnPanelRowHeight;
             AppearanceObject objHeader = objAppearance.HeaderPanel;
             if (objHeader.Options.UseBackColor && !objHeader.BackColor.IsEmpty) dgv.ColumnHeadersDefaultCellStyle.BackColor = objHeader.BackColor;
@@ -582,7 +585,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region 表格事件
         private void OnDataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            if (intRowHeight > 0) foreach (DataGridViewRow dgvRow in Grid.Rows) if (dgvRow.Height != intRowHeight) dgvRow.Height = intRowHeight;
+            foreach (DataGridViewRow dgvRow in Grid.Rows) if (dgvRow.Height != ShownRowHeight) dgvRow.Height = ShownRowHeight;
             FitColumns();
             if (RowCount == 0) intFocusedRow = -1;
             else if (Grid.CurrentCell != null) SetFocusedRow(Grid.CurrentCell.RowIndex);
