@@ -201,8 +201,10 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         {
             get
             {
+                if (enmTextShowMode == ShowMode.TitleUpContentDown) return 0;
                 int intTitle = strTitle.Length == 0 ? 0 : TextRenderer.MeasureText(strTitle, TitleFont).Width;
-                return (int)Math.Max(intTitle, sngTitleMinWidth) + (int)sngMinSpace;
+                // ShowTitleAtLeftContainAuto：内容紧接在标题之后，标题只占它文字的宽度
+                return (enmTextShowMode == ShowMode.ShowTitleAtLeftContainAuto ? intTitle : (int)Math.Max(intTitle, sngTitleMinWidth)) + (int)sngMinSpace;
             }
         }
 
@@ -238,9 +240,12 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         protected override void OnPaint(PaintEventArgs e)
         {
             int intLeft = ContentLeft;
-            TextRenderer.DrawText(e.Graphics, strTitle, TitleFont, new Rectangle(0, 2, intLeft, Height - 2), ForeColor,
+            // TitleUpContentDown：标题占上一行，内容在它下面（标签矮时内容贴底，整行可见）
+            bool blnTitleUp = enmTextShowMode == ShowMode.TitleUpContentDown;
+            int intTop = blnTitleUp ? Math.Min(TitleFont.Height, Height - ContentFont.Height) : 2;
+            TextRenderer.DrawText(e.Graphics, strTitle, TitleFont, new Rectangle(0, blnTitleUp ? 0 : 2, blnTitleUp ? Width : intLeft, Height - 2), ForeColor,
                 TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
-            TextRenderer.DrawText(e.Graphics, strContent, ContentFont, new Rectangle(intLeft, 2, Math.Max(0, Width - intLeft), Height - 2),
+            TextRenderer.DrawText(e.Graphics, strContent, ContentFont, new Rectangle(intLeft, intTop, Math.Max(0, Width - intLeft), Height - intTop),
                 clrContentColor, TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak);
         }
         #endregion

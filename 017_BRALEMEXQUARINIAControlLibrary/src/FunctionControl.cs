@@ -92,6 +92,12 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
         {
             base.OnPaint(e);
             if (ShownTitleHeight == 0) return;
+            // 浅色（如白色）标题和选项链接画在深蓝的标题栏上，深色标题照旧画在面板底色上
+            bool blnBand = clrCaptionColor.GetBrightness() > 0.5f;
+            if (blnBand)
+            {
+                using (Brush objBand = new SolidBrush(Color.FromArgb(13, 36, 132))) e.Graphics.FillRectangle(objBand, BorderWidth, BorderWidth, Width - 2 * BorderWidth, intTitleHeight);
+            }
             Rectangle rectTitle = new Rectangle(BorderWidth + 4, BorderWidth, Width - 2 * BorderWidth - 8, intTitleHeight);
             Rectangle rectOption = OptionBounds;
             if (!rectOption.IsEmpty) rectTitle.Width = rectOption.Left - rectTitle.Left;
@@ -101,7 +107,7 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
             {
                 using (Font objLink = new Font(Font, FontStyle.Underline))
                 {
-                    TextRenderer.DrawText(e.Graphics, strOptionText, objLink, rectOption, Enabled ? Color.Blue : SystemColors.GrayText,
+                    TextRenderer.DrawText(e.Graphics, strOptionText, objLink, rectOption, !Enabled ? SystemColors.GrayText : blnBand ? clrCaptionColor : Color.Blue,
                         TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
                 }
             }

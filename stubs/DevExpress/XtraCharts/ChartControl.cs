@@ -169,7 +169,9 @@ namespace DevExpress.XtraCharts
             string[] arrNames = new string[series.Count];
             for (int s = 0; s < series.Count; s++) arrNames[s] = ((Series)series[s]).Name;
             int intLegendH = objLegend.Visible ? Font.Height + 6 : 0;
-            int intLeft = TextRenderer.MeasureText(dblMax.ToString("#,##0"), Font).Width + 8;
+            // the y scale's five ticks, labelled as they are (0.25 steps on a chart of zeros)
+            int intLeft = 0;
+            for (int t = 0; t <= 4; t++) intLeft = Math.Max(intLeft, TextRenderer.MeasureText((dblMin + (dblMax - dblMin) * t / 4).ToString("#,##0.##"), Font).Width + 8);
             Rectangle rectPlot = new Rectangle(rect.X + intLeft, rect.Y + intLegendH + 4, rect.Width - intLeft - 8, rect.Height - intLegendH - Font.Height - 12);
             if (rectPlot.Width < 10 || rectPlot.Height < 10) return;
             g.DrawRectangle(SystemPens.ControlDark, rectPlot);
@@ -178,7 +180,7 @@ namespace DevExpress.XtraCharts
                 double dblTick = dblMin + (dblMax - dblMin) * t / 4;
                 int intY = rectPlot.Bottom - (int)(rectPlot.Height * t / 4.0);
                 g.DrawLine(Pens.Gainsboro, rectPlot.Left + 1, intY, rectPlot.Right - 1, intY);
-                TextRenderer.DrawText(g, dblTick.ToString("#,##0"), Font, new Rectangle(rect.X, intY - Font.Height / 2, intLeft - 4, Font.Height), ForeColor,
+                TextRenderer.DrawText(g, dblTick.ToString("#,##0.##"), Font, new Rectangle(rect.X, intY - Font.Height / 2, intLeft - 4, Font.Height), ForeColor,
                     TextFormatFlags.Right | TextFormatFlags.SingleLine);
             }
             float sngSlot = rectPlot.Width / (float)Math.Max(1, intArgs);
@@ -186,7 +188,8 @@ namespace DevExpress.XtraCharts
             for (int i = 0; i < intArgs; i += intStep)
             {
                 TextRenderer.DrawText(g, FormatArgument(arrArgs[i]), Font,
-                    new Rectangle((int)(rectPlot.Left + i * sngSlot + sngSlot / 2) - 40, rectPlot.Bottom + 3, 80, Font.Height + 2), ForeColor,
+                    new Rectangle((int)(rectPlot.Left + i * sngSlot + sngSlot / 2) - Math.Max(40, (int)(sngSlot * intStep / 2)), rectPlot.Bottom + 3,
+                        Math.Max(80, (int)(sngSlot * intStep)), Font.Height + 2), ForeColor,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.SingleLine);
             }
             Func<double, float> fnY = delegate(double v) { return rectPlot.Bottom - (float)((v - dblMin) / (dblMax - dblMin) * rectPlot.Height); };
