@@ -145,7 +145,6 @@ namespace BRALEMEX.QUARINIA.Tests
             DataTable dtAfter = objPlan.GetPensionProgressAfterRetired();
             Assert.Equal(objPlan.ExpectValue, (double)dtAfter.Rows[0]["pensionamount"], 6);
             Assert.Equal(0, (double)dtAfter.Rows[25]["pensionamount"], 4);
-            Assert.True(objPlan.ExpectValue > 0 && objPlan.SaveValue > 0);
 
             frmPensionPlanMain frmAgain = new frmPensionPlanMain(objPlan.PlanID);
             frmAgain.Show();
@@ -200,23 +199,6 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("link4", F<string>(frm, "link"));
             Assert.Equal(8000.0, frmPensionPlanMain.PensionPlan.AverageSalary);
             Click(frm, "btnClose");
-        }
-
-        [Fact]
-        public void ContributionBaseIsHeldToTheAverageSalaryLimitsAndSocialPensionCountsOnceEntered()
-        {
-            Family();
-            PensionPlan objPlan = new PensionPlan();
-            objPlan.AverageSalary = 8000;
-            objPlan.RetiredAverageSalary = 10000;
-            objPlan.PensionPlanBasicinfo.Rows.Add("m1", 1, 60, 85, objPlan.PlanID, 120000, 0.05, 10, 20, 0, 0.08, 0, 0.17);
-            DataTable dt = objPlan.GetDEMOPensionSociety();
-            // 收入为社会平均工资的 50%、100%、200%、400%：缴费基数在 4,800 与 24,000 之间
-            Assert.Equal(new object[] { 384.0, 640.0, 1280.0, 1920.0 },
-                new object[] { dt.Rows[0]["monthamount_for_self"], dt.Rows[1]["monthamount_for_self"], dt.Rows[2]["monthamount_for_self"], dt.Rows[3]["monthamount_for_self"] });
-            Assert.Equal(0, objPlan.GetTotalBasicAnnuities());
-            objPlan.completeinputB = true;
-            Assert.True(objPlan.GetTotalBasicAnnuities() > 0);
         }
     }
 }

@@ -270,6 +270,9 @@ namespace BRALEMEX.QUARINIA.Tests
                 Assert.Contains(dtAlerts.Select("PlanName = '家庭储蓄规划'"), dr => Convert.ToString(dr["Content"]).StartsWith("落后于计划：目前金额 26,500.00"));
                 DataTable dtAccounts = Rows(frm, "gcFortuneAccountList");
                 Assert.Equal(48500.0, Convert.ToDouble(dtAccounts.Select("PlanName = '    华夏证券'")[0]["Value"]));
+                DataRow drSubTotal = dtAccounts.Select("PlanName = '    小计'")[0];
+                Assert.Equal(new object[] { 48500.0, 48500.0 - Convert.ToDouble(drSubTotal["Target"]) },
+                    new object[] { Convert.ToDouble(drSubTotal["Value"]), Convert.ToDouble(drSubTotal["Diff"]) });
                 Assert.Equal(75000.0, Convert.ToDouble(dtAccounts.Select("PlanName = '合计'")[0]["Value"]));
                 DataTable dtSavings = Rows(frm, "gcMonthSavings");
                 Assert.Equal(1000.0, Convert.ToDouble(dtSavings.Select("PlanName = '月合计'")[0]["SaveValue"]));
@@ -331,24 +334,17 @@ namespace BRALEMEX.QUARINIA.Tests
         public void CreatePlanAndAssumptionsRefuseWithTheLicenceMessage()
         {
             List<string> lstMessages = new List<string>();
-            Licence.MessageHandler objOriginal = Licence.MessageShower;
-            Licence.MessageShower = delegate (string strMessage, string strCaption) { lstMessages.Add(strMessage); };
-            try
+            Start(frm =>
             {
-                Start(frm =>
+                Answer("OK", lstMessages);
+                Click(frm, "btnCreatePlanning");
+                Answer("OK", lstMessages);
+                Click(frm, "btnAssumptions");
+                foreach (Form f in Application.OpenForms)
                 {
-                    Click(frm, "btnCreatePlanning");
-                    Click(frm, "btnAssumptions");
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        Assert.False(f is frmCreatePlan || f is frmAssumptions);
-                    }
-                });
-            }
-            finally
-            {
-                Licence.MessageShower = objOriginal;
-            }
+                    Assert.False(f is frmCreatePlan || f is frmAssumptions);
+                }
+            });
             Assert.Equal(2, lstMessages.Count);
             Assert.Contains("尚未激活", lstMessages[0]);
         }
@@ -412,7 +408,14 @@ namespace BRALEMEX.QUARINIA.Tests
                 tbTransaction.SelectedTabPage = tbTransaction.TabPages[2];
                 Assert.Equal(4, Rows(Find<Control>(frm, "usrusrIncomeAndExpenses1"), "gcList").Rows.Count);
                 Page(frm, "Evaluate");
-                Assert.Equal(2, Find<ChartControl>(Find<Control>(frm, "usrPlanEvaluate1"), "chtCompareBlances").Series.Count);
+                // 分析评估: the plan-vs-actual report month by month, actual from the flows, plan from 20,000 at 3 % and the
+                // monthly saving that reaches 60,000 in 36 months
+                DevExpress.XtraCharts.ChartControl chtBalances = Find<ChartControl>(Find<Control>(frm, "usrPlanEvaluate1"), "chtCompareBlances");
+                DevExpress.XtraCharts.Series objActual = chtBalances.Series[0], objPlanned = chtBalances.Series[1];
+                double dblMonthly = (60000 - 20000 * Math.Pow(1.0025, 36)) / ((Math.Pow(1.0025, 36) - 1) / 0.0025);
+                Assert.Equal(new object[] { 20000.0, 23000.0, 26500.0 },
+                    new object[] { objActual.Points[0].Value, objActual.Points[10].Value, objActual.Points[12].Value });
+                Assert.Equal(20000 * Math.Pow(1.0025, 12) + dblMonthly * (Math.Pow(1.0025, 12) - 1) / 0.0025, objPlanned.Points[12].Value, 6);
                 Assert.Equal(2, Find<ChartControl>(Find<Control>(frm, "usrPlanEvaluate1"), "chtCondition").Series.Count);
                 Page(frm, "Account");
                 Assert.Equal("工行存款", Rows(frm, "gcAccount").Rows[0]["CombName"]);

@@ -124,11 +124,15 @@ namespace BRALEMEX.QUARINIA.Tests
             return OnDialog(frm => frm is T, frm => actDialog((T)frm));
         }
 
-        /// <summary>The next message box is answered with the button strButton (Mono names them Yes, No, Cancel, OK).</summary>
-        public static Timer Answer(string strButton)
+        /// <summary>The next message box is answered with the button strButton (Mono names them Yes, No, Cancel, OK); its text goes to lstTexts when given.</summary>
+        public static Timer Answer(string strButton, List<string> lstTexts = null)
         {
             return OnDialog("MessageBoxForm", frm =>
             {
+                if (lstTexts != null)
+                {
+                    lstTexts.Add(F<string>(frm, "msgbox_text"));
+                }
                 foreach (Control c in frm.Controls)
                 {
                     if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == strButton)

@@ -17,19 +17,17 @@ namespace BRALEMEX.QUARINIA.Plan_Common
         /// </summary>
         public bool IsOk = false;
         private BRALEMEX.QUARINIA.BusinessLogic.Plan.Plan objPlan;
-        /// <summary>
-        /// true：确定时立即保存配置；false：只改规划的账户列表，随规划保存
-        /// </summary>
-        private bool blnIsSave;
         private DataTable dtConfigAccount;
         #endregion
 
         #region 构造函数
+        /// <summary>
+        /// 确定时立即保存规划的账户配置（_IsSave 为 true，唯一的调用者如此）
+        /// </summary>
         public frmAccountConfigure(BRALEMEX.QUARINIA.BusinessLogic.Plan.Plan _Plan, bool _IsSave)
         {
             InitializeComponent();
             objPlan = _Plan;
-            blnIsSave = _IsSave;
         }
         #endregion
 
@@ -38,17 +36,13 @@ namespace BRALEMEX.QUARINIA.Plan_Common
         {
             this.AcceptButton = this.btnOk;
             this.CancelButton = this.btnCancel;
-            // 立即保存时从库中读取配置，否则编辑规划自己的账户列表
-            dtConfigAccount = blnIsSave ? objPlan.FortuneAccountInfo.GetFinanceAccountConfig(false) : objPlan.FinanceAccountList;
+            dtConfigAccount = objPlan.FortuneAccountInfo.GetFinanceAccountConfig(false);
             this.gcConfigAccount.DataSource = dtConfigAccount;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (blnIsSave)
-            {
-                objPlan.FortuneAccountInfo.SetFinanceAccountConfig(dtConfigAccount);
-            }
+            objPlan.FortuneAccountInfo.SetFinanceAccountConfig(dtConfigAccount);
             IsOk = true;
             this.Close();
         }

@@ -110,19 +110,6 @@ namespace BRALEMEX.QUARINIA.ControlLibrary
             get { return blnIsEnterSelectAll; }
             set { blnIsEnterSelectAll = value; }
         }
-
-        /// <summary>
-        /// 输入值作为数值(不是数值时为0)
-        /// </summary>
-        [Browsable(false)]
-        public double ValueNum
-        {
-            get
-            {
-                double dblValue;
-                return EditValue != null && double.TryParse(EditValue.ToString(), out dblValue) ? dblValue : 0;
-            }
-        }
         #endregion
 
         protected override void OnEnter(EventArgs e)

@@ -53,7 +53,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
         public Hashtable UserMonthValue
         {
             get { return hsUserMonthValue; }
-            set { hsUserMonthValue = value == null ? new Hashtable() : value; }
+            set { hsUserMonthValue = value; }
         }
         #endregion
 

@@ -13,23 +13,10 @@ namespace BRALEMEX.QUARINIA.Common
     {
         #region 提示信息
 
-        /// <summary>显示提示信息的方法</summary>
-        public delegate void MessageHandler(string strMessage, string strCaption);
-
-        /// <summary>
-        /// 提示信息经由此处显示，平时是消息框；测试可换成不弹窗的方法。它只显示信息，与许可检查的结果无关。
-        /// </summary>
-        public static MessageHandler MessageShower = new MessageHandler(ShowMessageBox);
-
-        private static void ShowMessageBox(string strMessage, string strCaption)
-        {
-            MessageBox.Show(strMessage, strCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         /// <summary>显示提示信息</summary>
         public static void ShowMessage(string strMessage, string strCaption)
         {
-            MessageShower(strMessage, strCaption);
+            MessageBox.Show(strMessage, strCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #endregion

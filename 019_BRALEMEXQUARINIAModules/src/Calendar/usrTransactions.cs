@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using BRALEMEX.QUARINIA.BusinessLogic.Common;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
@@ -28,20 +27,16 @@ namespace BRALEMEX.QUARINIA.Calendar
         /// <summary>
         /// 是否显示说明行
         /// </summary>
-        [Category("Appearance"), DefaultValue(true)]
         public bool ShowHelpInfo
         {
-            get { return lblInfo.Visible; }
             set { lblInfo.Visible = value; }
         }
 
         /// <summary>
         /// 是否显示标题栏
         /// </summary>
-        [Category("Appearance"), DefaultValue(true)]
         public bool ShowPanTop
         {
-            get { return fctList.HeadStyle != BRALEMEX.QUARINIA.ControlLibrary.FunctionControl.enumHeadStyle.None; }
             set
             {
                 fctList.HeadStyle = value ? BRALEMEX.QUARINIA.ControlLibrary.FunctionControl.enumHeadStyle.DefaultStyle

@@ -8,7 +8,7 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         private readonly AppearanceObject objOwner;
-        private bool blnUseFont, blnUseForeColor, blnUseBackColor, blnUseBorderColor, blnUseTextOptions, blnUseImage;
+        private bool blnUseFont, blnUseForeColor, blnUseBackColor, blnUseBorderColor, blnUseTextOptions;
 
         public AppearanceOptions(AppearanceObject owner) { objOwner = owner; }
 
@@ -17,7 +17,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get { return blnUseBackColor; } set { blnUseBackColor = value; objOwner.OnChanged(); } }
         public bool UseBorderColor { get { return blnUseBorderColor; } set { blnUseBorderColor = value; objOwner.OnChanged(); } }
         public bool UseTextOptions { get { return blnUseTextOptions; } set { blnUseTextOptions = value; objOwner.OnChanged(); } }
-        public bool UseImage { get { return blnUseImage; } set { blnUseImage = value; objOwner.OnChanged(); } }
     }
 
     /// <summary>Alignment, wrapping and trimming of a text.</summary>
@@ -35,14 +34,6 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get { return enmVAlignment; } set { enmVAlignment = value; objOwner.OnChanged(); } }
         public WordWrap WordWrap { get { return enmWordWrap; } set { enmWordWrap = value; objOwner.OnChanged(); } }
         public Trimming Trimming { get { return enmTrimming; } set { enmTrimming = value; objOwner.OnChanged(); } }
-
-        /// <summary>The alignment as a Windows Forms content alignment (middle row).</summary>
-        public ContentAlignment ToContentAlignment()
-        {
-            if (enmHAlignment == HorzAlignment.Far) return ContentAlignment.MiddleRight;
-            if (enmHAlignment == HorzAlignment.Center) return ContentAlignment.MiddleCenter;
-            return ContentAlignment.MiddleLeft;
-        }
     }
 
     /// <summary>Colours, font and text options of one visual element.</summary>

@@ -108,13 +108,12 @@ namespace DevExpress.XtraCharts
         private SeriesViewBase objView = new SideBySideBarSeriesView();
         private PointOptions objPointOptions = new PointOptions();
         private string strPointOptionsTypeName = "PointOptions";
-        private ScaleType enmArgumentScaleType = ScaleType.Qualitative, enmValueScaleType = ScaleType.Numerical;
+        private ScaleType enmArgumentScaleType = ScaleType.Qualitative;
 
         public SeriesViewBase View { get { return objView; } set { objView = value ?? new SideBySideBarSeriesView(); } }
         public PointOptions PointOptions { get { return objPointOptions; } set { objPointOptions = value ?? new PointOptions(); } }
         public string PointOptionsTypeName { get { return strPointOptionsTypeName; } set { strPointOptionsTypeName = value; } }
         public ScaleType ArgumentScaleType { get { return enmArgumentScaleType; } set { enmArgumentScaleType = value; } }
-        public ScaleType ValueScaleType { get { return enmValueScaleType; } set { enmValueScaleType = value; } }
     }
 
     public class Series : SeriesBase, ISupportInitialize

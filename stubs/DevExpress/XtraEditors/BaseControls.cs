@@ -245,7 +245,6 @@ namespace DevExpress.XtraEditors
     public class GroupControl : PanelControl
     {
         private readonly AppearanceObject objAppearanceCaption = new AppearanceObject();
-        private bool blnShowCaption = true;
 
         public GroupControl()
         {
@@ -254,10 +253,8 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject AppearanceCaption { get { return objAppearanceCaption; } }
 
-        public bool ShowCaption { get { return blnShowCaption; } set { blnShowCaption = value; PerformLayout(); Invalidate(); } }
-
         /// <summary>Height of the caption bar.</summary>
-        protected virtual int CaptionHeight { get { return blnShowCaption ? objAppearanceCaption.GetFont(Font).Height + 6 : 0; } }
+        protected virtual int CaptionHeight { get { return objAppearanceCaption.GetFont(Font).Height + 6; } }
 
         public override Rectangle DisplayRectangle
         {
@@ -274,7 +271,6 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!blnShowCaption) return;
             Rectangle rect = new Rectangle(BorderWidth, BorderWidth, Width - 2 * BorderWidth, CaptionHeight);
             using (Brush objBrush = new SolidBrush(objAppearanceCaption.GetBackColor(SystemColors.ControlLight)))
             {

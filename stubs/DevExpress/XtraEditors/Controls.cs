@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors.Controls
         private ButtonPredefines enmKind = ButtonPredefines.Combo;
         private string strCaption = "";
         private int intWidth = -1;
-        private bool blnEnabled = true, blnVisible = true, blnIsLeft;
+        private bool blnEnabled = true, blnVisible = true;
         private HorzAlignment enmImageAlignment = HorzAlignment.Center;
         private Image objImage;
         private object objTag;
@@ -37,7 +37,6 @@ namespace DevExpress.XtraEditors.Controls
             intWidth = width;
             blnEnabled = enabled;
             blnVisible = visible;
-            blnIsLeft = isLeft;
             enmImageAlignment = imageAlignment;
             objImage = image;
         }
@@ -47,7 +46,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get { return intWidth; } set { intWidth = value; } }
         public bool Enabled { get { return blnEnabled; } set { blnEnabled = value; } }
         public bool Visible { get { return blnVisible; } set { blnVisible = value; } }
-        public bool IsLeft { get { return blnIsLeft; } set { blnIsLeft = value; } }
         public HorzAlignment ImageAlignment { get { return enmImageAlignment; } set { enmImageAlignment = value; } }
         public Image Image { get { return objImage; } set { objImage = value; } }
         public object Tag { get { return objTag; } set { objTag = value; } }

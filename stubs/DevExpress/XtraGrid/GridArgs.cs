@@ -15,19 +15,18 @@ namespace DevExpress.XtraGrid
         private readonly AppearanceObject objAppearance = new AppearanceObject();
         private GridColumn objColumn;
         private FormatConditionEnum enmCondition = FormatConditionEnum.None;
-        private object objValue1, objValue2;
+        private object objValue1;
 
         public AppearanceObject Appearance { get { return objAppearance; } }
         public GridColumn Column { get { return objColumn; } set { objColumn = value; } }
         public FormatConditionEnum Condition { get { return enmCondition; } set { enmCondition = value; } }
         public object Value1 { get { return objValue1; } set { objValue1 = value; } }
-        public object Value2 { get { return objValue2; } set { objValue2 = value; } }
 
         /// <summary>True when the value meets the condition (numbers compare as numbers, else as text).</summary>
         public virtual bool IsFit(object value)
         {
             if (value == null || value == DBNull.Value) return false;
-            int intC1 = Compare(value, objValue1), intC2 = Compare(value, objValue2);
+            int intC1 = Compare(value, objValue1);
             switch (enmCondition)
             {
                 case FormatConditionEnum.Equal: return intC1 == 0;
@@ -36,8 +35,6 @@ namespace DevExpress.XtraGrid
                 case FormatConditionEnum.LessOrEqual: return intC1 <= 0;
                 case FormatConditionEnum.Greater: return intC1 > 0;
                 case FormatConditionEnum.GreaterOrEqual: return intC1 >= 0;
-                case FormatConditionEnum.Between: return intC1 >= 0 && intC2 <= 0;
-                case FormatConditionEnum.NotBetween: return intC1 < 0 || intC2 > 0;
                 default: return false;
             }
         }
@@ -72,15 +69,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        private readonly int intPrevFocusedRowHandle, intFocusedRowHandle;
+        private readonly int intFocusedRowHandle;
 
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
         {
-            intPrevFocusedRowHandle = prevFocusedRowHandle;
             intFocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get { return intPrevFocusedRowHandle; } }
         public int FocusedRowHandle { get { return intFocusedRowHandle; } }
     }
 

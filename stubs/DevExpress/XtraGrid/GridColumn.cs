@@ -94,9 +94,6 @@ namespace DevExpress.XtraGrid.Columns
 
         /// <summary>The view the column belongs to.</summary>
         public GridView View { get { return objView; } }
-
-        /// <summary>Position in the view's column collection.</summary>
-        public int AbsoluteIndex { get { return objView == null ? -1 : objView.Columns.IndexOf(this); } }
         #endregion
 
         internal void SetView(GridView view) { objView = view; }

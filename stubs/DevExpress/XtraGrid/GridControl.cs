@@ -243,11 +243,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void BeginInit() { intUpdate++; }
         public virtual void EndInit() { intUpdate--; ApplyView(); }
-        public virtual void BeginUpdate() { intUpdate++; }
-        public virtual void EndUpdate() { intUpdate--; ApplyView(); }
         public void LayoutChanged() { ApplyView(); }
 
-        /// <summary>True between BeginInit/BeginUpdate and their end.</summary>
+        /// <summary>True between BeginInit and EndInit.</summary>
         protected bool IsUpdating { get { return intUpdate > 0; } }
 
         public virtual void RefreshData()

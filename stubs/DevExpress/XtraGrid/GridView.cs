@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private bool blnShowGroupPanel = true, blnShowIndicator = true, blnShowColumnHeaders = true, blnShowHorzLines = true,
             blnShowVertLines = true, blnEnableAppearanceEvenRow, blnEnableAppearanceOddRow, blnAllowCellMerge, blnRowAutoHeight,
-            blnShowDetailButtons = true, blnShowFooter;
+            blnShowDetailButtons = true;
         private ShowFilterPanelMode enmShowFilterPanelMode = ShowFilterPanelMode.Default;
 
         public GridOptionsView(GridView view) : base(view) { }
@@ -42,7 +42,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowCellMerge { get { return blnAllowCellMerge; } set { blnAllowCellMerge = value; OnChanged(); } }
         public bool RowAutoHeight { get { return blnRowAutoHeight; } set { blnRowAutoHeight = value; } }
         public bool ShowDetailButtons { get { return blnShowDetailButtons; } set { blnShowDetailButtons = value; } }
-        public bool ShowFooter { get { return blnShowFooter; } set { blnShowFooter = value; } }
         public ShowFilterPanelMode ShowFilterPanelMode { get { return enmShowFilterPanelMode; } set { enmShowFilterPanelMode = value; } }
     }
 
@@ -91,7 +90,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The appearances of the parts of a grid view.</summary>
     public class GridViewAppearances
     {
-        private readonly AppearanceObject[] arrItems = new AppearanceObject[13];
+        private readonly AppearanceObject[] arrItems = new AppearanceObject[11];
 
         public GridViewAppearances(EventHandler changed)
         {
@@ -106,15 +105,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject EvenRow { get { return arrItems[1]; } }
         public AppearanceObject OddRow { get { return arrItems[2]; } }
         public AppearanceObject FocusedRow { get { return arrItems[3]; } }
-        public AppearanceObject FocusedCell { get { return arrItems[4]; } }
-        public AppearanceObject HideSelectionRow { get { return arrItems[5]; } }
-        public AppearanceObject SelectedRow { get { return arrItems[6]; } }
-        public AppearanceObject HeaderPanel { get { return arrItems[7]; } }
-        public AppearanceObject FooterPanel { get { return arrItems[8]; } }
-        public AppearanceObject HorzLine { get { return arrItems[9]; } }
-        public AppearanceObject VertLine { get { return arrItems[10]; } }
-        public AppearanceObject Empty { get { return arrItems[11]; } }
-        public AppearanceObject GroupPanel { get { return arrItems[12]; } }
+        public AppearanceObject HideSelectionRow { get { return arrItems[4]; } }
+        public AppearanceObject SelectedRow { get { return arrItems[5]; } }
+        public AppearanceObject HeaderPanel { get { return arrItems[6]; } }
+        public AppearanceObject FooterPanel { get { return arrItems[7]; } }
+        public AppearanceObject HorzLine { get { return arrItems[8]; } }
+        public AppearanceObject VertLine { get { return arrItems[9]; } }
+        public AppearanceObject Empty { get { return arrItems[10]; } }
     }
     #endregion
 

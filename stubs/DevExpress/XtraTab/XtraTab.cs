@@ -16,15 +16,13 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        private readonly XtraTabPage objPrevPage, objPage;
+        private readonly XtraTabPage objPage;
 
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
         {
-            objPrevPage = prevPage;
             objPage = page;
         }
 
-        public XtraTabPage PrevPage { get { return objPrevPage; } }
         public XtraTabPage Page { get { return objPage; } }
     }
 
@@ -36,7 +34,6 @@ namespace DevExpress.XtraTab
     {
         private readonly AppearanceObject objPageClient = new AppearanceObject();
         private readonly AppearanceObject objHeader = new AppearanceObject();
-        private readonly AppearanceObject objHeaderActive = new AppearanceObject();
 
         public PageAppearance(Control page)
         {
@@ -46,7 +43,6 @@ namespace DevExpress.XtraTab
 
         public AppearanceObject PageClient { get { return objPageClient; } }
         public AppearanceObject Header { get { return objHeader; } }
-        public AppearanceObject HeaderActive { get { return objHeaderActive; } }
     }
 
     /// <summary>A page of a tab control.</summary>
@@ -160,12 +156,6 @@ namespace DevExpress.XtraTab
                 OnPagesChanged();
                 OnSelectedPageChanged(new TabPageChangedEventArgs(objPrev, value));
             }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return objSelected == null ? -1 : objTabPages.IndexOf(objSelected); }
-            set { SelectedTabPage = value >= 0 && value < objTabPages.Count ? objTabPages[value] : null; }
         }
 
         protected virtual void OnSelectedPageChanged(TabPageChangedEventArgs e)

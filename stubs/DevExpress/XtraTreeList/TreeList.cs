@@ -14,11 +14,10 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsView
     {
-        private bool blnShowSummaryFooter, blnShowIndicator = true, blnShowColumns = true;
+        private bool blnShowSummaryFooter, blnShowIndicator = true;
 
         public bool ShowSummaryFooter { get { return blnShowSummaryFooter; } set { blnShowSummaryFooter = value; } }
         public bool ShowIndicator { get { return blnShowIndicator; } set { blnShowIndicator = value; } }
-        public bool ShowColumns { get { return blnShowColumns; } set { blnShowColumns = value; } }
     }
 
     public class TreeListAppearances
