@@ -10,7 +10,6 @@ using BRALEMEX.QUARINIA.Planning;
 using BRALEMEX.QUARINIA.Planning.Assumptions;
 using Xunit;
 using static BRALEMEX.QUARINIA.Tests.Ui;
-using Licence = BRALEMEX.QUARINIA.Common.CommFunction;
 
 namespace BRALEMEX.QUARINIA.Tests
 {
