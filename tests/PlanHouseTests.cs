@@ -62,6 +62,15 @@ namespace BRALEMEX.QUARINIA.Tests
 
             Click(frm, "btnNext");
             Assert.Equal("15,000.00元", Label(F<UcHouseAbility>(frm, "objUcAbility"), "每月现金流结余"));
+            // 编辑 shows the cash flow: the month's spending, and the expenses in all (spending, loans, plans' saving)
+            object[] arrCashFlow = null;
+            OnDialog<Plan_Common.CashFlowBalance.frmCashFlowBalance>(dlg =>
+            {
+                arrCashFlow = new object[] { Label(dlg, "家庭月消费支出："), Label(dlg, "家庭月支出：") };
+                dlg.Close();
+            });
+            Edit(F<object>(F<UcHouseAbility>(frm, "objUcAbility"), "ucPanel1"));
+            Assert.Equal(new object[] { "5,000.00 元", "5,000.00 元" }, arrCashFlow);
             Click(frm, "btnNext");
             Goal(frm, "买房");
             Assert.Equal("1,260,000.00元", Label(F<UcHouseGoal>(frm, "objUcGoal"), "按揭贷款金额："));

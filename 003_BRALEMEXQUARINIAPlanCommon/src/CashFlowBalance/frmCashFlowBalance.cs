@@ -615,13 +615,14 @@ namespace BRALEMEX.QUARINIA.Plan_Common.CashFlowBalance
 			double expend = bson.Expend/12;
 			double loan = bson.LoanPay/12;
 			lblIncome.Content = Format.ToNumber(income) + " 元";
-			lblExpend.Content = Format.ToNumber(expend) + " 元"; 
+			lblPayValue.Content = Format.ToNumber(expend) + " 元"; 
 			lblLoan.Content = Format.ToNumber(loan) + " 元"; 
 
             // Must run before the plan total and surplus are shown, because it is what fills
             // dbPlanValue.
             GetPlanMonthSaveList();//获取各个规划金额
             lblPlan.Content = Format.ToNumber(dbPlanValue) + " 元";
+            lblExpend.Content = Format.ToNumber(expend + loan + dbPlanValue) + " 元";
 
             // Surplus is monthly income minus expend, loan repayment and planned saving, e.g.
             // 10000 - 5000 - 2000 - 1500 = 1500.
