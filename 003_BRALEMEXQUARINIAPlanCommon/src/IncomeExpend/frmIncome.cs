@@ -186,7 +186,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.IncomeExpend
                 {
                     usrIncome.IsEstimate = Convert.ToBoolean(hsIsEstimate[cmbMember.ID]);
                     calGrowRate.SetValue(hsIncreaseRate[cmbMember.ID]);
-                    usrIncome.Value = PayeeIncome.GetPayeeIncomeByPayeeID(cmbMember.ID);
+                    usrIncome.Value = Convert.ToDouble(hsIncomeValue[cmbMember.ID]);
                 }
                 else
                 {
