@@ -117,6 +117,8 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
 
         private void gvOtherIncome_DoubleClick(object sender, EventArgs e)
         {
+            if (Convert.ToBoolean(gvOtherIncome.GetRowCellValue(gvOtherIncome.FocusedRowHandle, "IsCalcInPlan")))
+                return;
             EditOtherIncome();
         }
         /// <summary>
