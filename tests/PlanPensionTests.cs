@@ -155,6 +155,16 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(2L, Scalar("select count(*) from plan_pension_member where plan_ID = @p0", objPlan.PlanID));
         }
 
+        [Fact]
+        public void ChartAxisOfNineYearsOverEightBarsEndsOneStepAfterItsLastLabel()
+        {
+            string[] arrYears = new string[9];
+            for (int i = 0; i < 9; i++) arrYears[i] = new DateTime(2030 + i, 1, 1).ToString("yyyy-MM-dd");
+            // every second year, then the end label a step after 2038: a span of 10 years
+            Assert.Equal(new object[] { 10.0, "2030-01-01", "2032-01-01", "2034-01-01", "2036-01-01", "2038-01-01", "2040-01-01" },
+                PlanCommonControl.GetXYStyle(9, arrYears, 8, "Y").ToArray());
+        }
+
         private static object Content(DataTable dt, string strTitle)
         {
             return dt.Select("Title = '" + strTitle + "'")[0]["Content"];

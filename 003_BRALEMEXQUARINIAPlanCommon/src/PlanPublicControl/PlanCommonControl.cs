@@ -616,13 +616,13 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             }
             else
             {
-                // In the shortened case the span counts one bar fewer. The computed end label is
-                // moved into the second-to-last slot and the last slot is dropped, so the list
-                // holds bars-1 labels after the span.
-                double num = Convert.ToDouble(step * (lPillarNum - 2));
+                // In the shortened case the span counts only the filled slots. The computed end label is
+                // moved into the first unfilled slot and the later slots are dropped, so the list
+                // holds i+1 labels after the span.
+                double num = Convert.ToDouble(step * i);
                 PillarArray.Add(num);
-                sArray[sArray.Length - 2] = sArray[sArray.Length - 1];
-                for (int j = 0; j < sArray.Length - 1; j++)
+                sArray[i] = sArray[sArray.Length - 1];
+                for (int j = 0; j <= i; j++)
                 {
                     PillarArray.Add(sArray[j].ToString());
                 }
