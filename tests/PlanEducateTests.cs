@@ -72,6 +72,8 @@ namespace BRALEMEX.QUARINIA.Tests
 
             Click(frm, "btnNext");
             Click(frm, "btnNext");
+            // the last step offers 完成, not 下一步
+            Assert.Equal(new object[] { false, true }, new object[] { F<Control>(frm, "btnNext").Visible, F<Control>(frm, "btnOk").Visible });
             Assert.Equal("254,720.71", Label(F<UCEDUPlanend>(frm, "objUCEDUPlanend"), "因此考虑费用成长率的影响，孩子上大学的费用合计为"));
             Click(frm, "btnOk");
             Assert.True(frm.IsOk);

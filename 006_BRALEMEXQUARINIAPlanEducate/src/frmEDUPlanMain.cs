@@ -465,7 +465,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             int tatal = int.Parse(link.Substring(4));
             link = "link" + System.Convert.ToString(tatal + 1);
             link_Chick(link);
-            if (tatal == 6)
+            if (tatal == 5)
                 this.btnNext.Visible = false;
             else
             {
