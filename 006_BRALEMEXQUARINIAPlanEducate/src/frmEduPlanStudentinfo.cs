@@ -40,6 +40,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         private BRALEMEX.QUARINIA.ControlLibrary.LabelControl label11;
         private BRALEMEX.QUARINIA.ControlLibrary.LabelControl labelControl7;
         private EducationPlan EducationPlan;
+        private string strOriginalMemberID;
         /// <summary>
         /// 是否保存
         /// </summary>
@@ -570,6 +571,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             // The dialog edits the static plan held by frmEDUPlanMain directly rather than a copy.
             // The caller should check IsOk before relying on the changes.
             this.EducationPlan = frmEDUPlanMain.objEducationPlan;
+            this.strOriginalMemberID = this.EducationPlan.MemberID;
 
 
             this.cmbChild.Init(BusinessLogic.Common.InformationType.Married_Child, EducationPlan.MemberID, false, false);
@@ -672,7 +674,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             else
             {
                 // Picking a child writes MemberID into the plan at once, before OK is pressed.
-                // This happens even if the dialog is later cancelled.
+                // Cancel restores the value the plan had when the dialog opened.
                 EducationPlan.MemberID = _MemberID;
                 this.calAge.SetValue(EducationPlan.Age);
             }
@@ -733,6 +735,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
 
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
+            this.EducationPlan.MemberID = this.strOriginalMemberID;
             this.Close();
         }
 
