@@ -431,7 +431,7 @@ namespace BRALEMEX.QUARINIA.Plan_House
             this.labelControl3.TabIndex = 178;
             this.labelControl3.Text = "按揭贷款时间";
             this.labelControl3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelControl3.Unit = BRALEMEX.QUARINIA.ControlLibrary.LabelUnit.Month;
+            this.labelControl3.Unit = BRALEMEX.QUARINIA.ControlLibrary.LabelUnit.Year;
             // 
             // labelControl2
             // 
