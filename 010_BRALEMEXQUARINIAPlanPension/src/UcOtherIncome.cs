@@ -105,7 +105,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             {
                 return;
             }
-            PensionPlan.PensionPlanIncome.Rows[gridView1.FocusedRowHandle].Delete();
+            gridView1.GetDataRow(gridView1.FocusedRowHandle).Delete();
             GetSumbuget();
         }
         #endregion
