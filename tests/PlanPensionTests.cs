@@ -77,6 +77,11 @@ namespace BRALEMEX.QUARINIA.Tests
             Edit(F<object>(F<object>(frm, "ucRetireLifeGoal"), "ucPanel2"));
             Click(frm, "btnNext");
             UcSocietyInsure ucSociety = F<UcSocietyInsure>(frm, "ucSocietyInsure");
+            // a cleared box is refused with its message
+            CalcEdit calRetire = F<CalcEdit>(ucSociety, "salaryonretire");
+            calRetire.SetValue(null);
+            calRetire.DoValidate();
+            Assert.Equal("数字不能为空", Error(calRetire));
             foreach (string[] arr in new string[][] { new string[] { "avgsalary", "8000" }, new string[] { "salaryincreaserate", "5" }, new string[] { "salaryonretire", "10000" } })
             {
                 CalcEdit cal = F<CalcEdit>(ucSociety, arr[0]);

@@ -465,7 +465,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// </summary>
         private void salaryincreaserate_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (plan.AverageSalaryIncreaseRate == double.Parse(salaryincreaserate.Text) / 100)
+            if (salaryincreaserate.Text != "" && plan.AverageSalaryIncreaseRate == double.Parse(salaryincreaserate.Text) / 100)
             {
                 return;
             }
@@ -488,7 +488,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 
         private void salaryonretire_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (plan.RetiredAverageSalary == double.Parse(salaryonretire.Text))
+            if (salaryonretire.Text != "" && plan.RetiredAverageSalary == double.Parse(salaryonretire.Text))
             {
                 return;
             }
