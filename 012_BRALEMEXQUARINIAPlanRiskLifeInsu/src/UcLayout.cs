@@ -390,7 +390,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 			if (strMemberID == "" && dtFamilyMember.Rows.Count > 0)  //情景分析里增加客户
 			{
 				dtFamilyMember.Rows[0]["Select"] = true;
-                LifeRiskPlan.Owner = dtFamilyMember.Rows[0]["ownerID"].ToString();
+                strMemberID = dtFamilyMember.Rows[0]["ownerID"].ToString();
+                LifeRiskPlan.Owner = strMemberID;
 			}
 			txtPanlname.Text = LifeRiskPlan.PlanName;
 		}
