@@ -32,6 +32,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                 + "</b></font>。<font color='#ff0000'><b>";
 
             //找投保人
+            strOwnerName = "";
             if (LifeRiskPlan.Owner != null && !LifeRiskPlan.Owner.Equals(""))
             {
                 BRALEMEX.QUARINIA.BusinessLogic.Information.Payee payee = new BRALEMEX.QUARINIA.BusinessLogic.Information.Payee(LifeRiskPlan.Owner);
