@@ -442,6 +442,8 @@ namespace BRALEMEX.QUARINIA.Tests
                 DataGridView gcSummary = Find<DataGridView>(frm, "gridControl1");
                 Assert.Equal(new object[] { 18, 18, "每月储蓄目标" },
                     new object[] { gcSummary.RowCount, gcSummary.DisplayedRowCount(false), Convert.ToString(gcSummary.Rows[17].Cells[0].Value).Trim() });
+                // the summary stands above the plan's progress
+                Assert.True(Find<Control>(frm, "objusrPlanProgress").Top >= gcSummary.Parent.Parent.Bottom);
                 MenuClick(frm, "家庭储蓄规划");
                 Application.DoEvents();
                 Assert.Equal("家庭储蓄规划", F<Control>(frm, "lblPlanName").Text);

@@ -47,8 +47,9 @@ namespace BRALEMEX.QUARINIA.Planning.PlanDetails
                 this.objusrPlanSummary = new usrPlanSummary();
                 this.objusrPlanSummary.Dock = System.Windows.Forms.DockStyle.Top;
             }
-            // All children dock Top, so the order they are added decides how they stack. Keep the
-            // summary, then the spacer, then the progress view.
+            // All children dock Top, and the control at the back docks first. The summary and the
+            // spacer are sent to the back at the end, so the summary stacks above the spacer and the
+            // progress view.
             this.Controls.Add(this.objusrPlanSummary);
             this.objusrPlanSummary.Refresh(this.objPlan);
 
@@ -104,6 +105,8 @@ namespace BRALEMEX.QUARINIA.Planning.PlanDetails
                     this.objusrPlanProgress.Refresh(objPlan);
                     break;
             }
+            this.objPanelControl.SendToBack();
+            this.objusrPlanSummary.SendToBack();
 
         }
         #endregion
