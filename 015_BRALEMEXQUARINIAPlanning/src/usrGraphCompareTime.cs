@@ -112,12 +112,14 @@ namespace BRALEMEX.QUARINIA.Planning
                     iTotalMonth = 1;
                 // 计算得出当前每个月的存储钱数
                 double dblMonthMealValue = (dblLastValue - objPlan.CurrentCash) / iTotalMonth;
+                if (dblMonthMealValue < 0)
+                    dblMonthMealValue = 0;
 
                 DateTime date = DateTime.Today;
                 // Projects month by month from today until the goal is reached. If nothing is
                 // saved and nothing is growing, the loop never starts.
                 while (dblAfterBagGausValue < objPlan.ExpectValue &&
-                       (dblMonthMealValue > 0 || dblAfterBagGausValue > 0))
+                       (dblMonthMealValue > 0 || (dblLastValue > 0 && objPlan.YieldRate > 0)))
                 {
                     // 执行计算
                     double dblInvest = Calculator.txtInvest(dblLastValue, objPlan.YieldRate, DateTime.Today, date, objPlan.SaveInterval);
