@@ -72,10 +72,15 @@ namespace BRALEMEX.QUARINIA.Planning
 
 		private int Refresh(DataTable dtMonthSavings)
 		{
-			// With no plan rows this returns 0 before any summary row is added, so the grid, label
-			// and height keep whatever the previous refresh left.
+			// With no plan rows this shows the no-plan message and returns 0 before any summary
+			// row is added.
 			if (dtMonthSavings.Rows.Count == 0)
 			{
+				gcMonthSavings.DataSource = dtMonthSavings;
+				gcMonthSavings.Visible = false;
+				lblInfo.Text = "当前没有创建财务规划。";
+				fctFortuneAccountList.Height = 60;
+				this.Height = fctFortuneAccountList.Height;
 				return 0;
 			}
 			DateTime dtBeginDate = DateTime.Now;
