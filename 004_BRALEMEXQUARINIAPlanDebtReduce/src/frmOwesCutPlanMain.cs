@@ -385,7 +385,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
 
         private void ucOwesCutMainLeft1_linkClick(string linklabel)
         {
-            linkLanle_Click(linklabel);
+            ShowPage(linklabel);
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
             this.Close();
         }
 
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {          
             // Every step but the first is refreshed on each visit, so it shows the current plan. A
             // name not listed leaves the shown step unchanged, but the buttons are still updated.
@@ -459,7 +459,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
             this.ucOwesCutMainLeft1.SelectPre();
             int linkIndex = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(linkIndex - 1);
-            linkLanle_Click(link);
+            ShowPage(link);
             // linkIndex is the step before the move; 2 means the wizard is now on step 1.
             if (linkIndex == 2)
             {
@@ -479,7 +479,7 @@ namespace BRALEMEX.QUARINIA.Plan_DebtReduce
             this.ucOwesCutMainLeft1.SelectedNext();
             int linkIndex = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(linkIndex + 1);
-            linkLanle_Click(link);
+            ShowPage(link);
             // linkIndex is the step before the move; 8 means the wizard is now on step 9.
             if (linkIndex == 8)
             {

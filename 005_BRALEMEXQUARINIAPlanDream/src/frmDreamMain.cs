@@ -332,10 +332,10 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
 		#region 事件
 		private void ucDreamLeft_linkClick(string linklabel)
 		{
-			linkLanle_Click(linklabel);
+			ShowPage(linklabel);
 		}
 		//点击左侧链接标签
-		private void linkLanle_Click(string linkName)
+		private void ShowPage(string linkName)
 		{
 			switch (linkName)
 			{
@@ -401,7 +401,7 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
 			// throw.
 			int index=int.Parse(link.Substring(4));
 			link="link"+Convert.ToString(index-1);
-			linkLanle_Click(link);
+			ShowPage(link);
 			// index is the step before moving, so 2 means the wizard has just landed on step 1 and
 			// there is no earlier step.
 			if (index==2)
@@ -424,7 +424,7 @@ namespace BRALEMEX.QUARINIA.Plan_Dream
 			ucDreamLeft.SelectedNext();
 			int index=int.Parse(link.Substring(4));
 			link="link"+Convert.ToString(index+1);
-			linkLanle_Click(link);
+			ShowPage(link);
 			// index 4 means the wizard has just moved to step 5, the last one; LinkClick has
 			// already shown the finish button there.
 			if (index==4)

@@ -395,7 +395,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         // 参数  : linkName    标签名
         /// 返回值:无
         /// </summary>
-        private void link_Chick(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -444,7 +444,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             // example, on "link3" tatal is 3 and the target becomes "link2".
             int tatal = int.Parse(link.Substring(4));
             link = "link" + System.Convert.ToString(tatal - 1);
-            link_Chick(link);
+            ShowPage(link);
             // tatal is the page being left, so 2 means the wizard has just moved to the first
             // page.
             if (tatal == 2)
@@ -464,7 +464,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             // For example, on "link4" tatal is 4 and the target becomes "link5".
             int tatal = int.Parse(link.Substring(4));
             link = "link" + System.Convert.ToString(tatal + 1);
-            link_Chick(link);
+            ShowPage(link);
             if (tatal == 5)
                 this.btnNext.Visible = false;
             else
@@ -528,7 +528,7 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
         //标签点击时间处理
         private void ucEDUPlanLeft1_linkClick(string linklabel)
         {
-            link_Chick(linklabel);
+            ShowPage(linklabel);
         }
         #endregion
     }

@@ -108,7 +108,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
         /// 函数功能：标签切换
         /// 参数  : linkName    标签名
         /// </summary>
-        private void link_Chick(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -152,7 +152,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
             // link 形如 "linkN"，Substring(4) 为第几步
             int tatal = int.Parse(link.Substring(4));
             link = "link" + System.Convert.ToString(tatal - 1);
-            link_Chick(link);
+            ShowPage(link);
             if (tatal == 2)
                 this.btnPrv.Visible = false;
             else
@@ -169,7 +169,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
             this.ucMeetLeft1.SelectedNext();
             int tatal = int.Parse(link.Substring(4));
             link = "link" + System.Convert.ToString(tatal + 1);
-            link_Chick(link);
+            ShowPage(link);
             if (tatal == 4)
                 this.btnNext.Visible = false;
             else
@@ -225,7 +225,7 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
         //标签点击事件处理
         private void ucMeetLeft1_linkClick(string linklabel)
         {
-            link_Chick(linklabel);
+            ShowPage(linklabel);
         }
 
         private void objusrPlanAccountInfo_Leave(object sender, EventArgs e)

@@ -396,7 +396,7 @@ namespace BRALEMEX.QUARINIA.Plan_House
 
         private void ucHouseLeft1_linkClick(string linklabel)
         {
-            linkLanle_Click(linklabel);
+            ShowPage(linklabel);
         }
 
          /// <summary>
@@ -404,7 +404,7 @@ namespace BRALEMEX.QUARINIA.Plan_House
          /// made on other pages appear every time it is revisited. LinkClick then sets the button
          /// visibility for that step.
          /// </summary>
-         private void linkLanle_Click(string linkName)
+         private void ShowPage(string linkName)
          {
              switch (linkName)
              {
@@ -450,10 +450,10 @@ namespace BRALEMEX.QUARINIA.Plan_House
              // digits or int.Parse throws. Example: "link3" gives 3, and the next step is "link4".
              int strlinknum = int.Parse(link.Substring(4));
              link = "link" + Convert.ToString(strlinknum + 1);
-             linkLanle_Click(link);
+             ShowPage(link);
              
              // strlinknum holds the step before the move, so this branch runs only when Next is
-             // pressed on step 6 and leads to "link7", which no case in linkLanle_Click handles.
+             // pressed on step 6 and leads to "link7", which no case in ShowPage handles.
              // Normally LinkClick has already hidden Next on step 6.
              if (strlinknum == 6)
              {
@@ -475,7 +475,7 @@ namespace BRALEMEX.QUARINIA.Plan_House
              ucHouseLeft1.SelectPre();
              int strlinknum = int.Parse(link.Substring(4));
              link = "link" + Convert.ToString(strlinknum - 1);
-             linkLanle_Click(link);
+             ShowPage(link);
              // As with Next, strlinknum is the step before the move: leaving step 2 lands on step
              // 1, where there is no earlier step, so Previous is hidden.
              if (strlinknum == 2)

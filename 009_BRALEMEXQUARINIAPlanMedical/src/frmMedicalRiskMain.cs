@@ -98,7 +98,7 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
         /// <summary>
         /// 显示一步的页面并刷新它的数据
         /// </summary>
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -139,21 +139,21 @@ namespace BRALEMEX.QUARINIA.Plan_Medical
 
         private void ucMedicalRiskLeft1_linkClick(string linklabel)
         {
-            this.linkLanle_Click(linklabel);
+            this.ShowPage(linklabel);
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
             this.ucMedicalRiskLeft1.SelectedNext();
             int linknum = int.Parse(link.Substring(4));
-            linkLanle_Click("link" + Convert.ToString(linknum + 1));
+            ShowPage("link" + Convert.ToString(linknum + 1));
         }
 
         private void btnPrv_Click(object sender, EventArgs e)
         {
             this.ucMedicalRiskLeft1.SelectPre();
             int linknum = int.Parse(link.Substring(4));
-            linkLanle_Click("link" + Convert.ToString(linknum - 1));
+            ShowPage("link" + Convert.ToString(linknum - 1));
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -127,7 +127,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// <summary>
         /// 显示一步的页面并刷新它的数据
         /// </summary>
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -161,7 +161,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 
         private void ucPensionLeft1_linkClick(string linklabel)
         {
-            this.linkLanle_Click(linklabel);
+            this.ShowPage(linklabel);
         }
 
         private void btnNext_Click(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             }
             this.ucPensionLeft1.SelectedNext();
             int linknum = int.Parse(link.Substring(4));
-            linkLanle_Click("link" + Convert.ToString(linknum + 1));
+            ShowPage("link" + Convert.ToString(linknum + 1));
         }
 
         private void btnPrv_Click(object sender, EventArgs e)
@@ -183,7 +183,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             }
             this.ucPensionLeft1.SelectPre();
             int linknum = int.Parse(link.Substring(4));
-            linkLanle_Click("link" + Convert.ToString(linknum - 1));
+            ShowPage("link" + Convert.ToString(linknum - 1));
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -350,13 +350,13 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
         /// </summary>
         void ucBigPieceBuyLeft1_linkClick(string linklabel)
         {
-            linkLanle_Click(linklabel);
+            ShowPage(linklabel);
         }
 
         /// <summary>
         /// 绑定连接事件
         /// </summary>
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             // Each page, apart from the introduction, reloads its data whenever it is shown. This
             // lets it pick up edits made on other pages.
@@ -439,7 +439,7 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
             // gives 3. Every page key must keep that "linkN" shape or int.Parse throws here.
             int i = int.Parse(this.link.Substring(4));
             link = "link" + System.Convert.ToString(i - 1);
-            this.linkLanle_Click(link);//继续编制
+            this.ShowPage(link);//继续编制
             // Going back from page 2 lands on page 1, which has no previous page.
             if (i == 2)
             {
@@ -470,7 +470,7 @@ namespace BRALEMEX.QUARINIA.Plan_Purchase
             // "link5", the summary page, so the next button is hidden when i was 4.
             int i = int.Parse(this.link.Substring(4));
             link = "link" + System.Convert.ToString(i + 1);
-            this.linkLanle_Click(link);//继续编制
+            this.ShowPage(link);//继续编制
             // LinkClick has already set the buttons for the new page. This repeats the hiding of
             // the next button for the last page.
             if (i == 4)

@@ -2097,7 +2097,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 		/// 超级链接点击事件
 		/// </summary>
 		/// <param name="linkName">链接地址名称</param>
-		public void linkLanle_Click(string linkName)
+		public void ShowPage(string linkName)
 		{
 
 			switch (linkName)
@@ -2178,7 +2178,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // link4, so the count never goes past the last page.
             int tag = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(tag + 1);
-            this.linkLanle_Click(link);
+            this.ShowPage(link);
 		}
 
 
@@ -2193,7 +2193,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // link1, so the count never drops below 1.
             int tag = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(tag - 1);
-            this.linkLanle_Click(link);
+            this.ShowPage(link);
 		}
 		#endregion
 		#region 自定义类
@@ -2234,7 +2234,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                 }
             }
 			link="link"+tag;
-			// Button visibility is set here as well as in linkLanle_Click, so the buttons stay
+			// Button visibility is set here as well as in ShowPage, so the buttons stay
 			// right whether the page changes through a tab header or through the Next and Previous
 			// buttons.
 			LinkClick(link);

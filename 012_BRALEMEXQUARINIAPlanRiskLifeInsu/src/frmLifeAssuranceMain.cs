@@ -361,10 +361,10 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 
         private void ucLifeAssuranceLeft1_linkClick(string linklabel)
         {
-            this.linkLanle_Click(linklabel);  
+            this.ShowPage(linklabel);  
         }
 
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -500,7 +500,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // "link3" gives n = 3 and moves to "link4".
             int n = int.Parse(this.link.Substring(4));
             link = "link"+Convert .ToString(n+1);
-            this.linkLanle_Click(link);
+            this.ShowPage(link);
             if (n == 10)
             {
                 btnNext.Visible = false;
@@ -524,7 +524,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // first page, so Previous is hidden there.
             int n = int.Parse(this.link.Substring(4));
             link = "link" + Convert.ToString(n -1);
-            this.linkLanle_Click(link);
+            this.ShowPage(link);
             if (n == 2)
             {
                 btnPrv.Visible = false;

@@ -27,7 +27,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
 
         }
 
-        public void linkLanle_Click(string linkName)
+        public void ShowPage(string linkName)
         {
           
             switch (linkName)
@@ -96,7 +96,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // step 1.
             int itag = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(itag + 1);
-            linkLanle_Click(link);
+            ShowPage(link);
         }
 
         //上一步
@@ -106,7 +106,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // 1, so "link0" is never built.
             int itag = int.Parse(link.Substring(4));
             link = "link" + Convert.ToString(itag - 1);
-            linkLanle_Click(link);
+            ShowPage(link);
         }
 
         //选择页面

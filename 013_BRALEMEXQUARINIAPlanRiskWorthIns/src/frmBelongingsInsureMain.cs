@@ -353,7 +353,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
         #endregion
         private void ucBelongingsLeft1_linkClick(string linklabel)
         {
-            this.linkLanle_Click(linklabel);
+            this.ShowPage(linklabel);
         }
         /// <summary>
         /// "link1" and "link9" are the ends of the sequence. Prev is hidden on the first page, and
@@ -387,7 +387,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
         /// at most one of them exists at a time. Pages 1 and 5 to 9 are kept for the whole life of
         /// the form. Pages 5 to 9 are refreshed after they are placed.
         /// </summary>
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -459,7 +459,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
             // "link4". This only works while every page name is "link" followed by a number.
             int linknum = int.Parse(link.Substring(4));
             this.link = "link" + Convert.ToString(linknum + 1);
-            linkLanle_Click(link);
+            ShowPage(link);
             // The old number 8 means the form is now on "link9", the last page. LinkClick has
             // already set the buttons for that page.
             if (linknum == 8)
@@ -483,7 +483,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
             this.ucBelongingsLeft1.SelectPre();
             int linknum = int.Parse(link.Substring(4));
             this.link = "link" + Convert.ToString(linknum - 1);
-            linkLanle_Click(link);
+            ShowPage(link);
             // The old number 2 means the form is now back on "link1", the first page.
             if (linknum == 2)
             {

@@ -344,9 +344,9 @@ namespace BRALEMEX.QUARINIA.Plan_Savings
 
 		private void ucSavingsLeft_linkClick(string linklabel)
 		{
-			linkLanle_Click(linklabel);
+			ShowPage(linklabel);
 		}
-		private void linkLanle_Click(string linkName)
+		private void ShowPage(string linkName)
 		{
 			switch(linkName) 
 			{
@@ -418,7 +418,7 @@ namespace BRALEMEX.QUARINIA.Plan_Savings
 			// step number, so "link3" gives 3 and moves to "link2".
 			int pre=Int32.Parse(link.Substring(4));//获知当前是第几个要素
 			link="link"+Convert.ToString(pre-1);//对要素进行操作
-			linkLanle_Click(link);
+			ShowPage(link);
 			// pre is the step before moving, so pre 2 means the intro step is now shown and there
 			// is no step to go back to.
 			if(pre==2)
@@ -440,7 +440,7 @@ namespace BRALEMEX.QUARINIA.Plan_Savings
 			ucSavingsLeft1.SelectedNext();
 			int next=Int32.Parse(link.Substring(4));//获知当前是第几个要素
 			link="link"+Convert.ToString(next+1);//对要素进行操作
-			linkLanle_Click(link);
+			ShowPage(link);
 			// next is the step before moving, so next 3 means the summary step is now shown and
 			// the finish button replaces the next button.
 			if(next==3)

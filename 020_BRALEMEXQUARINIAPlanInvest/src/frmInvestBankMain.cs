@@ -98,10 +98,10 @@ namespace BRALEMEX.QUARINIA.Plan_Invest
             {
                 return;
             }
-            linkLanle_Click(((PictureButton)sender).Name);
+            ShowPage(((PictureButton)sender).Name);
         }
 
-        private void linkLanle_Click(string linkName)
+        private void ShowPage(string linkName)
         {
             switch (linkName)
             {
@@ -147,7 +147,7 @@ namespace BRALEMEX.QUARINIA.Plan_Invest
                 return;
             }
             int pre = Int32.Parse(link.Substring(4));//获知当前是第几个要素
-            linkLanle_Click("link" + Convert.ToString(pre - 1));
+            ShowPage("link" + Convert.ToString(pre - 1));
         }
 
         private void btnNext_Click(object sender, System.EventArgs e)
@@ -157,7 +157,7 @@ namespace BRALEMEX.QUARINIA.Plan_Invest
                 return;
             }
             int next = Int32.Parse(link.Substring(4));//获知当前是第几个要素
-            linkLanle_Click("link" + Convert.ToString(next + 1));
+            ShowPage("link" + Convert.ToString(next + 1));
         }
 
         private void ucPanel1_EditClicked(object sender, System.EventArgs e)
