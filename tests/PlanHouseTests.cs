@@ -85,6 +85,8 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal("8,315.44元", Label(F<UcPledgeLoan>(frm, "objUcLoan"), "每月还款额"));
             Click(frm, "btnNext");
             Assert.Equal("8,315.44", Label(F<UcSummarize>(frm, "objUcSummarize"), "    每月还款额"));
+            // the last step offers 完成, not 下一步
+            Assert.Equal(new object[] { false, true }, new object[] { F<Control>(frm, "btnNext").Visible, F<Control>(frm, "btnClose").Visible });
             Click(frm, "btnClose");
             Assert.True(frm.IsOk);
             Assert.Equal(strPlanID, frm.Plan.PlanID);

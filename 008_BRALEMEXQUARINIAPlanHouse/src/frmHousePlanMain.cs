@@ -452,10 +452,9 @@ namespace BRALEMEX.QUARINIA.Plan_House
              link = "link" + Convert.ToString(strlinknum + 1);
              ShowPage(link);
              
-             // strlinknum holds the step before the move, so this branch runs only when Next is
-             // pressed on step 6 and leads to "link7", which no case in ShowPage handles.
-             // Normally LinkClick has already hidden Next on step 6.
-             if (strlinknum == 6)
+             // strlinknum holds the step before the move, so this branch runs when Next leads from
+             // step 5 to the last step, 6, where there is no later step.
+             if (strlinknum == 5)
              {
                  this.btnNext.Visible = false;
              }
