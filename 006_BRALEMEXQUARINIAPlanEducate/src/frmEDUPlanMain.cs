@@ -441,13 +441,13 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
                 return;
             this.ucEDUPlanLeft1.SelectPre();
             // link always has the form "linkN", so Substring(4) gives the page number. For
-            // example, on "link3" tatal is 3 and the target becomes "link2".
-            int tatal = int.Parse(link.Substring(4));
-            link = "link" + System.Convert.ToString(tatal - 1);
+            // example, on "link3" linknum is 3 and the target becomes "link2".
+            int linknum = int.Parse(link.Substring(4));
+            link = "link" + System.Convert.ToString(linknum - 1);
             ShowPage(link);
-            // tatal is the page being left, so 2 means the wizard has just moved to the first
+            // linknum is the page being left, so 2 means the wizard has just moved to the first
             // page.
-            if (tatal == 2)
+            if (linknum == 2)
                 this.btnPrv.Visible = false;
             else
             {
@@ -461,11 +461,11 @@ namespace BRALEMEX.QUARINIA.Plan_Educate
             if (!IsVerify)
                 return;
             this.ucEDUPlanLeft1.SelectedNext();
-            // For example, on "link4" tatal is 4 and the target becomes "link5".
-            int tatal = int.Parse(link.Substring(4));
-            link = "link" + System.Convert.ToString(tatal + 1);
+            // For example, on "link4" linknum is 4 and the target becomes "link5".
+            int linknum = int.Parse(link.Substring(4));
+            link = "link" + System.Convert.ToString(linknum + 1);
             ShowPage(link);
-            if (tatal == 5)
+            if (linknum == 5)
                 this.btnNext.Visible = false;
             else
             {

@@ -150,10 +150,10 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
                 return;
             this.ucMeetLeft1.SelectPre();
             // link 形如 "linkN"，Substring(4) 为第几步
-            int tatal = int.Parse(link.Substring(4));
-            link = "link" + System.Convert.ToString(tatal - 1);
+            int linknum = int.Parse(link.Substring(4));
+            link = "link" + System.Convert.ToString(linknum - 1);
             ShowPage(link);
-            if (tatal == 2)
+            if (linknum == 2)
                 this.btnPrv.Visible = false;
             else
             {
@@ -167,10 +167,10 @@ namespace BRALEMEX.QUARINIA.Plan_Emergency
             if (!IsVerify)
                 return;
             this.ucMeetLeft1.SelectedNext();
-            int tatal = int.Parse(link.Substring(4));
-            link = "link" + System.Convert.ToString(tatal + 1);
+            int linknum = int.Parse(link.Substring(4));
+            link = "link" + System.Convert.ToString(linknum + 1);
             ShowPage(link);
-            if (tatal == 4)
+            if (linknum == 4)
                 this.btnNext.Visible = false;
             else
             {

@@ -448,13 +448,13 @@ namespace BRALEMEX.QUARINIA.Plan_House
              ucHouseLeft1.SelectedNext();
              // The step number is the text after "link", so link names must stay "link" plus
              // digits or int.Parse throws. Example: "link3" gives 3, and the next step is "link4".
-             int strlinknum = int.Parse(link.Substring(4));
-             link = "link" + Convert.ToString(strlinknum + 1);
+             int linknum = int.Parse(link.Substring(4));
+             link = "link" + Convert.ToString(linknum + 1);
              ShowPage(link);
              
-             // strlinknum holds the step before the move, so this branch runs when Next leads from
+             // linknum holds the step before the move, so this branch runs when Next leads from
              // step 5 to the last step, 6, where there is no later step.
-             if (strlinknum == 5)
+             if (linknum == 5)
              {
                  this.btnNext.Visible = false;
              }
@@ -472,12 +472,12 @@ namespace BRALEMEX.QUARINIA.Plan_House
                  return;
              }
              ucHouseLeft1.SelectPre();
-             int strlinknum = int.Parse(link.Substring(4));
-             link = "link" + Convert.ToString(strlinknum - 1);
+             int linknum = int.Parse(link.Substring(4));
+             link = "link" + Convert.ToString(linknum - 1);
              ShowPage(link);
-             // As with Next, strlinknum is the step before the move: leaving step 2 lands on step
+             // As with Next, linknum is the step before the move: leaving step 2 lands on step
              // 1, where there is no earlier step, so Previous is hidden.
-             if (strlinknum == 2)
+             if (linknum == 2)
              {
                  this.btnPrv.Visible = false;
              }
