@@ -28,7 +28,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         /// <summary>
         /// 给控件赋值
         /// </summary>
-        void SetCtrolValue()
+        void SetControlValue()
         {
             // Any failure while loading is swallowed, leaving the designer defaults (0.00) in
             // every field.

@@ -1,6 +1,6 @@
 // 人寿、财产保险规划（012、013）引入（using）的命名空间。每个命名空间须至少有一个类型才存在，
 // 这里各放一个空类型，或放用到的那个类型。BL* 由 012 frmPayoutSayNew.Designer.cs 引入，
-// BLPlan、BLPlanDataStructure 里是它的 SetCtrolValue 用的函数和结构。
+// BLPlan、BLPlanDataStructure 里是它的 SetControlValue 用的函数和结构。
 namespace BRALEMEX.QUARINIA.BusinessLogic.Plan.Way
 {
     public sealed class PropertyCondition { }

@@ -60,7 +60,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
             RemoveEvent();
             dtOtherIncome = BRALEMEX.QUARINIA.BusinessLogic.Plan.PlanOtherIncome.GetOtherIncomeByPlanID(Plan.PlanID);
             gcOtherIncome.DataSource = dtOtherIncome;
-           SetBottonStyle();
+           SetButtonStyle();
             //如果非编辑，去掉一些功能
             chkExclude.Visible = false;
             btnConfig.Visible = false;
@@ -79,7 +79,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
             RemoveEvent();
             dtOtherIncome = BRALEMEX.QUARINIA.BusinessLogic.Plan.PlanOtherIncome.GetAllOtherIncome();
             gcOtherIncome.DataSource = dtOtherIncome;
-           SetBottonStyle();
+           SetButtonStyle();
             LoadEvent();
             return true;
         }
@@ -165,14 +165,14 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
                 // The grid row is removed locally instead of reloading the table. This keeps the
                 // remaining rows' order and avoids a second query.
                 gvOtherIncome.DeleteRow(gvOtherIncome.FocusedRowHandle);
-                SetBottonStyle();
+                SetButtonStyle();
                 RefreshDataInfo();
             }
         }
         /// <summary>
         /// 设置按钮有效状态
         /// </summary>
-        private void SetBottonStyle()
+        private void SetButtonStyle()
         {
             if (gvOtherIncome.FocusedRowHandle < 0)
             {
@@ -235,7 +235,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.OtherIncome
             // to storage as a toggle.
             chkExclude.Checked = _IsCalcInPlan;
             chkExclude.CheckedChanged += new System.EventHandler(this.chkExclude_CheckedChanged); 
-            // Rows whose IsCalcInPlan is true cannot be edited. SetBottonStyle may have enabled
+            // Rows whose IsCalcInPlan is true cannot be edited. SetButtonStyle may have enabled
             // Edit, so this check must run after it to override it.
             if (_IsCalcInPlan == true)
             {

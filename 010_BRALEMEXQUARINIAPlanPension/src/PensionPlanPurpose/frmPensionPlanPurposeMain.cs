@@ -79,7 +79,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose
             // through the plan show up without rebinding.
             gcPlanPurpose.DataSource = this.PensionPlan.PensionPlanPurpose;
 
-            SetBottonStyle();
+            SetButtonStyle();
             return true;
         }
         #endregion
@@ -101,7 +101,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose
                 //模块刷新公共数据区
                 RefreshDataInfo();
                 // Adding to an empty grid gives it a focused row, so the buttons are re-evaluated.
-                SetBottonStyle();
+                SetButtonStyle();
             }
         }
 
@@ -151,12 +151,12 @@ namespace BRALEMEX.QUARINIA.Plan_Pension.PensionPlanPurpose
                 RefreshDataInfo();
                 // Removing the last remaining row leaves no focus, which disables Edit and Delete
                 // again.
-                SetBottonStyle();
+                SetButtonStyle();
             }
         }
 
         //设置按钮样式
-        private void SetBottonStyle()
+        private void SetButtonStyle()
         {
             // A negative handle means no row has focus, as when the grid is empty. Edit and Delete
             // are then disabled so they never act on a missing row.
