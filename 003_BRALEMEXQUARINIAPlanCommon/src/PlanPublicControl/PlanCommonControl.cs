@@ -485,13 +485,13 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             // parse as dates on this path.
             if (MaxDataLength < PillarNum)
             {
-                System.Collections.ArrayList noenougharraylist = new System.Collections.ArrayList();
-                noenougharraylist.Add(Convert.ToDouble(MaxDataLength));
+                System.Collections.ArrayList shortList = new System.Collections.ArrayList();
+                shortList.Add(Convert.ToDouble(MaxDataLength));
                 for (int k = 0; k < Labels.Length; k++)
                 {
-                    noenougharraylist.Add(Labels[k]);
+                    shortList.Add(Labels[k]);
                 }
-                return noenougharraylist;
+                return shortList;
             }
             // The label style is taken from the spacing between the first two labels, so from here
             // on at least two labels must exist and both must parse as dates. The checks run in
@@ -526,27 +526,22 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             int iMaxDataLength = MaxDataLength;//最大计算值
             int lPillarNum = PillarNum;//要建立的计算值
             int step = 1;//步长
-            double imaxmulptstep = 1;//最大数与步长乘积
+            double dblStepRatio = 1;//最大数与步长乘积
             // Thinning happens only when there are more points than bars. When the two are equal,
             // step stays 1 and every label is used in order.
             if (iMaxDataLength > lPillarNum)
             {
-                // The division inside is integer division, done before the conversion to double,
-                // so Math.Floor gets a whole number already. For example, 25 points over 7 bars
+                // Integer division, so the step is rounded down. For example, 25 points over 7 bars
                 // gives 24 / 6 = 4.
-                step = Convert.ToInt32(Math.Floor(Convert.ToDouble((iMaxDataLength - 1) / (lPillarNum - 1))));//刚好有整数倍的时候采用这个方式
+                step = (iMaxDataLength - 1) / (lPillarNum - 1);//刚好有整数倍的时候采用这个方式
                 // The same ratio is taken in floating point to find out whether the division was
                 // exact. 25 points over 7 bars gives 4.0, but 26 points gives 25 / 6 = 4.1667.
-                imaxmulptstep = Convert.ToDouble(iMaxDataLength - 1) / Convert.ToDouble(lPillarNum - 1);//无非正整数倍+1
+                dblStepRatio = Convert.ToDouble(iMaxDataLength - 1) / (lPillarNum - 1);//无非正整数倍+1
             }
             // When the ratio is not a whole number, step is rounded up so that step times (bars
             // minus 1) reaches past the last index. For 26 points over 7 bars, step becomes 5 and
             // the span is 30.
-            if (imaxmulptstep == step)
-            {
-                lPillarNum = lPillarNum;
-            }
-            else
+            if (dblStepRatio != step)
             {
                 step += 1;
             }
@@ -554,7 +549,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             // There is one slot per bar. Slots 0 to bars-2 are filled from Labels, and the last
             // slot is worked out from the one before it.
             string[] sArray = new string[lPillarNum];//组建数组，用于存放需要的数据
-            bool typenormal = true;//计算是否正确，用于是否最大值实际计算超出范围
+            bool blnAllFilled = true;//计算是否正确，用于是否最大值实际计算超出范围
             int i = 0;
             // After a full run, i equals bars minus 1. After a break, i is the first index that
             // could not be filled. The last-slot code below relies on either value of i.
@@ -571,7 +566,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
                     // step is used. The loop stops there and marks the result as shortened.
                     if (i * step >= Labels.Length)//数值溢出时候的处理方式
                     {
-                        typenormal = false;
+                        blnAllFilled = false;
                         break;
                     }
                     sArray[i] = Labels[i * step];//其他数据
@@ -603,11 +598,11 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
                 default:break;
             }
             System.Collections.ArrayList PillarArray = new System.Collections.ArrayList();//组建数组，用于存放需要的数据
-            if (typenormal)
+            if (blnAllFilled)
             {
                 // The first element is the span the axis covers in source points. For example,
                 // step 5 over 7 bars gives 30.
-                double num = Convert.ToDouble(step * (lPillarNum - 1));
+                double num = step * (lPillarNum - 1);
                 PillarArray.Add(num);
                 for (int j = 0; j < sArray.Length; j++)
                 {
@@ -619,7 +614,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
                 // In the shortened case the span counts only the filled slots. The computed end label is
                 // moved into the first unfilled slot and the later slots are dropped, so the list
                 // holds i+1 labels after the span.
-                double num = Convert.ToDouble(step * i);
+                double num = step * i;
                 PillarArray.Add(num);
                 sArray[i] = sArray[sArray.Length - 1];
                 for (int j = 0; j <= i; j++)
