@@ -250,7 +250,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 
             ArrayList BeforeRetired = new ArrayList();
             ArrayList AfterRetired = new ArrayList();
-            ArrayList Lables = new ArrayList();
+            ArrayList Labels = new ArrayList();
             foreach (DataRow dr in dt1.Rows)
             {
                 // Each pre-retirement year pads the post-retirement series with NoValue so both
@@ -260,7 +260,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
                 // value throws FormatException or ArgumentNullException here.
                 double amount = Math.Round(double.Parse(dr["pensionamount"].ToString()), 2);
                 BeforeRetired.Add(amount);
-                Lables.Add(dr["year"].ToString() + "年");
+                Labels.Add(dr["year"].ToString() + "年");
             }
             // retiredindex is the count of pre-retirement points, so it is both the x index of the
             // first post-retirement year and the position of the retirement mark on the x axis.
@@ -275,11 +275,11 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
                 }
                 else BeforeRetired.Add(Chart.NoValue);
                 AfterRetired.Add(Math.Round(double.Parse(dr["pensionamount"].ToString()), 2));
-                Lables.Add(dr["year"].ToString() + "年");
+                Labels.Add(dr["year"].ToString() + "年");
             }
             // All three arrays have one entry per year, dt1 rows first, then dt2 rows; createChart
             // relies on this shared indexing.
-            createChart((double[])BeforeRetired.ToArray(typeof(double)), (double[])AfterRetired.ToArray(typeof(double)), (string[])Lables.ToArray(typeof(string)), retiredindex);
+            createChart((double[])BeforeRetired.ToArray(typeof(double)), (double[])AfterRetired.ToArray(typeof(double)), (string[])Labels.ToArray(typeof(string)), retiredindex);
 
         }
         /// <summary>
@@ -287,9 +287,9 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// </summary>
         /// <param name="data1">退休前养老金</param>
         /// <param name="data2">退休后养老金</param>
-        /// <param name="lables">年份数组</param>
+        /// <param name="labels">年份数组</param>
         /// <param name="x">退休时间的索引</param>
-        public void createChart(double[] data1, double[] data2, string[] lables,int x)
+        public void createChart(double[] data1, double[] data2, string[] labels,int x)
         {
             //create the chart 
             XYChart c = new XYChart(chart.Width, chart.Height);
@@ -304,7 +304,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             b.setBackground(Chart.Transparent);
             b.setFontSize(10);
             //计算坐标轴刻度
-            ArrayList ForXYStyle = PlanCommonControl.GetXYStyle(lables.Length, lables, 8, "Y");
+            ArrayList ForXYStyle = PlanCommonControl.GetXYStyle(labels.Length, labels, 8, "Y");
             // GetXYStyle returns the axis length as its first item, followed by the label strings,
             // so the length is read and removed before the rest is converted to a string array.
             double m_length = (double)ForXYStyle[0];

@@ -51,7 +51,7 @@ namespace BRALEMEX.QUARINIA.Planning
             }
 
             // 实际进度中钟形高斯图之后的值
-            double dblAfterBagGausValue = 0;
+            double dblProjectedValue = 0;
             double dblLastValue = 0;
 
             if (_ActualProgress != null && _ActualProgress.Rows.Count > 0)
@@ -63,7 +63,7 @@ namespace BRALEMEX.QUARINIA.Planning
             if (dblLastValue >= objPlan.ExpectValue)
             {
                 // 重新计算投资进度表
-                dblAfterBagGausValue = dblLastValue;
+                dblProjectedValue = dblLastValue;
                 if (_ActualProgress != null && _ActualProgress.Rows.Count > 0)
                 {
                     DataTable dtbPlanProgress = _ActualProgress.Clone();
@@ -111,29 +111,29 @@ namespace BRALEMEX.QUARINIA.Planning
                 if (iTotalMonth <= 0)
                     iTotalMonth = 1;
                 // 计算得出当前每个月的存储钱数
-                double dblMonthMealValue = (dblLastValue - objPlan.CurrentCash) / iTotalMonth;
-                if (dblMonthMealValue < 0)
-                    dblMonthMealValue = 0;
+                double dblMonthSaveValue = (dblLastValue - objPlan.CurrentCash) / iTotalMonth;
+                if (dblMonthSaveValue < 0)
+                    dblMonthSaveValue = 0;
 
                 DateTime date = DateTime.Today;
                 // Projects month by month from today until the goal is reached. If nothing is
                 // saved and nothing is growing, the loop never starts.
-                while (dblAfterBagGausValue < objPlan.ExpectValue &&
-                       (dblMonthMealValue > 0 || (dblLastValue > 0 && objPlan.YieldRate > 0)))
+                while (dblProjectedValue < objPlan.ExpectValue &&
+                       (dblMonthSaveValue > 0 || (dblLastValue > 0 && objPlan.YieldRate > 0)))
                 {
                     // 执行计算
                     double dblInvest = Calculator.txtInvest(dblLastValue, objPlan.YieldRate, DateTime.Today, date, objPlan.SaveInterval);
                     int iMonth = CommFunction.GetTotalMonths(System.DateTime.Now.Date, date);
-                    double dblAfterInvestValue = Calculator.txtBanksum(DateTime.Now, 0, iMonth, objPlan.YieldRate, dblMonthMealValue);
-                    dblAfterBagGausValue = dblInvest + dblAfterInvestValue;
+                    double dblAfterInvestValue = Calculator.txtBanksum(DateTime.Now, 0, iMonth, objPlan.YieldRate, dblMonthSaveValue);
+                    dblProjectedValue = dblInvest + dblAfterInvestValue;
                     // Capped so the final point equals the goal, which also ends the loop.
-                    if (dblAfterBagGausValue > objPlan.ExpectValue)
+                    if (dblProjectedValue > objPlan.ExpectValue)
                     {
-                        dblAfterBagGausValue = objPlan.ExpectValue;
+                        dblProjectedValue = objPlan.ExpectValue;
                     }
                     DataRow dr = _ActualProgress.NewRow();
                     dr["OperateDate"] = date;
-                    dr["Value"] = dblAfterBagGausValue;
+                    dr["Value"] = dblProjectedValue;
 
                     _ActualProgress.Rows.Add(dr);
                     date = date.AddMonths(1);
