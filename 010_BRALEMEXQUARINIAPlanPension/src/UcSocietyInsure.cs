@@ -417,7 +417,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
         /// Returns an empty string when the text passes, otherwise the message to show. CanEqueMin
         /// and CanEqueMax choose inclusive or exclusive bounds.
         /// </summary>
-        private string isstringabovezero(string str, double minvalue, double maxvalue, bool CanEqueMin, bool CanEqueMax)
+        private string GetRangeError(string str, double minvalue, double maxvalue, bool CanEqueMin, bool CanEqueMax)
         {
             if (str == "")
             {
@@ -425,32 +425,32 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             }
 
             // Empty text is handled above, so parsing is reached only for non-empty text.
-            double pricefl = double.Parse(str);
+            double dblValue = double.Parse(str);
 
             if (CanEqueMin == true)
             {
-                if (pricefl < 0)
+                if (dblValue < 0)
                 {
                     return "此数字应该大于等于" + minvalue.ToString();
                 }
             }
             else
             {
-                if (pricefl <= 0)
+                if (dblValue <= 0)
                 {
                     return "此数字应该大于" + minvalue.ToString();
                 }
             }
             if (CanEqueMax == true)
             {
-                if (pricefl > maxvalue)
+                if (dblValue > maxvalue)
                 {
                     return "此数字应该小于" + maxvalue.ToString();
                 }
             }
             else
             {
-                if (pricefl >= maxvalue)
+                if (dblValue >= maxvalue)
                 {
                     return "此数字应该小于" + maxvalue.ToString();
                 }
@@ -471,7 +471,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
             }
 
             // Accepts 0 up to but not including 100, so 100 is rejected and 0 is accepted.
-            string part = isstringabovezero(salaryincreaserate.Text, 0, 100, true, false);
+            string part = GetRangeError(salaryincreaserate.Text, 0, 100, true, false);
             if (part != "")
             {
                 Common.SetError(salaryincreaserate, part);
@@ -495,7 +495,7 @@ namespace BRALEMEX.QUARINIA.Plan_Pension
 
             // The upper bound int.MaxValue is exclusive, so only the lower bound of 0 limits
             // normal input.
-            string part = isstringabovezero(salaryonretire.Text, 0, int.MaxValue, true, false);
+            string part = GetRangeError(salaryonretire.Text, 0, int.MaxValue, true, false);
             if (part != "")
             {
                 Common.SetError(salaryonretire, part);
