@@ -8,6 +8,7 @@ using BRALEMEX.QUARINIA.Plan_Common;
 using BRALEMEX.QUARINIA.Plan_Common.Assumptions;
 using BRALEMEX.QUARINIA.Plan_Common.IncomeExpend;
 using BRALEMEX.QUARINIA.Plan_Common.OtherIncome;
+using BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl;
 using Xunit;
 using static BRALEMEX.QUARINIA.Tests.Ui;
 
@@ -166,6 +167,26 @@ namespace BRALEMEX.QUARINIA.Tests
             Assert.Equal(1, intMenuRefreshed);
             // '10' 类账户不是储蓄投资账户：只有“无”
             Assert.Equal(1, BusinessLogic.Plan.Plan.GetPlanInfoByFinanceAccountType("10").Rows.Count);
+        }
+
+        [Fact]
+        public void PlanStateShowsTheLoanAndTheBalanceOfTheLinkedAccount()
+        {
+            DBAccess.ExecuteNonQuery("insert into finance_account(account_ID,account_name,finance_account_type_id) values('a1','定期','03')");
+            DBAccess.ExecuteNonQuery("insert into asset_operate(operatedate,flow_item_id,account_ID,amount) values(@p0,'3001','a1',50000)", DateTime.Today.AddMonths(-3));
+            DreamPlan objPlan = new DreamPlan();
+            objPlan.PlanName = "买车";
+            objPlan.ExpectValue = 300000;
+            objPlan.LoanValue = 100000;
+            objPlan.PlanStart = DateTime.Today.AddMonths(-6);
+            objPlan.PlanEnd = DateTime.Today.AddYears(2);
+            objPlan.Update();
+            DBAccess.ExecuteNonQuery("insert into plan_finance_account_config(finance_account_id,plan_ID) values('a1',@p0)", objPlan.PlanID);
+            UcPlanRelatingAccount objPanel = Host(new UcPlanRelatingAccount());
+            objPanel.Init(objPlan.PlanID, 0.05, 0.03, 0, 300000, "买车", objPlan.PlanStart, objPlan.PlanEnd, "08", objPlan.PlanStart, objPlan.PlanEnd);
+            string strText = F<HtmlLabel.HtmlLabel>(objPanel, "htmlLabel2").LabelText;
+            Assert.Contains("贷款额度（信用额度）为<font color='#FF0000'>100,000.00</font>", strText);
+            Assert.Contains("目前账户的金额是<font color='#FF0000'>50,000.00</font>", strText);
         }
 
         [Fact]

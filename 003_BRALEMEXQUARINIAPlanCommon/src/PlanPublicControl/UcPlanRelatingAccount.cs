@@ -344,6 +344,17 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             // An empty account id changes the text: ShowTextInfo then adds the sentence that no
             // wealth account exists yet.
             strAccountID = FortuneAccount.GetAccountByPlan(strPlanID);
+            BusinessLogic.Plan.Plan objPlan = BusinessLogic.Plan.Plan.GetPlanByID(strPlanID);
+            dblPlanLoanValue = objPlan.LoanValue;
+            dblAccountWorth = GetTheLastestAccountValue();
+            // 执行表：date、账户的实际金额、expect_amount（到今天为止的月份取实际余额，之后取最新余额）
+            dtPlanProgress = BusinessLogic.Plan.Plan.GetPlanProgress(objPlan);
+            DataTable dtActual = BusinessLogic.Plan.Plan.GetPlanActualProgress(objPlan);
+            dtPlanProgress.Columns.Add("amount", typeof(double)).SetOrdinal(1);
+            for (int i = 0; i < dtPlanProgress.Rows.Count; i++)
+            {
+                dtPlanProgress.Rows[i][1] = i < dtActual.Rows.Count ? dtActual.Rows[i]["Value"] : dblAccountWorth;
+            }
             iPlanMonth = 0;
             // Month count comes from the account's start and end dates, not from the plan's start
             // and end dates.
@@ -674,7 +685,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
         #region 得到账户的最新余额
         private double GetTheLastestAccountValue()
         {
-            double dblValue = 0;
+            double dblValue = BusinessLogic.Plan.Plan.GetPlanByID(strPlanID).GetCurrentCash();
             return dblValue;
         }
         #endregion
