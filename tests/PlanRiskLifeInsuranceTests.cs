@@ -161,6 +161,28 @@ namespace BRALEMEX.QUARINIA.Tests
         }
 
         [Fact]
+        public void CoverAboveTheNeedOfAMethodLeavesNothingToBuy()
+        {
+            AddFamily();
+            frmLifeAssuranceMain frm = new frmLifeAssuranceMain();
+            frm.Show();
+            Next(frm, 5);
+            Type(F<TextEdit>(F<UcLayout>(frm, "uclayout"), "txtPanlname"), "张三的寿险");
+            Next(frm, 3);
+            UcNumber ucNumber = F<UcNumber>(frm, "ucnumber");
+            // 已有个人寿险 10,000,000，多于收入替代和现金需求法的资金需求
+            OnDialog("frmIncomCashSayNew", frmSay =>
+            {
+                F<CalcEdit>(frmSay, "ca").SetValue(10000000);
+                Next(frmSay, 3);
+                Assert.Equal("张三  需要  0.00  元的人寿保险，防范家庭财务的风险。", F<Control>(frmSay, "lblInfo").Text);
+                Click(frmSay, "btnClose");
+            });
+            Click(ucNumber, "mybutton1");
+            Assert.Contains("<b>0.00</b>", F<HtmlLabel.HtmlLabel>(ucNumber, "htmlLabel2").LabelText);
+        }
+
+        [Fact]
         public void NoKeepsAStoredLifePlan()
         {
             AddFamily();

@@ -56,14 +56,14 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                   + "</b></font>";
 
 
-            // The other two methods show the absolute value of their totals, so a surplus and a
-            // shortfall of the same size display alike.
+            // The other two methods clamp their totals at 0 in the same way, so a surplus shows
+            // as nothing more to insure.
             htmlLabel2.LabelText = "根据收入替代和现金需求法"
                 + "<font color='#ff0000'><b>"
                 + this.strOwnerName
                 + "</b></font>仍需要补充投保的人寿保险金额为"
                 + "<font color='#ff0000'><b>"
-                 + BRALEMEX.QUARINIA.BusinessLogic.Common.Format.ToNumber(Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount()))
+                 + BRALEMEX.QUARINIA.BusinessLogic.Common.Format.ToNumber(Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount()))
                   + "</b></font>";
 
 
@@ -72,7 +72,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                 + this.strOwnerName
                 + "</b></font>仍需要补充投保的人寿保险金额为"
                 + "<font color='#ff0000'><b>"
-                 + BRALEMEX.QUARINIA.BusinessLogic.Common.Format.ToNumber(Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount()))
+                 + BRALEMEX.QUARINIA.BusinessLogic.Common.Format.ToNumber(Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount()))
                   + "</b></font>";
 
             calcEdit1.SetValue(LifeRiskPlan.InsuranceValue);

@@ -2224,13 +2224,12 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                 if (owner != "")
                 {
                     Payee payee = new Payee(owner);
-                    // Math.Abs shows the magnitude of the total. A total of -1000 is shown here as
-                    // 1000, while dc keeps the sign.
-                    lblInfo.Text = payee.PayeeName + "  需要  " + Format.ToNumber(System.Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
+                    // A negative total (a surplus) is shown here as 0, while dc keeps the sign.
+                    lblInfo.Text = payee.PayeeName + "  需要  " + Format.ToNumber(System.Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
                 }
                 else
                 {
-                    lblInfo.Text = "需要  " + Format.ToNumber(System.Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
+                    lblInfo.Text = "需要  " + Format.ToNumber(System.Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
                 }
             }
 			link="link"+tag;
@@ -2456,12 +2455,12 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             {
                 Payee payee = new Payee(owner);
                 this.lblTopInfo.Text = "    这是一个更加完整但更复杂的计算方法，根据家庭的收入，资产、负债、以及将来的现金需求如孩子大学教育等情况，来计算你所需要的人寿保险。\n    根据" +
-                    "收入替代和现金需求法计算得出： " + payee.PayeeName + " 需要  " + Format.ToNumber(System.Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) +
+                    "收入替代和现金需求法计算得出： " + payee.PayeeName + " 需要  " + Format.ToNumber(System.Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) +
                     "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
             }
             else {
                 this.lblTopInfo.Text = "    这是一个更加完整但更复杂的计算方法，根据家庭的收入，资产、负债、以及将来的现金需求如孩子大学教育等情况，来计算你所需要的人寿保险。\n    根据" +
-                      "收入替代和现金需求法计算得出：需要  " + Format.ToNumber(System.Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
+                      "收入替代和现金需求法计算得出：需要  " + Format.ToNumber(System.Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodBTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
             }
         }
 		#endregion

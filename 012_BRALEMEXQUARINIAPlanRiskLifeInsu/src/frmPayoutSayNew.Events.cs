@@ -122,15 +122,15 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
             // name is rebuilt from it. A page without a Tag throws here.
             string itagnew = e.Page.Tag.ToString();
 
-            // Tag "4" is the result page. It shows the absolute total, so a total of -50000 is
-            // shown as 50000. An empty Owner means no named payee, and the label is cleared.
+            // Tag "4" is the result page. A negative total (a surplus) is shown as 0. An empty
+            // Owner means no named payee, and the label is cleared.
             if (itagnew == "4") //如果是计算结果页面
             {
                 string strOwner = frmLifeAssuranceMain.LifeRiskPlan.Owner;
                 if (strOwner != "")
                 {
                     Payee pp = new Payee(strOwner);
-                    lblInfo.Text = pp.PayeeName + "  需要  " + Format.ToNumber(Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
+                    lblInfo.Text = pp.PayeeName + "  需要  " + Format.ToNumber(Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险，防范家庭财务的风险。";
                 }
                 else
                 {
@@ -352,17 +352,17 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         private void GetMemo()
         {
             string strOwner = frmLifeAssuranceMain.LifeRiskPlan.Owner;
-            // Without an owner the sentence leaves out the name. The amount is shown as an
-            // absolute value in both cases.
+            // Without an owner the sentence leaves out the name. A negative amount is shown as 0
+            // in both cases.
             if (strOwner != "")
             {
                 Payee i = new Payee(strOwner);
-                lblTopInfo.Text = "    支出法的原理是一个家庭所需的人寿保险保额面值是能向受益人提供政府或其他收入来源所不能提供的资金，以支付其预期费用。如果被保险人死亡，人寿保险死亡收益就会用于投资，并在费用发生时使用。\n    根据支出法计算得出：  " + i.PayeeName + "  需要  " + Format.ToNumber(Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
+                lblTopInfo.Text = "    支出法的原理是一个家庭所需的人寿保险保额面值是能向受益人提供政府或其他收入来源所不能提供的资金，以支付其预期费用。如果被保险人死亡，人寿保险死亡收益就会用于投资，并在费用发生时使用。\n    根据支出法计算得出：  " + i.PayeeName + "  需要  " + Format.ToNumber(Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
 
             }
             else
             {
-                lblTopInfo.Text = "    支出法的原理是一个家庭所需的人寿保险保额面值是能向受益人提供政府或其他收入来源所不能提供的资金，以支付其预期费用。如果被保险人死亡，人寿保险死亡收益就会用于投资，并在费用发生时使用。\n    根据支出法计算得出： 需要  " + Format.ToNumber(Math.Abs(frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
+                lblTopInfo.Text = "    支出法的原理是一个家庭所需的人寿保险保额面值是能向受益人提供政府或其他收入来源所不能提供的资金，以支付其预期费用。如果被保险人死亡，人寿保险死亡收益就会用于投资，并在费用发生时使用。\n    根据支出法计算得出： 需要  " + Format.ToNumber(Math.Max(0, frmLifeAssuranceMain.LifeRiskPlan.GetMethodCTotalAmount())) + "  元的人寿保险。\n    目前各个参数的默认值是根据您在本系统中录入的信息来确定的，您可以根据以下计算过程来查看或修改参数，以使得计算结果更加准确：";
             }
 
         }
