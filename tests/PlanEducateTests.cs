@@ -74,6 +74,8 @@ namespace BRALEMEX.QUARINIA.Tests
             Click(frm, "btnNext");
             // the last step offers 完成, not 下一步
             Assert.Equal(new object[] { false, true }, new object[] { F<Control>(frm, "btnNext").Visible, F<Control>(frm, "btnOk").Visible });
+            // 40,000 a year for 4 years, then grown
+            Assert.Equal("160,000.00", Label(F<UCEDUPlanend>(frm, "objUCEDUPlanend"), "大学期间的整个费用现值合计为"));
             Assert.Equal("254,720.71", Label(F<UCEDUPlanend>(frm, "objUCEDUPlanend"), "因此考虑费用成长率的影响，孩子上大学的费用合计为"));
             Click(frm, "btnOk");
             Assert.True(frm.IsOk);

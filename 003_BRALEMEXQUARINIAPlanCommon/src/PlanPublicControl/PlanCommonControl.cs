@@ -874,7 +874,7 @@ namespace BRALEMEX.QUARINIA.Plan_Common.PlanPublicControl
             dt.Rows.Add(dr);
             dr = dt.NewRow();
             dr["Title"] = "大学期间的整个费用现值合计为";
-            dr["Content"] = BusinessLogic.Common.Format.ToNumber(EducationPlan.CurrentYearlySumFee);
+            dr["Content"] = BusinessLogic.Common.Format.ToNumber(EducationPlan.CurrentYearlySumFee * EducationPlan.EducationLength);
             dt.Rows.Add(dr);
             dr = dt.NewRow();
             dr["Title"] = "预计每年大学费用成长率";
