@@ -30,8 +30,8 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
         /// </summary>
         void SetControlValue()
         {
-            // Any failure while loading is swallowed, leaving the designer defaults (0.00) in
-            // every field.
+            // A failure while loading is shown to the user; the fields not yet set keep the
+            // designer defaults (0.00).
             try
             {
                 if (_TcRiskInsuranceParm != null)
@@ -64,10 +64,10 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                         b.EditValue = PayOutSayParam.wifeProjectedIncome;
                         // Spouse income is shown but cannot be edited.
                         b.ReadOnly = true;
-                        bb.EditValue = PayOutSayParam.AssetTotal;
+                        ba.EditValue = PayOutSayParam.AssetTotal;
                         // Available capital is total assets minus total debt.
                         bd.EditValue = PayOutSayParam.AssetTotal - PayOutSayParam.DebtTotal;
-                        ba.EditValue = PayOutSayParam.DebtTotal;
+                        bb.EditValue = PayOutSayParam.DebtTotal;
                         bc.EditValue = PayOutSayParam.IncomePerSpouse;
                         be.EditValue = PayOutSayParam.PropertyRevenue;
                         bf.EditValue = PayOutSayParam.expectedTotalIncome;
@@ -94,9 +94,9 @@ namespace BRALEMEX.QUARINIA.Plan_RiskLifeInsurance
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
