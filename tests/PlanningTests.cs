@@ -397,6 +397,9 @@ namespace BRALEMEX.QUARINIA.Tests
                 DataTable dtSummary = Rows(frm, "gridControl1");
                 Assert.Equal("60,000.00", dtSummary.Select("Title = '目标金额'")[0]["Content"]);
                 Assert.Equal(26500, Find<ProgressBarControl>(frm, "psAccountProgress").Position);
+                usrProgress objProgress = new usrProgress();
+                objProgress.Refresh(BusinessLogic.Plan.Plan.GetPlanByID("00000001"));
+                Assert.Equal(26500, F<ProgressBarControl>(objProgress, "pBar").Position);
                 Page(frm, "Transaction");
                 Assert.Equal(2500.0, Convert.ToDouble(Rows(frm, "gcMonthSavings").Select("AccountName = '上个月储蓄额'")[0]["SaveValue"]));
                 DevExpress.XtraTab.XtraTabControl tbTransaction = Find<DevExpress.XtraTab.XtraTabControl>(frm, "tbTransaction");

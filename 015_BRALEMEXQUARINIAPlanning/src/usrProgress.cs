@@ -41,7 +41,7 @@ namespace BRALEMEX.QUARINIA.Planning
             // the even one, so 2.5 becomes 2. A target above Int32.MaxValue throws
             // OverflowException.
             pBar.Properties.Maximum =Convert.ToInt32( objPlan.ExpectValue);
-            pBar.Position = 50;
+            pBar.Position = Convert.ToInt32(objPlan.GetCurrentCash());
         }
         #endregion
 
