@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using BRALEMEX.QUARINIA.BusinessLogic.Plan;
 using BRALEMEX.QUARINIA.ControlLibrary;
 using BRALEMEX.QUARINIA.Plan_RiskWorthInsurance;
@@ -113,6 +114,29 @@ namespace BRALEMEX.QUARINIA.Tests
             Click(frm, "btnNext");
             Assert.Equal("link5", F<string>(frm, "link"));
             Assert.NotEqual("", Error(txtName));
+        }
+
+        [Fact]
+        public void NameLongerThanAnIdentityNumberIsTypedWhole()
+        {
+            frmBelongingsInsureMain frm = new frmBelongingsInsureMain();
+            frm.Show();
+            for (int i = 0; i < 4; i++)
+            {
+                Click(frm, "btnNext");
+            }
+            // the user types a name of 20 characters key by key
+            const string strName = "二〇二七年家庭住房车辆和贵重物品财产保险";
+            TextEdit txtName = F<TextEdit>(F<UcFamilyInsure>(frm, "UcFamilyInsure"), "txtPlanName");
+            txtName.Focus();
+            System.Windows.Forms.TextBox txtInner = txtName.Controls.OfType<System.Windows.Forms.TextBox>().First();
+            System.Reflection.MethodInfo objWndProc = typeof(System.Windows.Forms.TextBoxBase).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (char c in strName)
+            {
+                objWndProc.Invoke(txtInner, new object[] { System.Windows.Forms.Message.Create(txtInner.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+            }
+            Click(frm, "btnNext");
+            Assert.Equal(strName, frmBelongingsInsureMain.PropertyRiskPlan.PlanName);
         }
     }
 }

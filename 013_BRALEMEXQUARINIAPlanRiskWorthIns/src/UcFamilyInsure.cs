@@ -93,7 +93,7 @@ namespace BRALEMEX.QUARINIA.Plan_RiskWorthInsurance
             this.txtPlanName.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style3D;
             this.txtPlanName.Size = new System.Drawing.Size(220, 21);
             this.txtPlanName.TabIndex = 8;
-            this.txtPlanName.TextLength = BRALEMEX.QUARINIA.ControlLibrary.TextEdit.enumTextLength.身份证15或18位;
+            this.txtPlanName.TextLength = BRALEMEX.QUARINIA.ControlLibrary.TextEdit.enumTextLength.None;
             this.txtPlanName.ViewMode = BRALEMEX.QUARINIA.ControlLibrary.TextEdit.enumViewMode.所有字符;
             this.txtPlanName.Validating += new System.ComponentModel.CancelEventHandler(this.txtPlanName_Validating);
             // 
